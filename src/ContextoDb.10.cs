@@ -18,7 +18,7 @@ namespace Dalrazo.Datos
 				// Arguments keep the order of the routine's parameter list. Because many
 				// neighbouring parameters share a type, swapping two of them still compiles but
 				// sends the wrong values, so keep both lists in step.
-				string SIM_GGPEDCOM_ACTUALIZAR = Dalrazo.Global.SIM_GGPEDCOM_ACTUALIZAR(
+				string SIM_GGPEDCOM_ACTUALIZAR = Dalrazo.Bd.Global.SIM_GGPEDCOM_ACTUALIZAR(
 					transaccion,
 					p_tipo_operacion,
 					p_empgrupo_cod,
@@ -37,7 +37,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string SIM_GGPEDLIN_BUSCAR_CTI(string p_lector_cod, string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin, string p_gaart_cod)
 			{
-				string SIM_GGPEDLIN_BUSCAR_CTI = Dalrazo.Global.SIM_GGPEDLIN_BUSCAR_CTI(
+				string SIM_GGPEDLIN_BUSCAR_CTI = Dalrazo.Bd.Global.SIM_GGPEDLIN_BUSCAR_CTI(
 					transaccion,
 					p_lector_cod,
 					p_empgrupo_cod,
@@ -55,7 +55,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public void SIM_GG159_ESTADISTICA_COSTOS(decimal? p_lista_a_medida)
 			{
-				Dalrazo.Global.SIM_GG159_ESTADISTICA_COSTOS(
+				Dalrazo.Bd.Global.SIM_GG159_ESTADISTICA_COSTOS(
 					transaccion,
 					p_lista_a_medida);
 			}
@@ -65,7 +65,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public decimal? SIM_GRABA_MOV_ECHA(string p_empgrupo_cod, string p_emp_cod, string p_gaart_cod, string p_gaalmnom_cod, decimal? p_c_unid1, DateTime? p_f_movi, string p_gpsecc_cod, string p_gpmaqgrupo_cod, string p_gpmaq_cod)
 			{
-				decimal? SIM_GRABA_MOV_ECHA = Dalrazo.Global.SIM_GRABA_MOV_ECHA(
+				decimal? SIM_GRABA_MOV_ECHA = Dalrazo.Bd.Global.SIM_GRABA_MOV_ECHA(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -83,7 +83,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public void SIM_GR1130_XX_DAMEPRECIOTARIFA(decimal? p_id_lisparam)
 			{
-				Dalrazo.Global.SIM_GR1130_XX_DAMEPRECIOTARIFA(
+				Dalrazo.Bd.Global.SIM_GR1130_XX_DAMEPRECIOTARIFA(
 					transaccion,
 					p_id_lisparam);
 			}
@@ -93,7 +93,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string SIM_INTERLEAVE2OF5(string p_codigo)
 			{
-				string SIM_INTERLEAVE2OF5 = Dalrazo.Global.SIM_INTERLEAVE2OF5(
+				string SIM_INTERLEAVE2OF5 = Dalrazo.Bd.Global.SIM_INTERLEAVE2OF5(
 					transaccion,
 					p_codigo);
 				return SIM_INTERLEAVE2OF5;
@@ -106,7 +106,7 @@ namespace Dalrazo.Datos
 			{
 				// The out arguments sit before the input arguments, following the routine's
 				// signature. Keep this order if either side changes.
-				Dalrazo.Global.SIM_PADRE(
+				Dalrazo.Bd.Global.SIM_PADRE(
 					transaccion,
 					out padre,
 					out aptes,
@@ -130,7 +130,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string SIT_GV009_RECARGO_PORTES_ACT(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, string p_ggalbtip_cod, int? p_n_albaran, string p_portpag_sn, decimal? p_i_dtorext)
 			{
-				string SIT_GV009_RECARGO_PORTES_ACT = Dalrazo.Global.SIT_GV009_RECARGO_PORTES_ACT(
+				string SIT_GV009_RECARGO_PORTES_ACT = Dalrazo.Bd.Global.SIT_GV009_RECARGO_PORTES_ACT(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -149,7 +149,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public decimal? SIT_GV009_RECARGO_PORTES_LEE(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, string p_ggalbtip_cod, int? p_n_albaran, string p_portpag_sn)
 			{
-				decimal? SIT_GV009_RECARGO_PORTES_LEE = Dalrazo.Global.SIT_GV009_RECARGO_PORTES_LEE(
+				decimal? SIT_GV009_RECARGO_PORTES_LEE = Dalrazo.Bd.Global.SIT_GV009_RECARGO_PORTES_LEE(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -167,7 +167,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string SMA_BARCODE128_XL(string p_codigo)
 			{
-				string SMA_BARCODE128_XL = Dalrazo.Global.SMA_BARCODE128_XL(
+				string SMA_BARCODE128_XL = Dalrazo.Bd.Global.SMA_BARCODE128_XL(
 					transaccion,
 					p_codigo);
 				return SMA_BARCODE128_XL;
@@ -178,7 +178,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string SPDOMINIO_VALOR_CORRECTO(string p_spdominio_cod, string p_valor, decimal? p_lista)
 			{
-				string SPDOMINIO_VALOR_CORRECTO = Dalrazo.Global.SPDOMINIO_VALOR_CORRECTO(
+				string SPDOMINIO_VALOR_CORRECTO = Dalrazo.Bd.Global.SPDOMINIO_VALOR_CORRECTO(
 					transaccion,
 					p_spdominio_cod,
 					p_valor,
@@ -191,7 +191,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string SPEXPORTDEF_ACTUALIZAR(string p_tipo_operacion, string p_tipo, string p_usmenu_cod, string p_opcion, string p_usrnom_cod, string p_bloque, string p_plantilla, string p_titulo, decimal? p_lisparam_opcion)
 			{
-				string SPEXPORTDEF_ACTUALIZAR = Dalrazo.Global.SPEXPORTDEF_ACTUALIZAR(
+				string SPEXPORTDEF_ACTUALIZAR = Dalrazo.Bd.Global.SPEXPORTDEF_ACTUALIZAR(
 					transaccion,
 					p_tipo_operacion,
 					p_tipo,
@@ -210,7 +210,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string SPEXPORTDET_ACTUALIZAR(string p_tipo_operacion, string p_tipo, string p_usmenu_cod, string p_opcion, string p_usrnom_cod, int? p_orden, string p_campo, string p_tipo_campo, string p_mascara_formato, decimal? p_numreg, string p_atributo_visual, decimal? p_lisparam_opcion)
 			{
-				string SPEXPORTDET_ACTUALIZAR = Dalrazo.Global.SPEXPORTDET_ACTUALIZAR(
+				string SPEXPORTDET_ACTUALIZAR = Dalrazo.Bd.Global.SPEXPORTDET_ACTUALIZAR(
 					transaccion,
 					p_tipo_operacion,
 					p_tipo,
@@ -232,7 +232,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string SPTRANSPDTES_INSERTA(decimal? p_lisparam)
 			{
-				string SPTRANSPDTES_INSERTA = Dalrazo.Global.SPTRANSPDTES_INSERTA(
+				string SPTRANSPDTES_INSERTA = Dalrazo.Bd.Global.SPTRANSPDTES_INSERTA(
 					transaccion,
 					p_lisparam);
 				return SPTRANSPDTES_INSERTA;
@@ -243,7 +243,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public decimal? SUI_GGALBLIN_DAME_NETO_LINEA(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, int? p_n_albaran, string p_n_lin)
 			{
-				decimal? SUI_GGALBLIN_DAME_NETO_LINEA = Dalrazo.Global.SUI_GGALBLIN_DAME_NETO_LINEA(
+				decimal? SUI_GGALBLIN_DAME_NETO_LINEA = Dalrazo.Bd.Global.SUI_GGALBLIN_DAME_NETO_LINEA(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -259,13 +259,13 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public void SUI_GS0880_PONER_TODOS(decimal? p_id_lisparam)
 			{
-				Dalrazo.Global.SUI_GS0880_PONER_TODOS(
+				Dalrazo.Bd.Global.SUI_GS0880_PONER_TODOS(
 					transaccion,
 					p_id_lisparam);
 			}
 			public void SUI_GS0880_TRAZA_PONER_TODOS(decimal? p_id_lisparam)
 			{
-				Dalrazo.Global.SUI_GS0880_TRAZA_PONER_TODOS(
+				Dalrazo.Bd.Global.SUI_GS0880_TRAZA_PONER_TODOS(
 					transaccion,
 					p_id_lisparam);
 			}
@@ -275,7 +275,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string SUI_VERIFICA_20PORC_XXXLIN_SN(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggxxxtip_cod, int? p_n_docum, string p_n_lin, string p_tipo_docum, int? p_ggclipr_cod, string p_gaart_cod, string p_gatariftip_cod, DateTime? p_f_vigencia, string p_gaunitip_pr, string p_monedas_cod)
 			{
-				string SUI_VERIFICA_20PORC_XXXLIN_SN = Dalrazo.Global.SUI_VERIFICA_20PORC_XXXLIN_SN(
+				string SUI_VERIFICA_20PORC_XXXLIN_SN = Dalrazo.Bd.Global.SUI_VERIFICA_20PORC_XXXLIN_SN(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -298,7 +298,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public void SUM_GC002_BORRAR_TABLA()
 			{
-				Dalrazo.Global.SUM_GC002_BORRAR_TABLA(
+				Dalrazo.Bd.Global.SUM_GC002_BORRAR_TABLA(
 					transaccion);
 			}
 			/// <summary>
@@ -307,7 +307,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string TCAB_DIS_DESCR_CLASIF(string v_gaclatip_cod, string v_gaclasif_cod)
 			{
-				string TCAB_DIS_DESCR_CLASIF = Dalrazo.Global.TCAB_DIS_DESCR_CLASIF(
+				string TCAB_DIS_DESCR_CLASIF = Dalrazo.Bd.Global.TCAB_DIS_DESCR_CLASIF(
 					transaccion,
 					v_gaclatip_cod,
 					v_gaclasif_cod);
@@ -315,7 +315,7 @@ namespace Dalrazo.Datos
 			}
 			public string TCAB_OBSER_LIN_PEDIDO(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin)
 			{
-				string TCAB_OBSER_LIN_PEDIDO = Dalrazo.Global.TCAB_OBSER_LIN_PEDIDO(
+				string TCAB_OBSER_LIN_PEDIDO = Dalrazo.Bd.Global.TCAB_OBSER_LIN_PEDIDO(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -330,7 +330,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public void TIT_GATARIFA_CALCULAR_GAART(string p_empgrupo_cod, string p_emp_cod, string p_gaart_cod, DateTime? p_fecha)
 			{
-				Dalrazo.Global.TIT_GATARIFA_CALCULAR_GAART(
+				Dalrazo.Bd.Global.TIT_GATARIFA_CALCULAR_GAART(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -339,7 +339,7 @@ namespace Dalrazo.Datos
 			}
 			public void TIT_GATARIFA_COSTOS_CALC(string p_empgrupo_cod, string p_emp_cod, DateTime? p_fecha)
 			{
-				Dalrazo.Global.TIT_GATARIFA_COSTOS_CALC(
+				Dalrazo.Bd.Global.TIT_GATARIFA_COSTOS_CALC(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -347,7 +347,7 @@ namespace Dalrazo.Datos
 			}
 			public string TO_HOYGAN(string p_texto)
 			{
-				string TO_HOYGAN = Dalrazo.Global.TO_HOYGAN(
+				string TO_HOYGAN = Dalrazo.Bd.Global.TO_HOYGAN(
 					transaccion,
 					p_texto);
 				return TO_HOYGAN;
@@ -360,7 +360,7 @@ namespace Dalrazo.Datos
 			{
 				// Adding or removing an amount means changing this call, the signature and the
 				// routine together, because the call is by position.
-				decimal? TOTAL_IMPORTE_CLIENTE = Dalrazo.Global.TOTAL_IMPORTE_CLIENTE(
+				decimal? TOTAL_IMPORTE_CLIENTE = Dalrazo.Bd.Global.TOTAL_IMPORTE_CLIENTE(
 					transaccion,
 					importe1,
 					importe2,
@@ -409,7 +409,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string TRALBCAB_INSERTAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, int? p_n_albaran, DateTime? p_f_albaran, string p_ggestado_cod, string p_su_ref_alb, int? p_ggclipr_cod, string p_origen, string p_destino, string p_mercancia, string p_tip_viaje, string p_tip_trafic, decimal? p_pj_ocupacion, decimal? p_pr_precio_prov, string p_cfivatip_prov, string p_crear_tralblin_sn)
 			{
-				string TRALBCAB_INSERTAR = Dalrazo.Global.TRALBCAB_INSERTAR(
+				string TRALBCAB_INSERTAR = Dalrazo.Bd.Global.TRALBCAB_INSERTAR(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -433,7 +433,7 @@ namespace Dalrazo.Datos
 			}
 			public void TRATAM_PRECISION_MIN_MULTIPLO(decimal? p_lisparam)
 			{
-				Dalrazo.Global.TRATAM_PRECISION_MIN_MULTIPLO(
+				Dalrazo.Bd.Global.TRATAM_PRECISION_MIN_MULTIPLO(
 					transaccion,
 					p_lisparam);
 			}
@@ -443,7 +443,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string TR_GGALBLIN_INSERTAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod, int? p_n_albaran)
 			{
-				string TR_GGALBLIN_INSERTAR = Dalrazo.Global.TR_GGALBLIN_INSERTAR(
+				string TR_GGALBLIN_INSERTAR = Dalrazo.Bd.Global.TR_GGALBLIN_INSERTAR(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -454,7 +454,7 @@ namespace Dalrazo.Datos
 			}
 			public string TR_GGOFELIN_INSERTAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggofetip_cod, int? p_n_ofe)
 			{
-				string TR_GGOFELIN_INSERTAR = Dalrazo.Global.TR_GGOFELIN_INSERTAR(
+				string TR_GGOFELIN_INSERTAR = Dalrazo.Bd.Global.TR_GGOFELIN_INSERTAR(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -465,7 +465,7 @@ namespace Dalrazo.Datos
 			}
 			public string TR_GGPEDLIN_INSERTAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido)
 			{
-				string TR_GGPEDLIN_INSERTAR = Dalrazo.Global.TR_GGPEDLIN_INSERTAR(
+				string TR_GGPEDLIN_INSERTAR = Dalrazo.Bd.Global.TR_GGPEDLIN_INSERTAR(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -476,7 +476,7 @@ namespace Dalrazo.Datos
 			}
 			public string TRI_BARCODE128(string p_codigo)
 			{
-				string TRI_BARCODE128 = Dalrazo.Global.TRI_BARCODE128(
+				string TRI_BARCODE128 = Dalrazo.Bd.Global.TRI_BARCODE128(
 					transaccion,
 					p_codigo);
 				return TRI_BARCODE128;
@@ -487,7 +487,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string TRINTPGAS_ACTUALIZAR(string p_tipo_operacion, long? p_n_sec, string p_tip_vc, int? p_ggclipr_cod, string p_nombre, string p_fecha, string p_articulo, string p_matricula, long? p_kilometros, string p_pan_iden, decimal? p_cantidad, decimal? p_precio_litro, string p_causa, string p_docalbaranp, string p_nrefiiee, decimal? p_id_lista_param_opc)
 			{
-				string TRINTPGAS_ACTUALIZAR = Dalrazo.Global.TRINTPGAS_ACTUALIZAR(
+				string TRINTPGAS_ACTUALIZAR = Dalrazo.Bd.Global.TRINTPGAS_ACTUALIZAR(
 					transaccion,
 					p_tipo_operacion,
 					p_n_sec,
@@ -513,7 +513,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string TROFECAB_INSERTAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggofetip_cod, int? p_n_ofe, DateTime? p_f_ofe, string p_ggestado_cod, string p_su_ref_ofe, int? p_ggclipr_cod, string p_rsocial_cod, string p_periodicidad_cod, string p_tip_viaje, string p_tip_trafic, decimal? p_pj_ocupacion, decimal? p_pr_precio_prov, string p_cfivatip_prov, string p_crear_trofelin_sn)
 			{
-				string TROFECAB_INSERTAR = Dalrazo.Global.TROFECAB_INSERTAR(
+				string TROFECAB_INSERTAR = Dalrazo.Bd.Global.TROFECAB_INSERTAR(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -536,7 +536,7 @@ namespace Dalrazo.Datos
 			}
 			public string TROFEXXX_CONFIRMAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggofetip_cod, int? p_n_ofe, string p_ggpedtip_cod, int? p_n_pedido, DateTime? p_f_ped, string p_su_ref_ped, string p_tip_trafic, string p_tip_viaje, decimal? p_pj_ocupacion, string p_ggfacagrup_cod)
 			{
-				string TROFEXXX_CONFIRMAR = Dalrazo.Global.TROFEXXX_CONFIRMAR(
+				string TROFEXXX_CONFIRMAR = Dalrazo.Bd.Global.TROFEXXX_CONFIRMAR(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -559,7 +559,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public decimal? TROFEXXX_CONFIRMAR_PERIODICA(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggofetip_cod, int? p_n_ofe, string p_ggpedtip_cod, string p_su_ref_ped, DateTime? p_f_desde, DateTime? p_f_hasta, decimal? p_num_copias)
 			{
-				decimal? TROFEXXX_CONFIRMAR_PERIODICA = Dalrazo.Global.TROFEXXX_CONFIRMAR_PERIODICA(
+				decimal? TROFEXXX_CONFIRMAR_PERIODICA = Dalrazo.Bd.Global.TROFEXXX_CONFIRMAR_PERIODICA(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -578,7 +578,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public decimal? TRPEDCAB_CAMBIAR_OFE(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggofetip_cod, int? p_n_ofe, string p_ggpedtip_cod, int? p_n_pedido, string p_opcion, string p_mostrar_traza_sn, out string p_mensaje)
 			{
-				decimal? TRPEDCAB_CAMBIAR_OFE = Dalrazo.Global.TRPEDCAB_CAMBIAR_OFE(
+				decimal? TRPEDCAB_CAMBIAR_OFE = Dalrazo.Bd.Global.TRPEDCAB_CAMBIAR_OFE(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -594,7 +594,7 @@ namespace Dalrazo.Datos
 			}
 			public string TRPEDCAB_INSERTAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, DateTime? p_f_ped, string p_ggestado_cod, string p_su_ref_ped, int? p_ggclipr_cod, string p_origen, string p_destino, string p_mercancia, string p_tip_viaje, string p_tip_trafic, decimal? p_pj_ocupacion, decimal? p_pr_precio_prov, string p_cfivatip_prov, string p_crear_trpedlin_sn)
 			{
-				string TRPEDCAB_INSERTAR = Dalrazo.Global.TRPEDCAB_INSERTAR(
+				string TRPEDCAB_INSERTAR = Dalrazo.Bd.Global.TRPEDCAB_INSERTAR(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -618,7 +618,7 @@ namespace Dalrazo.Datos
 			}
 			public string TRPEDCAB_MODIFICAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, DateTime? p_f_ped)
 			{
-				string TRPEDCAB_MODIFICAR = Dalrazo.Global.TRPEDCAB_MODIFICAR(
+				string TRPEDCAB_MODIFICAR = Dalrazo.Bd.Global.TRPEDCAB_MODIFICAR(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -633,7 +633,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string TRPEDXXX_CONFIRMAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, DateTime? p_f_albaran, string p_ggalbtip_cod, int? p_n_albaran, string p_auditar_sn, string p_programa, string p_opcion)
 			{
-				string TRPEDXXX_CONFIRMAR = Dalrazo.Global.TRPEDXXX_CONFIRMAR(
+				string TRPEDXXX_CONFIRMAR = Dalrazo.Bd.Global.TRPEDXXX_CONFIRMAR(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -650,7 +650,7 @@ namespace Dalrazo.Datos
 			}
 			public string TRPEDXXX_GENERAR_ESPEC(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido)
 			{
-				string TRPEDXXX_GENERAR_ESPEC = Dalrazo.Global.TRPEDXXX_GENERAR_ESPEC(
+				string TRPEDXXX_GENERAR_ESPEC = Dalrazo.Bd.Global.TRPEDXXX_GENERAR_ESPEC(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -661,7 +661,7 @@ namespace Dalrazo.Datos
 			}
 			public string TRPEDXXX_GENERAR_TRVIAXXX(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, string p_trviatip_cod, int? p_n_viaje, DateTime? p_f_viaje)
 			{
-				string TRPEDXXX_GENERAR_TRVIAXXX = Dalrazo.Global.TRPEDXXX_GENERAR_TRVIAXXX(
+				string TRPEDXXX_GENERAR_TRVIAXXX = Dalrazo.Bd.Global.TRPEDXXX_GENERAR_TRVIAXXX(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -675,7 +675,7 @@ namespace Dalrazo.Datos
 			}
 			public string TR_RHTRCLASI_GGCLASIF(string p_empgrupo_cod, string p_emp_cod, int? p_rhtrab_cod, string p_tip_vc, string p_ggclatip_cod, DateTime? p_fecha, string p_opcion)
 			{
-				string TR_RHTRCLASI_GGCLASIF = Dalrazo.Global.TR_RHTRCLASI_GGCLASIF(
+				string TR_RHTRCLASI_GGCLASIF = Dalrazo.Bd.Global.TR_RHTRCLASI_GGCLASIF(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -688,7 +688,7 @@ namespace Dalrazo.Datos
 			}
 			public string TRVEHICULCLA_GGCLASIF(string p_empgrupo_cod, string p_emp_cod, string p_trvehicultip_cod, string p_trvehicul_cod, string p_tip_vc, int? p_ggclipr_cod, string p_tip_tr, string p_ggclatip_cod, DateTime? p_fecha)
 			{
-				string TRVEHICULCLA_GGCLASIF = Dalrazo.Global.TRVEHICULCLA_GGCLASIF(
+				string TRVEHICULCLA_GGCLASIF = Dalrazo.Bd.Global.TRVEHICULCLA_GGCLASIF(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -703,7 +703,7 @@ namespace Dalrazo.Datos
 			}
 			public string TRVIACAB_CONFIRMAR_PLANIFIC(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_trviatip_cod, int? p_n_viaje, string p_trviatip_conf, int? p_n_viaje_conf)
 			{
-				string TRVIACAB_CONFIRMAR_PLANIFIC = Dalrazo.Global.TRVIACAB_CONFIRMAR_PLANIFIC(
+				string TRVIACAB_CONFIRMAR_PLANIFIC = Dalrazo.Bd.Global.TRVIACAB_CONFIRMAR_PLANIFIC(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -720,7 +720,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string TRVIACAB_FINALIZAR_VIAJE(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_trviatip_cod, int? p_n_viaje, string p_ggestado_finalizado, string p_tr_ggestado_via_fin_con_alb, string p_tr_ggestado_via_fin_sin_alb, string p_auditar_sn, string p_programa, string p_opcion)
 			{
-				string TRVIACAB_FINALIZAR_VIAJE = Dalrazo.Global.TRVIACAB_FINALIZAR_VIAJE(
+				string TRVIACAB_FINALIZAR_VIAJE = Dalrazo.Bd.Global.TRVIACAB_FINALIZAR_VIAJE(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -737,7 +737,7 @@ namespace Dalrazo.Datos
 			}
 			public string TRVIACAB_TRATAMIENTO_DIETAS(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_trviatip_cod, int? p_n_viaje, DateTime? p_f_viaje, int? p_rhtrab_cod, string p_monedas_cod, string p_monedas_emp, string p_tratamiento, decimal? p_lista)
 			{
-				string TRVIACAB_TRATAMIENTO_DIETAS = Dalrazo.Global.TRVIACAB_TRATAMIENTO_DIETAS(
+				string TRVIACAB_TRATAMIENTO_DIETAS = Dalrazo.Bd.Global.TRVIACAB_TRATAMIENTO_DIETAS(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -758,7 +758,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public decimal? TRVIAPROV_CREAR_ALBARANES(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_sel_trviatip, string p_sel_n_viaje, string p_sel_f_viaje, string p_sel_f_fin, string p_sel_ggestado, string p_sel_proveedor, string p_sel_trvehicultip, string p_sel_trvehicul, string p_sel_n_sec, string p_opc_clase, string p_opc_proveedor, string p_ggalbtip_cod, string p_precalcular_trviaprov, string p_crear_con_c_iniciales, string p_opcion, string p_mostrar_traza_sn, out string p_mensaje_proceso, out string p_mensaje_no_tratados, out string p_mensaje_c_iniciales)
 			{
-				decimal? TRVIAPROV_CREAR_ALBARANES = Dalrazo.Global.TRVIAPROV_CREAR_ALBARANES(
+				decimal? TRVIAPROV_CREAR_ALBARANES = Dalrazo.Bd.Global.TRVIAPROV_CREAR_ALBARANES(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -790,7 +790,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public void TRXXXCAB_SINCRONIZAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggxxxtip_cod, int? p_n_docum, string p_tipo_docum, string p_gatariftip_sn, string p_ggdtotip_sn, string p_c_unipr_sn, string p_cfivatip_v_sn, string p_cfivatip_c_sn, string p_pr_precio_v_sn, string p_pr_precio_c_sn, string p_generar_trviaprov_sn, string p_opcion, string p_mostrar_traza_sn, out string p_mensaje)
 			{
-				Dalrazo.Global.TRXXXCAB_SINCRONIZAR(
+				Dalrazo.Bd.Global.TRXXXCAB_SINCRONIZAR(
 					transaccion,
 					p_empgrupo_cod,
 					p_emp_cod,
@@ -812,7 +812,7 @@ namespace Dalrazo.Datos
 			}
 			public string URA_BARCODE128XXL(string p_codigo)
 			{
-				string URA_BARCODE128XXL = Dalrazo.Global.URA_BARCODE128XXL(
+				string URA_BARCODE128XXL = Dalrazo.Bd.Global.URA_BARCODE128XXL(
 					transaccion,
 					p_codigo);
 				return URA_BARCODE128XXL;
@@ -825,7 +825,7 @@ namespace Dalrazo.Datos
 			{
 				// The ref and out arguments are passed at their fixed positions in the routine's
 				// signature. Moving them breaks the call.
-				Dalrazo.Global.URA_CONTAB_COMPROBANTE(
+				Dalrazo.Bd.Global.URA_CONTAB_COMPROBANTE(
 					transaccion,
 					p_grupo,
 					p_empre,
@@ -847,7 +847,7 @@ namespace Dalrazo.Datos
 			}
 			public string URC_BARCODE128XXL(string p_codigo)
 			{
-				string URC_BARCODE128XXL = Dalrazo.Global.URC_BARCODE128XXL(
+				string URC_BARCODE128XXL = Dalrazo.Bd.Global.URC_BARCODE128XXL(
 					transaccion,
 					p_codigo);
 				return URC_BARCODE128XXL;
@@ -858,7 +858,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string USRACCMEN_INSERTAR(string p_usrrol_cod, string p_menu_padre, string p_menu_actual, string p_usmenu_cod)
 			{
-				string USRACCMEN_INSERTAR = Dalrazo.Global.USRACCMEN_INSERTAR(
+				string USRACCMEN_INSERTAR = Dalrazo.Bd.Global.USRACCMEN_INSERTAR(
 					transaccion,
 					p_usrrol_cod,
 					p_menu_padre,
@@ -872,7 +872,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public string USRACCMOD_VISIBLE_SN(string v_form, string v_item, string v_usuario)
 			{
-				string USRACCMOD_VISIBLE_SN = Dalrazo.Global.USRACCMOD_VISIBLE_SN(
+				string USRACCMOD_VISIBLE_SN = Dalrazo.Bd.Global.USRACCMOD_VISIBLE_SN(
 					transaccion,
 					v_form,
 					v_item,
@@ -881,7 +881,7 @@ namespace Dalrazo.Datos
 			}
 			public string USRMAIL_BORRAR(string p_usrtmensa_cod, int? p_n_informe, int? p_n_seq)
 			{
-				string USRMAIL_BORRAR = Dalrazo.Global.USRMAIL_BORRAR(
+				string USRMAIL_BORRAR = Dalrazo.Bd.Global.USRMAIL_BORRAR(
 					transaccion,
 					p_usrtmensa_cod,
 					p_n_informe,
@@ -894,7 +894,7 @@ namespace Dalrazo.Datos
 			/// </summary>
 			public void USRMAIL_CALCULAR_MENSAJE_ORI(string p_usrtmensa_cod, int? p_n_informe, int? p_n_seq, out string p_usrtmensa_cod_ori, out int? p_n_informe_ori, out int? p_n_seq_ori)
 			{
-				Dalrazo.Global.USRMAIL_CALCULAR_MENSAJE_ORI(
+				Dalrazo.Bd.Global.USRMAIL_CALCULAR_MENSAJE_ORI(
 					transaccion,
 					p_usrtmensa_cod,
 					p_n_informe,
@@ -905,7 +905,7 @@ namespace Dalrazo.Datos
 			}
 			public string USRMAILCON_INSERTA(decimal? p_lisparam)
 			{
-				string USRMAILCON_INSERTA = Dalrazo.Global.USRMAILCON_INSERTA(
+				string USRMAILCON_INSERTA = Dalrazo.Bd.Global.USRMAILCON_INSERTA(
 					transaccion,
 					p_lisparam);
 				return USRMAILCON_INSERTA;

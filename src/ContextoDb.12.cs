@@ -15,7 +15,7 @@ namespace Dalrazo.Datos
             {
                 // The result comes back exactly as Global returns it. Nothing is checked,
                 // converted or defaulted here, and a null DateTime? goes through as null.
-                var retorno = Dalrazo.Global.RSOCLASI_GGCLASIF(this.transaccion, p_rsocial_cod, p_tip_vc, p_ggclatip_cod, p_fecha);
+                var retorno = Dalrazo.Bd.Global.RSOCLASI_GGCLASIF(this.transaccion, p_rsocial_cod, p_tip_vc, p_ggclatip_cod, p_fecha);
                 return retorno;
             }
 
@@ -24,19 +24,19 @@ namespace Dalrazo.Datos
                 // The five type and condition pairs are forwarded in order 1 to 5. Swapping a
                 // pair's members or shifting a slot changes which classification each condition
                 // applies to.
-                var retorno = Dalrazo.Global.RSOCLASI_GGCLASIF_FILTRAR(this.transaccion, p_rsocial_cod, p_tip_vc, p_ggclatip_cod_1, p_ggclasif_condicion_1, p_ggclatip_cod_2, p_ggclasif_condicion_2, p_ggclatip_cod_3, p_ggclasif_condicion_3, p_ggclatip_cod_4, p_ggclasif_condicion_4, p_ggclatip_cod_5, p_ggclasif_condicion_5, p_fecha);
+                var retorno = Dalrazo.Bd.Global.RSOCLASI_GGCLASIF_FILTRAR(this.transaccion, p_rsocial_cod, p_tip_vc, p_ggclatip_cod_1, p_ggclasif_condicion_1, p_ggclatip_cod_2, p_ggclasif_condicion_2, p_ggclatip_cod_3, p_ggclasif_condicion_3, p_ggclatip_cod_4, p_ggclasif_condicion_4, p_ggclatip_cod_5, p_ggclasif_condicion_5, p_fecha);
                 return retorno;
             }
 
             public String RUB_BARCODE128(String v_codigo)
             {
-                var retorno = Dalrazo.Global.RUB_BARCODE128(this.transaccion, v_codigo);
+                var retorno = Dalrazo.Bd.Global.RUB_BARCODE128(this.transaccion, v_codigo);
                 return retorno;
             }
 
             public String RUB_DAME_CONSTANTE(String p_empgrupo_cod, String p_gaart_cod)
             {
-                var retorno = Dalrazo.Global.RUB_DAME_CONSTANTE(this.transaccion, p_empgrupo_cod, p_gaart_cod);
+                var retorno = Dalrazo.Bd.Global.RUB_DAME_CONSTANTE(this.transaccion, p_empgrupo_cod, p_gaart_cod);
                 return retorno;
             }
 
@@ -46,7 +46,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public Object RUB_DAME_DETALLE_ALMACENES(String p_empgrupo_cod, String p_gaart_cod, DateTime? p_fecha)
             {
-                var retorno = Dalrazo.Global.RUB_DAME_DETALLE_ALMACENES(this.transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha);
+                var retorno = Dalrazo.Bd.Global.RUB_DAME_DETALLE_ALMACENES(this.transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha);
                 return retorno;
             }
 
@@ -56,31 +56,31 @@ namespace Dalrazo.Datos
             /// </summary>
             public Object RUB_DAME_FESTIVOS(DateTime? p_desde_fecha, DateTime? p_hasta_fecha)
             {
-                var retorno = Dalrazo.Global.RUB_DAME_FESTIVOS(this.transaccion, p_desde_fecha, p_hasta_fecha);
+                var retorno = Dalrazo.Bd.Global.RUB_DAME_FESTIVOS(this.transaccion, p_desde_fecha, p_hasta_fecha);
                 return retorno;
             }
 
             public Decimal? RUB_DAME_GPMATOFPRE_CANT(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, Int32? p_n_lin, String p_gaart_cod)
             {
-                var retorno = Dalrazo.Global.RUB_DAME_GPMATOFPRE_CANT(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_gaart_cod);
+                var retorno = Dalrazo.Bd.Global.RUB_DAME_GPMATOFPRE_CANT(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_gaart_cod);
                 return retorno;
             }
 
             public String RUB_DAME_PJ_PIEZAS_CHATARRA(String p_empgrupo_cod, String p_emp_cod, String p_gpsecc_cod, String p_gpmaqgrupo_cod, DateTime? p_fecha_desde, DateTime? p_fecha_hasta)
             {
-                var retorno = Dalrazo.Global.RUB_DAME_PJ_PIEZAS_CHATARRA(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_fecha_desde, p_fecha_hasta);
+                var retorno = Dalrazo.Bd.Global.RUB_DAME_PJ_PIEZAS_CHATARRA(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_fecha_desde, p_fecha_hasta);
                 return retorno;
             }
 
             public Decimal? RUB_DAME_PJ_PIEZAS_RECUPERAR(String p_empgrupo_cod, String p_emp_cod, String p_gpsecc_cod, String p_gpmaqgrupo_cod, DateTime? p_fecha_desde, DateTime? p_fecha_hasta)
             {
-                var retorno = Dalrazo.Global.RUB_DAME_PJ_PIEZAS_RECUPERAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_fecha_desde, p_fecha_hasta);
+                var retorno = Dalrazo.Bd.Global.RUB_DAME_PJ_PIEZAS_RECUPERAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_fecha_desde, p_fecha_hasta);
                 return retorno;
             }
 
             public Decimal? RUB_DAME_STOCK_A_FECHA(String p_empgrupo_cod, String p_gaalmnom_cod, String p_gaart_cod, DateTime? p_fecha)
             {
-                var retorno = Dalrazo.Global.RUB_DAME_STOCK_A_FECHA(this.transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_gaart_cod, p_fecha);
+                var retorno = Dalrazo.Bd.Global.RUB_DAME_STOCK_A_FECHA(this.transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_gaart_cod, p_fecha);
                 return retorno;
             }
 
@@ -90,25 +90,25 @@ namespace Dalrazo.Datos
             /// </summary>
             public Decimal? RUB_DATO_CANTIDAD(Decimal? p_enviada, String p_grupo, String p_emp, String p_tip_vc, String p_ggalbtip, Int32? p_n_alb, String p_n_lin)
             {
-                var retorno = Dalrazo.Global.RUB_DATO_CANTIDAD(this.transaccion, p_enviada, p_grupo, p_emp, p_tip_vc, p_ggalbtip, p_n_alb, p_n_lin);
+                var retorno = Dalrazo.Bd.Global.RUB_DATO_CANTIDAD(this.transaccion, p_enviada, p_grupo, p_emp, p_tip_vc, p_ggalbtip, p_n_alb, p_n_lin);
                 return retorno;
             }
 
             public Decimal? RUB_DIS_DAME_COSTO_MAQ(String grupo, String empresa, String tipof, Int32? norden)
             {
-                var retorno = Dalrazo.Global.RUB_DIS_DAME_COSTO_MAQ(this.transaccion, grupo, empresa, tipof, norden);
+                var retorno = Dalrazo.Bd.Global.RUB_DIS_DAME_COSTO_MAQ(this.transaccion, grupo, empresa, tipof, norden);
                 return retorno;
             }
 
             public Decimal? RUB_DIS_DAME_COSTO_OPER(String grupo, String empresa, String tipof, Int32? norden)
             {
-                var retorno = Dalrazo.Global.RUB_DIS_DAME_COSTO_OPER(this.transaccion, grupo, empresa, tipof, norden);
+                var retorno = Dalrazo.Bd.Global.RUB_DIS_DAME_COSTO_OPER(this.transaccion, grupo, empresa, tipof, norden);
                 return retorno;
             }
 
             public Decimal? RUB_GAART_GGCLIPR_MAX_OBT(String p_empgrupo_cod, String p_tip_vc, String p_gaart_cod, DateTime? p_f_desde, Decimal? p_desde)
             {
-                var retorno = Dalrazo.Global.RUB_GAART_GGCLIPR_MAX_OBT(this.transaccion, p_empgrupo_cod, p_tip_vc, p_gaart_cod, p_f_desde, p_desde);
+                var retorno = Dalrazo.Bd.Global.RUB_GAART_GGCLIPR_MAX_OBT(this.transaccion, p_empgrupo_cod, p_tip_vc, p_gaart_cod, p_f_desde, p_desde);
                 return retorno;
             }
 
@@ -119,19 +119,19 @@ namespace Dalrazo.Datos
             /// </summary>
             public String RUB_GGPEDCAB_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_ggclipr_cod)
             {
-                var retorno = Dalrazo.Global.RUB_GGPEDCAB_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_ggclipr_cod);
+                var retorno = Dalrazo.Bd.Global.RUB_GGPEDCAB_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_ggclipr_cod);
                 return retorno;
             }
 
             public String RUB_GGPEDCLASI_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, String p_ggclatip_cod, String p_gaclatip_cod, String p_valor)
             {
-                var retorno = Dalrazo.Global.RUB_GGPEDCLASI_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggclatip_cod, p_gaclatip_cod, p_valor);
+                var retorno = Dalrazo.Bd.Global.RUB_GGPEDCLASI_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggclatip_cod, p_gaclatip_cod, p_valor);
                 return retorno;
             }
 
             public String RUB_GGPEDLCLA_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, Int32? p_n_lin, String p_ggclatip_cod, String p_gaclatip_cod, String p_valor)
             {
-                var retorno = Dalrazo.Global.RUB_GGPEDLCLA_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_ggclatip_cod, p_gaclatip_cod, p_valor);
+                var retorno = Dalrazo.Bd.Global.RUB_GGPEDLCLA_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_ggclatip_cod, p_gaclatip_cod, p_valor);
                 return retorno;
             }
 
@@ -141,7 +141,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public String RUB_GGPEDLIN_CONFIRMAR(String p_empgrupo_cod, String p_emp_cod, Int32? p_n_orden, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, Int32? p_n_lin, DateTime? p_f_carga, String p_ggalbtip_cod, Int32? p_n_albaran, DateTime? p_f_albaran)
             {
-                var retorno = Dalrazo.Global.RUB_GGPEDLIN_CONFIRMAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_n_orden, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_f_carga, p_ggalbtip_cod, p_n_albaran, p_f_albaran);
+                var retorno = Dalrazo.Bd.Global.RUB_GGPEDLIN_CONFIRMAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_n_orden, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_f_carga, p_ggalbtip_cod, p_n_albaran, p_f_albaran);
                 return retorno;
             }
 
@@ -151,7 +151,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public String RUB_GGPEDLIN_CONFIRMAR_SFF(String p_empgrupo_cod, String p_emp_cod, Int32? p_n_orden, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, Int32? p_n_lin, DateTime? p_f_carga, String p_ggalbtip_cod, Int32? p_n_albaran, DateTime? p_f_albaran)
             {
-                var retorno = Dalrazo.Global.RUB_GGPEDLIN_CONFIRMAR_SFF(this.transaccion, p_empgrupo_cod, p_emp_cod, p_n_orden, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_f_carga, p_ggalbtip_cod, p_n_albaran, p_f_albaran);
+                var retorno = Dalrazo.Bd.Global.RUB_GGPEDLIN_CONFIRMAR_SFF(this.transaccion, p_empgrupo_cod, p_emp_cod, p_n_orden, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_f_carga, p_ggalbtip_cod, p_n_albaran, p_f_albaran);
                 return retorno;
             }
 
@@ -161,7 +161,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public String RUB_GGPEDLIN_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, String p_gaart_cod, String p_descrip, String p_gaalmnom_cod, Decimal? p_c_uni1, String p_gaunitip_uni1, String p_ggpedlin_dtos_calc_sn, String p_ggpedcab_tot_calc_sn)
             {
-                var retorno = Dalrazo.Global.RUB_GGPEDLIN_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_gaart_cod, p_descrip, p_gaalmnom_cod, p_c_uni1, p_gaunitip_uni1, p_ggpedlin_dtos_calc_sn, p_ggpedcab_tot_calc_sn);
+                var retorno = Dalrazo.Bd.Global.RUB_GGPEDLIN_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_gaart_cod, p_descrip, p_gaalmnom_cod, p_c_uni1, p_gaunitip_uni1, p_ggpedlin_dtos_calc_sn, p_ggpedcab_tot_calc_sn);
                 return retorno;
             }
 
@@ -171,7 +171,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void RUB_GPOPER_CAMBIO_CODIGO(Decimal? p_id_lisparam)
             {
-                Dalrazo.Global.RUB_GPOPER_CAMBIO_CODIGO(this.transaccion, p_id_lisparam);
+                Dalrazo.Bd.Global.RUB_GPOPER_CAMBIO_CODIGO(this.transaccion, p_id_lisparam);
             }
 
             /// <summary>
@@ -179,7 +179,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public String RUB_GRUPO_LINEA(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggalbtip_cod, Int32? p_n_albaran, String p_n_lin)
             {
-                var retorno = Dalrazo.Global.RUB_GRUPO_LINEA(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin);
+                var retorno = Dalrazo.Bd.Global.RUB_GRUPO_LINEA(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin);
                 return retorno;
             }
 
@@ -189,28 +189,28 @@ namespace Dalrazo.Datos
             /// </summary>
             public void RUB_GUARDA_CONSTANTE(String p_empgrupo_cod, String p_gaart_cod, String p_valor)
             {
-                Dalrazo.Global.RUB_GUARDA_CONSTANTE(this.transaccion, p_empgrupo_cod, p_gaart_cod, p_valor);
+                Dalrazo.Bd.Global.RUB_GUARDA_CONSTANTE(this.transaccion, p_empgrupo_cod, p_gaart_cod, p_valor);
             }
 
             public void SAR_DESCOMPONER_GPOF(String p_grupo, String p_empresa, String p_tipof, Int32? p_orden)
             {
-                Dalrazo.Global.SAR_DESCOMPONER_GPOF(this.transaccion, p_grupo, p_empresa, p_tipof, p_orden);
+                Dalrazo.Bd.Global.SAR_DESCOMPONER_GPOF(this.transaccion, p_grupo, p_empresa, p_tipof, p_orden);
             }
 
             public void SAR_DESCOMPONER_GPOFPEDL(String p_grupo, String p_empresa, String p_tipof, Int32? p_orden, Decimal? p_c_afabric)
             {
-                Dalrazo.Global.SAR_DESCOMPONER_GPOFPEDL(this.transaccion, p_grupo, p_empresa, p_tipof, p_orden, p_c_afabric);
+                Dalrazo.Bd.Global.SAR_DESCOMPONER_GPOFPEDL(this.transaccion, p_grupo, p_empresa, p_tipof, p_orden, p_c_afabric);
             }
 
             public DateTime? SEDN_FECHA_PEDIDO(String p_grupo, String p_emp, String p_tip_vc, String p_ggalbtip, Int32? p_n_alb)
             {
-                var retorno = Dalrazo.Global.SEDN_FECHA_PEDIDO(this.transaccion, p_grupo, p_emp, p_tip_vc, p_ggalbtip, p_n_alb);
+                var retorno = Dalrazo.Bd.Global.SEDN_FECHA_PEDIDO(this.transaccion, p_grupo, p_emp, p_tip_vc, p_ggalbtip, p_n_alb);
                 return retorno;
             }
 
             public String SEDN_GGALBCAB_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggalbtip_cod, Int32? p_ggclipr_cod, DateTime? p_f_albaran, String p_su_ref_alb)
             {
-                var retorno = Dalrazo.Global.SEDN_GGALBCAB_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_ggclipr_cod, p_f_albaran, p_su_ref_alb);
+                var retorno = Dalrazo.Bd.Global.SEDN_GGALBCAB_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_ggclipr_cod, p_f_albaran, p_su_ref_alb);
                 return retorno;
             }
 
@@ -220,7 +220,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void MENSAMAIL(String remitente, String destinatario, String servidor, String referente, String cuerpo)
             {
-                Dalrazo.Global.MENSAMAIL(this.transaccion, remitente, destinatario, servidor, referente, cuerpo);
+                Dalrazo.Bd.Global.MENSAMAIL(this.transaccion, remitente, destinatario, servidor, referente, cuerpo);
             }
 
             /// <summary>
@@ -228,54 +228,54 @@ namespace Dalrazo.Datos
             /// </summary>
             public void MENSAMAIL_RGD(String remitente, String destinatario, String servidor, String referente, String cuerpo, String fichero)
             {
-                Dalrazo.Global.MENSAMAIL_RGD(this.transaccion, remitente, destinatario, servidor, referente, cuerpo, fichero);
+                Dalrazo.Bd.Global.MENSAMAIL_RGD(this.transaccion, remitente, destinatario, servidor, referente, cuerpo, fichero);
             }
 
             public String MET_BARCODE128_XL(String p_codigo)
             {
-                var retorno = Dalrazo.Global.MET_BARCODE128_XL(this.transaccion, p_codigo);
+                var retorno = Dalrazo.Bd.Global.MET_BARCODE128_XL(this.transaccion, p_codigo);
                 return retorno;
             }
 
             public String MET_DAME_AGRUP(String p_codigo)
             {
-                var retorno = Dalrazo.Global.MET_DAME_AGRUP(this.transaccion, p_codigo);
+                var retorno = Dalrazo.Bd.Global.MET_DAME_AGRUP(this.transaccion, p_codigo);
                 return retorno;
             }
 
             public String MLE_CLASIF_MANDRILES(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, String p_ggalbtip_cod, Int32? p_n_albaran, String p_n_lin)
             {
-                var retorno = Dalrazo.Global.MLE_CLASIF_MANDRILES(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggalbtip_cod, p_n_albaran, p_n_lin);
+                var retorno = Dalrazo.Bd.Global.MLE_CLASIF_MANDRILES(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggalbtip_cod, p_n_albaran, p_n_lin);
                 return retorno;
             }
 
             public Decimal? MLE_DAME_CANTIDAD_PENDIENTE(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, Int32? p_n_lin, String p_hist_sn, Decimal? p_c_uni1, Decimal? p_c_uni2, Decimal? p_c_serv1, Decimal? p_c_serv2, String p_gaart_cod, String p_gaalmnom_cod)
             {
-                var retorno = Dalrazo.Global.MLE_DAME_CANTIDAD_PENDIENTE(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_hist_sn, p_c_uni1, p_c_uni2, p_c_serv1, p_c_serv2, p_gaart_cod, p_gaalmnom_cod);
+                var retorno = Dalrazo.Bd.Global.MLE_DAME_CANTIDAD_PENDIENTE(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_hist_sn, p_c_uni1, p_c_uni2, p_c_serv1, p_c_serv2, p_gaart_cod, p_gaalmnom_cod);
                 return retorno;
             }
 
             public String MLE_INFO_PALES(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggalbtip_cod, Int32? p_n_albaran, Int32? p_ggclipr_cod)
             {
-                var retorno = Dalrazo.Global.MLE_INFO_PALES(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_ggclipr_cod);
+                var retorno = Dalrazo.Bd.Global.MLE_INFO_PALES(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_ggclipr_cod);
                 return retorno;
             }
 
             public String MLE_PALES_ETIQUETA(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, DateTime? p_f_ped, Int32? p_n_lin, Int32? p_ggclipr_cod, String p_gaart_cod, Decimal? p_c_uni1)
             {
-                var retorno = Dalrazo.Global.MLE_PALES_ETIQUETA(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_f_ped, p_n_lin, p_ggclipr_cod, p_gaart_cod, p_c_uni1);
+                var retorno = Dalrazo.Bd.Global.MLE_PALES_ETIQUETA(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_f_ped, p_n_lin, p_ggclipr_cod, p_gaart_cod, p_c_uni1);
                 return retorno;
             }
 
             public String MLS_GAART_GACODBAR(String p_grupo, String p_art)
             {
-                var retorno = Dalrazo.Global.MLS_GAART_GACODBAR(this.transaccion, p_grupo, p_art);
+                var retorno = Dalrazo.Bd.Global.MLS_GAART_GACODBAR(this.transaccion, p_grupo, p_art);
                 return retorno;
             }
 
             public Decimal? MOR_GAESTRU_C_UNI1(String p_empgrupo_cod, String p_emp_cod, String p_gpoftip_cod, Int32? p_n_orden, String p_gaart_cod, String p_gaart_comp, Int32? p_n_posic)
             {
-                var retorno = Dalrazo.Global.MOR_GAESTRU_C_UNI1(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_gaart_cod, p_gaart_comp, p_n_posic);
+                var retorno = Dalrazo.Bd.Global.MOR_GAESTRU_C_UNI1(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_gaart_cod, p_gaart_comp, p_n_posic);
                 return retorno;
             }
 
@@ -286,12 +286,12 @@ namespace Dalrazo.Datos
             /// </summary>
             public void MOR_RECALCULO_COSTES(String p_empgrupo_cod, String p_emp_cod, String p_gpoftip_cod, Int32? p_n_orden, String p_gaart_padre, ref Decimal? p_costo_of, ref String p_act_precio_sn)
             {
-                Dalrazo.Global.MOR_RECALCULO_COSTES(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_gaart_padre, ref p_costo_of, ref p_act_precio_sn);
+                Dalrazo.Bd.Global.MOR_RECALCULO_COSTES(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_gaart_padre, ref p_costo_of, ref p_act_precio_sn);
             }
 
             public String NAVAP_BARCODE128XXL(String p_codigo)
             {
-                var retorno = Dalrazo.Global.NAVAP_BARCODE128XXL(this.transaccion, p_codigo);
+                var retorno = Dalrazo.Bd.Global.NAVAP_BARCODE128XXL(this.transaccion, p_codigo);
                 return retorno;
             }
 
@@ -301,12 +301,12 @@ namespace Dalrazo.Datos
             /// </summary>
             public void NAV_DAME_DATOS_AGENTE(out String p_ggclatip_ate, out String p_ggclasif_ate)
             {
-                Dalrazo.Global.NAV_DAME_DATOS_AGENTE(this.transaccion, out p_ggclatip_ate, out p_ggclasif_ate);
+                Dalrazo.Bd.Global.NAV_DAME_DATOS_AGENTE(this.transaccion, out p_ggclatip_ate, out p_ggclasif_ate);
             }
 
             public void NAV_GGMENVIOPFRN_ACTUALIZAR(String p_ggmenvio_cod, DateTime? p_fecha, String p_franja_horaria, String p_empgrupo_cod, String p_emp_cod, String p_tip_vc)
             {
-                Dalrazo.Global.NAV_GGMENVIOPFRN_ACTUALIZAR(this.transaccion, p_ggmenvio_cod, p_fecha, p_franja_horaria, p_empgrupo_cod, p_emp_cod, p_tip_vc);
+                Dalrazo.Bd.Global.NAV_GGMENVIOPFRN_ACTUALIZAR(this.transaccion, p_ggmenvio_cod, p_fecha, p_franja_horaria, p_empgrupo_cod, p_emp_cod, p_tip_vc);
             }
 
             /// <summary>
@@ -315,7 +315,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void NAV_GGMENVIOPFRND_ACTUALIZAR(String p_ggmenvio_cod, DateTime? p_fecha, String p_franja_horaria, Int32? p_n_sec, String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, String p_ggalbtip_cod, Int32? p_n_albaran, String p_obser, Int32? p_n_palets, String p_opcion)
             {
-                Dalrazo.Global.NAV_GGMENVIOPFRND_ACTUALIZAR(this.transaccion, p_ggmenvio_cod, p_fecha, p_franja_horaria, p_n_sec, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggalbtip_cod, p_n_albaran, p_obser, p_n_palets, p_opcion);
+                Dalrazo.Bd.Global.NAV_GGMENVIOPFRND_ACTUALIZAR(this.transaccion, p_ggmenvio_cod, p_fecha, p_franja_horaria, p_n_sec, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggalbtip_cod, p_n_albaran, p_obser, p_n_palets, p_opcion);
             }
 
             /// <summary>
@@ -324,18 +324,18 @@ namespace Dalrazo.Datos
             /// </summary>
             public void NAV_GGMENVIOTDIA_ACTUALIZAR(String p_ggmenvio_cod, DateTime? p_mes, DateTime? p_fecha, Decimal? p_tot_horas, Decimal? p_tot_rep, Decimal? p_tot_km, Decimal? p_tot_m2, Decimal? p_tot_kg, Decimal? p_tot_pal, Decimal? p_pr_coshora, String p_opcion)
             {
-                Dalrazo.Global.NAV_GGMENVIOTDIA_ACTUALIZAR(this.transaccion, p_ggmenvio_cod, p_mes, p_fecha, p_tot_horas, p_tot_rep, p_tot_km, p_tot_m2, p_tot_kg, p_tot_pal, p_pr_coshora, p_opcion);
+                Dalrazo.Bd.Global.NAV_GGMENVIOTDIA_ACTUALIZAR(this.transaccion, p_ggmenvio_cod, p_mes, p_fecha, p_tot_horas, p_tot_rep, p_tot_km, p_tot_m2, p_tot_kg, p_tot_pal, p_pr_coshora, p_opcion);
             }
 
             public String N_FASE_ANT_TERMINADA_SN(String grupo, String empresa, String tipo, Int32? orden, Int32? fase)
             {
-                var retorno = Dalrazo.Global.N_FASE_ANT_TERMINADA_SN(this.transaccion, grupo, empresa, tipo, orden, fase);
+                var retorno = Dalrazo.Bd.Global.N_FASE_ANT_TERMINADA_SN(this.transaccion, grupo, empresa, tipo, orden, fase);
                 return retorno;
             }
 
             public String NUM_A_CHAR_DECIMAL(Decimal? numero)
             {
-                var retorno = Dalrazo.Global.NUM_A_CHAR_DECIMAL(this.transaccion, numero);
+                var retorno = Dalrazo.Bd.Global.NUM_A_CHAR_DECIMAL(this.transaccion, numero);
                 return retorno;
             }
 
@@ -345,13 +345,13 @@ namespace Dalrazo.Datos
             /// </summary>
             public String NUMERO_EN_LETRAS(Decimal? p_numero, Decimal? p_numdec, String p_genero)
             {
-                var retorno = Dalrazo.Global.NUMERO_EN_LETRAS(this.transaccion, p_numero, p_numdec, p_genero);
+                var retorno = Dalrazo.Bd.Global.NUMERO_EN_LETRAS(this.transaccion, p_numero, p_numdec, p_genero);
                 return retorno;
             }
 
             public String NUMERO_EN_LETRAS_ING(Decimal? p_numero, Decimal? p_num_decimales, String p_opcion)
             {
-                var retorno = Dalrazo.Global.NUMERO_EN_LETRAS_ING(this.transaccion, p_numero, p_num_decimales, p_opcion);
+                var retorno = Dalrazo.Bd.Global.NUMERO_EN_LETRAS_ING(this.transaccion, p_numero, p_num_decimales, p_opcion);
                 return retorno;
             }
 
@@ -361,13 +361,13 @@ namespace Dalrazo.Datos
             /// </summary>
             public Decimal? OBI_DAME_GEOCORDENADAS(String p_pais, String p_provi, String p_poblac, String p_cod_postal, out Decimal? p_latitud, out Decimal? p_longitud)
             {
-                var retorno = Dalrazo.Global.OBI_DAME_GEOCORDENADAS(this.transaccion, p_pais, p_provi, p_poblac, p_cod_postal, out p_latitud, out p_longitud);
+                var retorno = Dalrazo.Bd.Global.OBI_DAME_GEOCORDENADAS(this.transaccion, p_pais, p_provi, p_poblac, p_cod_postal, out p_latitud, out p_longitud);
                 return retorno;
             }
 
             public DateTime? OBI_DAME_PERIODOS(DateTime? v_f_inicio, DateTime? v_f_fin, Decimal? v_opcion, Decimal? v_periodo)
             {
-                var retorno = Dalrazo.Global.OBI_DAME_PERIODOS(this.transaccion, v_f_inicio, v_f_fin, v_opcion, v_periodo);
+                var retorno = Dalrazo.Bd.Global.OBI_DAME_PERIODOS(this.transaccion, v_f_inicio, v_f_fin, v_opcion, v_periodo);
                 return retorno;
             }
 
@@ -376,7 +376,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public String OBI_GEOCODIFICA_GMAPS(String p_solicitud, String p_clave_google_api)
             {
-                var retorno = Dalrazo.Global.OBI_GEOCODIFICA_GMAPS(this.transaccion, p_solicitud, p_clave_google_api);
+                var retorno = Dalrazo.Bd.Global.OBI_GEOCODIFICA_GMAPS(this.transaccion, p_solicitud, p_clave_google_api);
                 return retorno;
             }
 
@@ -386,7 +386,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void OIA_DAR_VALOR_ESTOY_PED_SN(String p_valor_sn)
             {
-                Dalrazo.Global.OIA_DAR_VALOR_ESTOY_PED_SN(this.transaccion, p_valor_sn);
+                Dalrazo.Bd.Global.OIA_DAR_VALOR_ESTOY_PED_SN(this.transaccion, p_valor_sn);
             }
 
             /// <summary>
@@ -395,25 +395,25 @@ namespace Dalrazo.Datos
             /// </summary>
             public String OIA_GGPEDCAB_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_ggclipr_cod, String p_su_ref_ped, String p_rsocdir_env, String p_rsocdir_fac, String p_ggestcampa_cod)
             {
-                var retorno = Dalrazo.Global.OIA_GGPEDCAB_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_ggclipr_cod, p_su_ref_ped, p_rsocdir_env, p_rsocdir_fac, p_ggestcampa_cod);
+                var retorno = Dalrazo.Bd.Global.OIA_GGPEDCAB_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_ggclipr_cod, p_su_ref_ped, p_rsocdir_env, p_rsocdir_fac, p_ggestcampa_cod);
                 return retorno;
             }
 
             public String OIA_GGPEDCLASI_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, String p_ggclatip_cod, String p_gaclatip_cod, String p_ggclasif_cod, String p_gaclasif_cod, String p_valor)
             {
-                var retorno = Dalrazo.Global.OIA_GGPEDCLASI_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggclatip_cod, p_gaclatip_cod, p_ggclasif_cod, p_gaclasif_cod, p_valor);
+                var retorno = Dalrazo.Bd.Global.OIA_GGPEDCLASI_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggclatip_cod, p_gaclatip_cod, p_ggclasif_cod, p_gaclasif_cod, p_valor);
                 return retorno;
             }
 
             public String OIA_GGPEDLIN_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, String p_gaart_cod, String p_descrip, Decimal? p_c_uni1, Decimal? p_pr_precio, String p_ggpedlin_dtos_calc_sn, String p_ggpedcab_tot_calc_sn, DateTime? p_f_entrprev)
             {
-                var retorno = Dalrazo.Global.OIA_GGPEDLIN_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_gaart_cod, p_descrip, p_c_uni1, p_pr_precio, p_ggpedlin_dtos_calc_sn, p_ggpedcab_tot_calc_sn, p_f_entrprev);
+                var retorno = Dalrazo.Bd.Global.OIA_GGPEDLIN_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_gaart_cod, p_descrip, p_c_uni1, p_pr_precio, p_ggpedlin_dtos_calc_sn, p_ggpedcab_tot_calc_sn, p_f_entrprev);
                 return retorno;
             }
 
             public String OIA_GGPEDOBS_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, String p_ggobstip_cod, String p_obser)
             {
-                var retorno = Dalrazo.Global.OIA_GGPEDOBS_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggobstip_cod, p_obser);
+                var retorno = Dalrazo.Bd.Global.OIA_GGPEDOBS_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggobstip_cod, p_obser);
                 return retorno;
             }
 
@@ -423,7 +423,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void OIA_GGXXXCLASI_ACTUALIZAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggpedtip_cod, Int32? p_n_pedido, Int32? p_n_lin, Decimal? p_precio_con_iva)
             {
-                Dalrazo.Global.OIA_GGXXXCLASI_ACTUALIZAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_precio_con_iva);
+                Dalrazo.Bd.Global.OIA_GGXXXCLASI_ACTUALIZAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_precio_con_iva);
             }
 
             /// <summary>
@@ -432,25 +432,25 @@ namespace Dalrazo.Datos
             /// </summary>
             public String OIPL_GGALBCAB_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggalbtip_cod, Int32? p_n_albaran, Int32? p_ggclipr_cod, DateTime? p_f_albaran, String p_su_ref_alb, String p_ggestado_cod)
             {
-                var retorno = Dalrazo.Global.OIPL_GGALBCAB_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_ggclipr_cod, p_f_albaran, p_su_ref_alb, p_ggestado_cod);
+                var retorno = Dalrazo.Bd.Global.OIPL_GGALBCAB_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_ggclipr_cod, p_f_albaran, p_su_ref_alb, p_ggestado_cod);
                 return retorno;
             }
 
             public String OIPL_GGALBCLASI_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggalbtip_cod, Int32? p_n_albaran, String p_ggclatip_cod, String p_ggclasif_cod, String p_gaclatip_cod, String p_gaclasif_cod, String p_valor)
             {
-                var retorno = Dalrazo.Global.OIPL_GGALBCLASI_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_ggclatip_cod, p_ggclasif_cod, p_gaclatip_cod, p_gaclasif_cod, p_valor);
+                var retorno = Dalrazo.Bd.Global.OIPL_GGALBCLASI_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_ggclatip_cod, p_ggclasif_cod, p_gaclatip_cod, p_gaclasif_cod, p_valor);
                 return retorno;
             }
 
             public String OIPL_GGALBLCLA_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggalbtip_cod, Int32? p_n_albaran, String p_n_lin, String p_ggclatip_cod, String p_gaclatip_cod, String p_valor)
             {
-                var retorno = Dalrazo.Global.OIPL_GGALBLCLA_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_ggclatip_cod, p_gaclatip_cod, p_valor);
+                var retorno = Dalrazo.Bd.Global.OIPL_GGALBLCLA_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_ggclatip_cod, p_gaclatip_cod, p_valor);
                 return retorno;
             }
 
             public String OIPL_GGALBLIN_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggalbtip_cod, Int32? p_n_albaran, String p_n_lin, String p_gaart_cod, String p_descrip, String p_gaalmnom_cod, Decimal? p_c_uni1, Decimal? p_pr_precio, String p_ggalblin_dtos_calc_sn, String p_ggalbcab_tot_calc_sn)
             {
-                var retorno = Dalrazo.Global.OIPL_GGALBLIN_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_gaart_cod, p_descrip, p_gaalmnom_cod, p_c_uni1, p_pr_precio, p_ggalblin_dtos_calc_sn, p_ggalbcab_tot_calc_sn);
+                var retorno = Dalrazo.Bd.Global.OIPL_GGALBLIN_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_gaart_cod, p_descrip, p_gaalmnom_cod, p_c_uni1, p_pr_precio, p_ggalblin_dtos_calc_sn, p_ggalbcab_tot_calc_sn);
                 return retorno;
             }
 
@@ -460,7 +460,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public String OIPL_GGALBLOBS_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_tipo_documento, String p_ggxxxtip_cod, Int32? p_n_docum, Int32? p_n_lin, String p_ggobstip_cod, String p_obser)
             {
-                var retorno = Dalrazo.Global.OIPL_GGALBLOBS_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_tipo_documento, p_ggxxxtip_cod, p_n_docum, p_n_lin, p_ggobstip_cod, p_obser);
+                var retorno = Dalrazo.Bd.Global.OIPL_GGALBLOBS_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_tipo_documento, p_ggxxxtip_cod, p_n_docum, p_n_lin, p_ggobstip_cod, p_obser);
                 return retorno;
             }
 
@@ -470,13 +470,13 @@ namespace Dalrazo.Datos
             /// </summary>
             public String OIPL_GGALBOBS_INSERTAR(String p_empgrupo_cod, String p_emp_cod, String p_tip_vc, String p_ggalbtip_cod, String p_n_albaran, String p_ggobstip_cod, String p_obser)
             {
-                var retorno = Dalrazo.Global.OIPL_GGALBOBS_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_ggobstip_cod, p_obser);
+                var retorno = Dalrazo.Bd.Global.OIPL_GGALBOBS_INSERTAR(this.transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_ggobstip_cod, p_obser);
                 return retorno;
             }
 
             public Decimal? ONIK_BI001_COSTE_FASES(String p_empgrupo_cod, String p_emp_cod, String p_gaart_cod, String p_tipo_vcf)
             {
-                var retorno = Dalrazo.Global.ONIK_BI001_COSTE_FASES(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tipo_vcf);
+                var retorno = Dalrazo.Bd.Global.ONIK_BI001_COSTE_FASES(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tipo_vcf);
                 return retorno;
             }
 
@@ -486,13 +486,13 @@ namespace Dalrazo.Datos
             /// </summary>
             public Decimal? ONIK_BI001_COSTE_HIJOS(String p_empgrupo_cod, String p_emp_cod, String p_gaart_cod, Decimal? p_cantidad, Decimal? p_precio_compras, Decimal? p_dto_compras, Decimal? p_coste_fases, String p_tipo)
             {
-                var retorno = Dalrazo.Global.ONIK_BI001_COSTE_HIJOS(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_cantidad, p_precio_compras, p_dto_compras, p_coste_fases, p_tipo);
+                var retorno = Dalrazo.Bd.Global.ONIK_BI001_COSTE_HIJOS(this.transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_cantidad, p_precio_compras, p_dto_compras, p_coste_fases, p_tipo);
                 return retorno;
             }
 
             public String ONIK_BI001_DESCENDIENTE_C(String p_empgrupo_cod, String p_gaart_cod, String p_gaart_padre)
             {
-                var retorno = Dalrazo.Global.ONIK_BI001_DESCENDIENTE_C(this.transaccion, p_empgrupo_cod, p_gaart_cod, p_gaart_padre);
+                var retorno = Dalrazo.Bd.Global.ONIK_BI001_DESCENDIENTE_C(this.transaccion, p_empgrupo_cod, p_gaart_cod, p_gaart_padre);
                 return retorno;
             }
         }

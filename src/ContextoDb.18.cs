@@ -1,16 +1,8 @@
-using Datos.ClasesCompartidas;
 using System;
 using System.Data;
 using System.Linq.Expressions;
 using Dalrazo.Funcion;
-using spym = Dalrazo.Bd.mov;
 using spyf = Dalrazo.Funcion;
-using spyi = Dalrazo.Bd.informe;
-using spyvg = Dalrazo.Bd.vgadgraf;
-using spyc = Dalrazo.Bd.cont;
-using spyad = Dalrazo.Bd.adm;
-using Dalrazo.Web.V3;
-using spysaj = Dalrazo.Bd.saj;
 
 #pragma warning disable 1591
 
@@ -20,22 +12,15 @@ namespace Dalrazo.Datos
     {
         #region [Clases globales]
         /// <summary>
-        /// This class implements spyf.IGlobal by forwarding each call to a static routine of the
+        /// This class implements IGlobal by forwarding each call to a static routine of the
         /// same name. It adds the shared transaction and changes no argument, so any checks on
         /// nulls, ranges or flag values happen in the callee.
         /// </summary>
-        private class GlobalImpl : spyf.IGlobal
+        private partial class GlobalImpl : IGlobal
         {
-            /// <summary>
-            /// Every routine in this class gets this transaction as its first argument, so all
-            /// their reads and writes share one unit of work. Nothing in this class assigns it, so
-            /// whatever value it holds when a method runs is what the callee receives.
-            /// </summary>
-            private IDbTransaction transaccion = null;
-
             public string GGPEDLIN_CONFIRMAR_SFF(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, Nullable<int> p_n_pedido, Nullable<int> p_n_lin, Nullable<decimal> p_c_conf1, Nullable<decimal> p_c_conf2, string p_c_gaunitip2, Nullable<decimal> p_c_real1, Nullable<decimal> p_c_conf_pr, Nullable<decimal> p_pr_conf, string p_gaalmnom_cod, string p_obser, string p_descrip, string p_ggalbtip_cod, Nullable<int> p_n_albaran, Nullable<System.DateTime> p_f_albaran, string p_ggalblin_n_lin, string p_ggalbcab_insertar_sn, string p_ggalbcab_tot_calc_sn, string p_crea_movimientos, string p_devolucion_sn, string p_auditar_sn, string p_opcion)
             {
-                string res = Dalrazo.Global.GGPEDLIN_CONFIRMAR_SFF(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_c_conf1, p_c_conf2, p_c_gaunitip2, p_c_real1, p_c_conf_pr, p_pr_conf, p_gaalmnom_cod, p_obser, p_descrip, p_ggalbtip_cod, p_n_albaran, p_f_albaran, p_ggalblin_n_lin, p_ggalbcab_insertar_sn, p_ggalbcab_tot_calc_sn, p_crea_movimientos, p_devolucion_sn, p_auditar_sn, p_opcion);
+                string res = Dalrazo.Bd.Global.GGPEDLIN_CONFIRMAR_SFF(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_c_conf1, p_c_conf2, p_c_gaunitip2, p_c_real1, p_c_conf_pr, p_pr_conf, p_gaalmnom_cod, p_obser, p_descrip, p_ggalbtip_cod, p_n_albaran, p_f_albaran, p_ggalblin_n_lin, p_ggalbcab_insertar_sn, p_ggalbcab_tot_calc_sn, p_crea_movimientos, p_devolucion_sn, p_auditar_sn, p_opcion);
                 return res;
             }
 
@@ -45,7 +30,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string GGPEDLIN_CONFIRMA_SFF(Nullable<decimal> p_lista)
             {
-                string res = Dalrazo.Global.GGPEDLIN_CONFIRMA_SFF(transaccion, p_lista);
+                string res = Dalrazo.Bd.Global.GGPEDLIN_CONFIRMA_SFF(transaccion, p_lista);
                 return res;
             }
 
@@ -55,13 +40,13 @@ namespace Dalrazo.Datos
             /// </summary>
             public string GGPEDLIN_GACLASIF(string p_grupo, string p_empresa, string p_tip_vc, string p_ggpedtip, Nullable<int> p_n_pedido, Nullable<int> p_n_lin, Nullable<System.DateTime> p_fecha, string p_gaart, Nullable<int> p_clipr, string p_gaclatip)
             {
-                string res = Dalrazo.Global.GGPEDLIN_GACLASIF(transaccion, p_grupo, p_empresa, p_tip_vc, p_ggpedtip, p_n_pedido, p_n_lin, p_fecha, p_gaart, p_clipr, p_gaclatip);
+                string res = Dalrazo.Bd.Global.GGPEDLIN_GACLASIF(transaccion, p_grupo, p_empresa, p_tip_vc, p_ggpedtip, p_n_pedido, p_n_lin, p_fecha, p_gaart, p_clipr, p_gaclatip);
                 return res;
             }
 
             public string GGPEDLIN_GGCLASIF(string p_grupo, string p_empresa, string p_tip_vc, string p_ggpedtip, Nullable<int> p_n_pedido, Nullable<int> p_n_lin, Nullable<System.DateTime> p_fecha, string p_gaart, Nullable<int> p_clipr, string p_ggclatip)
             {
-                string res = Dalrazo.Global.GGPEDLIN_GGCLASIF(transaccion, p_grupo, p_empresa, p_tip_vc, p_ggpedtip, p_n_pedido, p_n_lin, p_fecha, p_gaart, p_clipr, p_ggclatip);
+                string res = Dalrazo.Bd.Global.GGPEDLIN_GGCLASIF(transaccion, p_grupo, p_empresa, p_tip_vc, p_ggpedtip, p_n_pedido, p_n_lin, p_fecha, p_gaart, p_clipr, p_ggclatip);
                 return res;
             }
 
@@ -71,7 +56,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string GGPEDLIN_INSERTA(Nullable<decimal> p_lisparam)
             {
-                string res = Dalrazo.Global.GGPEDLIN_INSERTA(transaccion, p_lisparam);
+                string res = Dalrazo.Bd.Global.GGPEDLIN_INSERTA(transaccion, p_lisparam);
                 return res;
             }
 
@@ -92,10 +77,10 @@ namespace Dalrazo.Datos
                 Nullable<decimal> p_c_unipr, string p_gaunitip_uni1, string p_gaunitip_uni2, string p_gaunitip_exped, string p_gaunitip_presen, string p_gaunitip_pr, Nullable<int> p_n_lin_dto, string p_ggdtotip_cod, string p_cfivatip_cod, Nullable<int> p_ggpedcab_ggclipr_cod, string p_ggestcampa_cod,
                 string p_gaart_insertar_sn, string p_gaalm_insertar_sn, string p_ggpedcab_insertar_sn, string p_ggpedlin_dtos_calc_sn, string p_ggpedcab_tot_calc_sn, string p_auditar_sn, string p_opcion)
             {
-                // This method forwards to Dalrazo.Bd.global, not Dalrazo.Global like most of its
+                // This method forwards to Dalrazo.Bd.Global, like all of its
                 // neighbours. The argument list is long and entirely positional, so adding or
                 // moving a parameter means editing the signature and this call in the same order.
-                string res = Dalrazo.Bd.global.GGPEDLIN_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_empgrupo_opc, p_emp_opc,
+                string res = Dalrazo.Bd.Global.GGPEDLIN_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_empgrupo_opc, p_emp_opc,
                     p_gaart_cod, p_descrip, p_gaalmnom_cod,
                     p_c_uni1, p_c_uni2, p_pr_precio, p_i_brutoemp, p_i_netoext, p_i_netoemp,
                     p_cfcta_cod, p_hist_sn, p_ggplazotip_cod, p_c_resfirm1, p_c_resfirm2, p_f_entrprev, p_f_entrconf,
@@ -119,7 +104,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void GGPEDLIN_I_TOTALES_CALC(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, Nullable<int> p_n_pedido, Nullable<int> p_n_lin)
             {
-                Dalrazo.Global.GGPEDLIN_I_TOTALES_CALC(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin);
+                Dalrazo.Bd.Global.GGPEDLIN_I_TOTALES_CALC(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin);
             }
 
             /// <summary>
@@ -128,7 +113,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string GGPEDLIN_MODIFICA(Nullable<decimal> p_lista)
             {
-                string res = Dalrazo.Global.GGPEDLIN_MODIFICA(transaccion, p_lista);
+                string res = Dalrazo.Bd.Global.GGPEDLIN_MODIFICA(transaccion, p_lista);
                 return res;
             }
 
@@ -148,7 +133,7 @@ namespace Dalrazo.Datos
                 // Each value is followed by its own *_mod string, and both are passed on side by
                 // side. Keep each pair together when reordering, or a value ends up read under
                 // another field's flag.
-                string res = Dalrazo.Global.GGPEDLIN_MODIFICAR(transaccion,
+                string res = Dalrazo.Bd.Global.GGPEDLIN_MODIFICAR(transaccion,
                     p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin,
                     p_c_uni1, p_c_uni1_mod,
                     p_c_uni2, p_c_uni2_mod,
@@ -171,12 +156,12 @@ namespace Dalrazo.Datos
             {
                 // The value of p_precio is Nullable, so the caller has to allow for no price
                 // coming back.
-                Dalrazo.Global.GGPEDLIN_PR_PRECIO_CALC(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggclipr_cod, p_gaart_cod, p_gaalmnom_cod, p_c_uni1, p_c_uni2, p_c_unipr, p_gaunitip_un1, p_gaunitip_un2, p_gaunitip_pr, p_f_ped, p_gatariftip_cod, p_monedas_cod, out p_precio, out p_tabla);
+                Dalrazo.Bd.Global.GGPEDLIN_PR_PRECIO_CALC(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggclipr_cod, p_gaart_cod, p_gaalmnom_cod, p_c_uni1, p_c_uni2, p_c_unipr, p_gaunitip_un1, p_gaunitip_un2, p_gaunitip_pr, p_f_ped, p_gatariftip_cod, p_monedas_cod, out p_precio, out p_tabla);
             }
 
             public string GGPEDLIN_SUBC_BORRAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, Nullable<int> p_n_pedido, Nullable<int> p_n_lin, string p_borrar_linea_sn)
             {
-                string res = Dalrazo.Global.GGPEDLIN_SUBC_BORRAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_borrar_linea_sn);
+                string res = Dalrazo.Bd.Global.GGPEDLIN_SUBC_BORRAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_borrar_linea_sn);
                 return res;
             }
 
@@ -186,27 +171,27 @@ namespace Dalrazo.Datos
             /// </summary>
             public string GGPEDLIN_VALOR_CLATIP(string grupo, string serie, Nullable<int> pedido, Nullable<int> linea, string arti, string clatip)
             {
-                string res = Dalrazo.Global.GGPEDLIN_VALOR_CLATIP(transaccion, grupo, serie, pedido, linea, arti, clatip);
+                string res = Dalrazo.Bd.Global.GGPEDLIN_VALOR_CLATIP(transaccion, grupo, serie, pedido, linea, arti, clatip);
                 return res;
             }
 
             public string GGPEDOBS_BORRAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, Nullable<int> p_n_pedido, string p_ggobstip_cod)
             {
-                // This method also calls Dalrazo.Bd.global rather than Dalrazo.Global.
+                // This method also calls Dalrazo.Bd.Global.
                 // GGPEDOBS_INSERTAR just below uses the other one.
-                string res = Dalrazo.Bd.global.GGPEDOBS_BORRAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggobstip_cod);
+                string res = Dalrazo.Bd.Global.GGPEDOBS_BORRAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggobstip_cod);
                 return res;
             }
 
             public string GGPEDOBS_INSERTAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, Nullable<int> p_n_pedido, string p_ggobstip_cod, string p_obser, string p_ggestado_cod, string p_ggpedest_act_sn)
             {
-                string res = Dalrazo.Global.GGPEDOBS_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggobstip_cod, p_obser, p_ggestado_cod, p_ggpedest_act_sn);
+                string res = Dalrazo.Bd.Global.GGPEDOBS_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggobstip_cod, p_obser, p_ggestado_cod, p_ggpedest_act_sn);
                 return res;
             }
 
             public string GGPEDSUB_CREAR(Nullable<decimal> p_lista)
             {
-                string res = Dalrazo.Global.GGPEDSUB_CREAR(transaccion, p_lista);
+                string res = Dalrazo.Bd.Global.GGPEDSUB_CREAR(transaccion, p_lista);
                 return res;
             }
 
@@ -216,7 +201,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void GGPEDSUB_INSERTA_BORRA_VENTA(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, Nullable<int> p_n_pedido, Nullable<int> p_n_lin, string p_modo)
             {
-                Dalrazo.Global.GGPEDSUB_INSERTA_BORRA_VENTA(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_modo);
+                Dalrazo.Bd.Global.GGPEDSUB_INSERTA_BORRA_VENTA(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_modo);
             }
 
             /// <summary>
@@ -226,7 +211,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string GGPEDSUB_RECEPCIONAR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, Nullable<int> p_n_pedido, Nullable<int> p_n_lin, Nullable<decimal> p_cantidad1, Nullable<decimal> p_cantidad2, ref string p_tip_vc_albsub, ref string p_ggalbtip_cod_albsub, ref Nullable<int> p_n_albaran_albsub)
             {
-                string res = Dalrazo.Global.GGPEDSUB_RECEPCIONAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_cantidad1, p_cantidad2, ref p_tip_vc_albsub, ref p_ggalbtip_cod_albsub, ref p_n_albaran_albsub);
+                string res = Dalrazo.Bd.Global.GGPEDSUB_RECEPCIONAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_cantidad1, p_cantidad2, ref p_tip_vc_albsub, ref p_ggalbtip_cod_albsub, ref p_n_albaran_albsub);
                 return res;
             }
 
@@ -237,7 +222,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string GGPEDSUB_RECEPCIONAR_MULTILIN(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, Nullable<int> p_n_pedido, Nullable<int> p_n_lin, Nullable<decimal> p_cantidad1, Nullable<decimal> p_cantidad2, ref string p_tip_vc_albsub, ref string p_ggalbtip_cod_albsub, ref Nullable<int> p_n_albaran_albsub, string p_misma_lin_pedido)
             {
-                string res = Dalrazo.Global.GGPEDSUB_RECEPCIONAR_MULTILIN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_cantidad1, p_cantidad2, ref p_tip_vc_albsub, ref p_ggalbtip_cod_albsub, ref p_n_albaran_albsub, p_misma_lin_pedido);
+                string res = Dalrazo.Bd.Global.GGPEDSUB_RECEPCIONAR_MULTILIN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_cantidad1, p_cantidad2, ref p_tip_vc_albsub, ref p_ggalbtip_cod_albsub, ref p_n_albaran_albsub, p_misma_lin_pedido);
                 return res;
             }
 
@@ -247,12 +232,12 @@ namespace Dalrazo.Datos
             /// </summary>
             public void GGPEDXXX_BORRAR(Nullable<decimal> p_lisparam)
             {
-                Dalrazo.Global.GGPEDXXX_BORRAR(transaccion, p_lisparam);
+                Dalrazo.Bd.Global.GGPEDXXX_BORRAR(transaccion, p_lisparam);
             }
 
             public string GGPEDXXX_COPIA(Nullable<decimal> p_lisparam_in)
             {
-                string res = Dalrazo.Global.GGPEDXXX_COPIA(transaccion, p_lisparam_in);
+                string res = Dalrazo.Bd.Global.GGPEDXXX_COPIA(transaccion, p_lisparam_in);
                 return res;
             }
 
@@ -276,7 +261,7 @@ namespace Dalrazo.Datos
             {
                 // The origin and destination blocks are next to each other and use the same types.
                 // Mixing them up would copy in the wrong direction without a compile error.
-                string res = Dalrazo.Global.GGPEDXXX_COPIAR(transaccion,
+                string res = Dalrazo.Bd.Global.GGPEDXXX_COPIAR(transaccion,
                     p_opcion,
                     p_copia_ggpedcab_sn, p_copia_ggpedlin_sn, p_copia_ggpedlobs_sn, p_copia_ggpeddtol_sn, p_copia_ggpedlcla_sn, p_copia_ggpedlcc_sn, p_copia_ggpedclasi_sn, p_copia_ggpeddtoc_sn, p_copia_ggpedlcomi_sn, p_copia_ggpedcgraf_sn, p_copia_ggpedcob_sn, p_copia_ggpedcobl_sn, p_copia_ggpedobs_sn, p_copia_ggpedimpu_sn,
                     p_empgrupo_cod_ori, p_emp_cod_ori, p_tip_vc_ori, p_ggpedtip_cod_ori, p_n_pedido_ori,
@@ -293,7 +278,7 @@ namespace Dalrazo.Datos
 
             public string GGPEDXXX_VERIFICAR_DATOS(Nullable<decimal> p_lisparam)
             {
-                string res = Dalrazo.Global.GGPEDXXX_VERIFICAR_DATOS(transaccion, p_lisparam);
+                string res = Dalrazo.Bd.Global.GGPEDXXX_VERIFICAR_DATOS(transaccion, p_lisparam);
                 return res;
             }
 
@@ -311,7 +296,7 @@ namespace Dalrazo.Datos
                 string p_antes_tarifa,
                 string p_gatariftip_cod, string p_apli_pr_especial_sn)
             {
-                Nullable<decimal> res = Dalrazo.Global.GGPRECLAESCAL_PRECIO(transaccion,
+                Nullable<decimal> res = Dalrazo.Bd.Global.GGPRECLAESCAL_PRECIO(transaccion,
                     p_empgrupo_cod, p_emp_cod, p_tip_vc,
                     p_ggalbtip_cod, p_n_albaran, p_n_lin_alb,
                     p_ggpedtip_cod, p_n_pedido, p_n_lin_ped,
@@ -325,7 +310,7 @@ namespace Dalrazo.Datos
 
             public string GGPREFEC_INSERTAR(string p_empgrupo_cod, string p_tip_vc, Nullable<int> p_ggclipr_cod, string p_gaart_cod, Nullable<System.DateTime> p_f_desde, Nullable<System.DateTime> p_f_hasta, string p_monedas_cod, string p_gaunitip_cod, Nullable<decimal> p_pj_compra, string p_ord_compra, string p_ggpreres_homol_sn, string p_ggpreres_calific, string p_ggpreres_cif_fob, string p_ggpreres_srefer, string p_ggpreres_sdescrip, Nullable<decimal> p_ggpreres_c_lotemin, Nullable<decimal> p_ggpreres_c_lotemul, Nullable<int> p_ggpreres_dias_reap, Nullable<decimal> p_ggpreres_c_muestra, Nullable<decimal> p_ggpreres_c_partida, string p_ggpreres_afecta_rappel_sn)
             {
-                string res = Dalrazo.Global.GGPREFEC_INSERTAR(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_f_desde, p_f_hasta, p_monedas_cod, p_gaunitip_cod, p_pj_compra, p_ord_compra, p_ggpreres_homol_sn, p_ggpreres_calific, p_ggpreres_cif_fob, p_ggpreres_srefer, p_ggpreres_sdescrip, p_ggpreres_c_lotemin, p_ggpreres_c_lotemul, p_ggpreres_dias_reap, p_ggpreres_c_muestra, p_ggpreres_c_partida, p_ggpreres_afecta_rappel_sn);
+                string res = Dalrazo.Bd.Global.GGPREFEC_INSERTAR(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_f_desde, p_f_hasta, p_monedas_cod, p_gaunitip_cod, p_pj_compra, p_ord_compra, p_ggpreres_homol_sn, p_ggpreres_calific, p_ggpreres_cif_fob, p_ggpreres_srefer, p_ggpreres_sdescrip, p_ggpreres_c_lotemin, p_ggpreres_c_lotemul, p_ggpreres_dias_reap, p_ggpreres_c_muestra, p_ggpreres_c_partida, p_ggpreres_afecta_rappel_sn);
                 return res;
             }
 
@@ -334,7 +319,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public Nullable<decimal> GGPREMERMA_PJ_MERMA_OBTENER(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, Nullable<int> p_ggclipr_cod, string p_gaart_cod, Nullable<System.DateTime> p_f_albaran)
             {
-                Nullable<decimal> res = Dalrazo.Global.GGPREMERMA_PJ_MERMA_OBTENER(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_f_albaran);
+                Nullable<decimal> res = Dalrazo.Bd.Global.GGPREMERMA_PJ_MERMA_OBTENER(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_f_albaran);
                 return res;
             }
 
@@ -344,19 +329,19 @@ namespace Dalrazo.Datos
             /// </summary>
             public string GGPRERECLA_FILTRAR(string p_empgrupo_cod, string p_tip_vc, Nullable<System.DateTime> p_fecha_vigencia, Nullable<int> p_ggclipr_cod, string p_gaart_cod, string p_ggclatip_cod_1, string p_ggclasif_condicion_1, string p_ggclatip_cod_2, string p_ggclasif_condicion_2, string p_ggclatip_cod_3, string p_ggclasif_condicion_3, string p_ggclatip_cod_4, string p_ggclasif_condicion_4, string p_ggclatip_cod_5, string p_ggclasif_condicion_5, string p_gaclatip_cod_1, string p_gaclasif_condicion_1, string p_gaclatip_cod_2, string p_gaclasif_condicion_2, string p_gaclatip_cod_3, string p_gaclasif_condicion_3, string p_gaclatip_cod_4, string p_gaclasif_condicion_4, string p_gaclatip_cod_5, string p_gaclasif_condicion_5)
             {
-                string res = Dalrazo.Global.GGPRERECLA_FILTRAR(transaccion, p_empgrupo_cod, p_tip_vc, p_fecha_vigencia, p_ggclipr_cod, p_gaart_cod, p_ggclatip_cod_1, p_ggclasif_condicion_1, p_ggclatip_cod_2, p_ggclasif_condicion_2, p_ggclatip_cod_3, p_ggclasif_condicion_3, p_ggclatip_cod_4, p_ggclasif_condicion_4, p_ggclatip_cod_5, p_ggclasif_condicion_5, p_gaclatip_cod_1, p_gaclasif_condicion_1, p_gaclatip_cod_2, p_gaclasif_condicion_2, p_gaclatip_cod_3, p_gaclasif_condicion_3, p_gaclatip_cod_4, p_gaclasif_condicion_4, p_gaclatip_cod_5, p_gaclasif_condicion_5);
+                string res = Dalrazo.Bd.Global.GGPRERECLA_FILTRAR(transaccion, p_empgrupo_cod, p_tip_vc, p_fecha_vigencia, p_ggclipr_cod, p_gaart_cod, p_ggclatip_cod_1, p_ggclasif_condicion_1, p_ggclatip_cod_2, p_ggclasif_condicion_2, p_ggclatip_cod_3, p_ggclasif_condicion_3, p_ggclatip_cod_4, p_ggclasif_condicion_4, p_ggclatip_cod_5, p_ggclasif_condicion_5, p_gaclatip_cod_1, p_gaclasif_condicion_1, p_gaclatip_cod_2, p_gaclasif_condicion_2, p_gaclatip_cod_3, p_gaclasif_condicion_3, p_gaclatip_cod_4, p_gaclasif_condicion_4, p_gaclatip_cod_5, p_gaclasif_condicion_5);
                 return res;
             }
 
             public string GGPRERECLA_GACLASIF(string p_grupo, string p_tip_vc, string p_gaart, Nullable<int> p_clipr, string p_gaclatip)
             {
-                string res = Dalrazo.Global.GGPRERECLA_GACLASIF(transaccion, p_grupo, p_tip_vc, p_gaart, p_clipr, p_gaclatip);
+                string res = Dalrazo.Bd.Global.GGPRERECLA_GACLASIF(transaccion, p_grupo, p_tip_vc, p_gaart, p_clipr, p_gaclatip);
                 return res;
             }
 
             public string GGPRERECLA_GGCLASIF(string p_grupo, string p_tip_vc, string p_gaart, Nullable<int> p_clipr, string p_ggclatip)
             {
-                string res = Dalrazo.Global.GGPRERECLA_GGCLASIF(transaccion, p_grupo, p_tip_vc, p_gaart, p_clipr, p_ggclatip);
+                string res = Dalrazo.Bd.Global.GGPRERECLA_GGCLASIF(transaccion, p_grupo, p_tip_vc, p_gaart, p_clipr, p_ggclatip);
                 return res;
             }
 
@@ -365,19 +350,19 @@ namespace Dalrazo.Datos
             /// </summary>
             public Nullable<decimal> GGPRERES_DIAS_REAP(string p_grupo, string p_tip_vc, Nullable<int> p_proveedor, string p_gaart_cod)
             {
-                Nullable<decimal> res = Dalrazo.Global.GGPRERES_DIAS_REAP(transaccion, p_grupo, p_tip_vc, p_proveedor, p_gaart_cod);
+                Nullable<decimal> res = Dalrazo.Bd.Global.GGPRERES_DIAS_REAP(transaccion, p_grupo, p_tip_vc, p_proveedor, p_gaart_cod);
                 return res;
             }
 
             public string GGPRERES_GACLASIF(string p_grupo, string p_tip_vc, string p_gaart, Nullable<int> p_clipr, Nullable<System.DateTime> p_fecha, string p_gaclatip)
             {
-                string res = Dalrazo.Global.GGPRERES_GACLASIF(transaccion, p_grupo, p_tip_vc, p_gaart, p_clipr, p_fecha, p_gaclatip);
+                string res = Dalrazo.Bd.Global.GGPRERES_GACLASIF(transaccion, p_grupo, p_tip_vc, p_gaart, p_clipr, p_fecha, p_gaclatip);
                 return res;
             }
 
             public string GGPRERES_GGCLASIF(string p_grupo, string p_tip_vc, string p_gaart, Nullable<int> p_clipr, Nullable<System.DateTime> p_fecha, string p_ggclatip)
             {
-                string res = Dalrazo.Global.GGPRERES_GGCLASIF(transaccion, p_grupo, p_tip_vc, p_gaart, p_clipr, p_fecha, p_ggclatip);
+                string res = Dalrazo.Bd.Global.GGPRERES_GGCLASIF(transaccion, p_grupo, p_tip_vc, p_gaart, p_clipr, p_fecha, p_ggclatip);
                 return res;
             }
 
@@ -391,7 +376,7 @@ namespace Dalrazo.Datos
             {
                 // Both out values are filled only by the callee, and this wrapper does nothing
                 // between the call and the return.
-                Dalrazo.Global.GGALBLIN_CALCULA_IMPU_INCLU(transaccion, empgrupo, empresa, tipvc, tipalb, albaran,
+                Dalrazo.Bd.Global.GGALBLIN_CALCULA_IMPU_INCLU(transaccion, empgrupo, empresa, tipvc, tipalb, albaran,
                     p_n_lin, out p_i_impuemp, out p_i_impuext);
             }
 
@@ -409,7 +394,7 @@ namespace Dalrazo.Datos
             {
                 // The result string is returned as it is, and its meaning is decided by the
                 // callee.
-                string res = Dalrazo.Global.GGALBLIN_DIME_SI_EXIST_NEGAT(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_f_albaran, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_gaart_cod, p_gaalmnom_cod, p_gaalmnom_trasp, p_ggclipr_cod, p_c_uni1_new, p_c_uni2_new, p_ggemp_existneg_sn, p_ggemp_exist_recibido_sn, p_ggalbtip_exist_sn, p_ggalbtip_exist_recibido_sn, p_gaart_exist_sn, p_gaart_exist_recibido_sn, p_gaalm_exist_sn, p_gaalm_exist_recibido_sn, p_control_stockmin_sn);
+                string res = Dalrazo.Bd.Global.GGALBLIN_DIME_SI_EXIST_NEGAT(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_f_albaran, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_gaart_cod, p_gaalmnom_cod, p_gaalmnom_trasp, p_ggclipr_cod, p_c_uni1_new, p_c_uni2_new, p_ggemp_existneg_sn, p_ggemp_exist_recibido_sn, p_ggalbtip_exist_sn, p_ggalbtip_exist_recibido_sn, p_gaart_exist_sn, p_gaart_exist_recibido_sn, p_gaalm_exist_sn, p_gaalm_exist_recibido_sn, p_control_stockmin_sn);
                 return res;
             }
 
@@ -419,7 +404,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string GGALBLIN_GAALM_BLOQUEAR(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, string p_gaalmnom_tras)
             {
-                string res = Dalrazo.Global.GGALBLIN_GAALM_BLOQUEAR(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_gaalmnom_tras);
+                string res = Dalrazo.Bd.Global.GGALBLIN_GAALM_BLOQUEAR(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_gaalmnom_tras);
                 return res;
             }
 
@@ -429,19 +414,19 @@ namespace Dalrazo.Datos
             /// </summary>
             public string GGALBLIN_GACLASIF(string p_grupo, string p_empresa, string p_tip_vc, string p_ggalbtip, Nullable<int> p_n_albaran, string p_n_lin, Nullable<System.DateTime> p_fecha, string p_gaart, Nullable<int> p_clipr, string p_gaclatip)
             {
-                string res = Dalrazo.Global.GGALBLIN_GACLASIF(transaccion, p_grupo, p_empresa, p_tip_vc, p_ggalbtip, p_n_albaran, p_n_lin, p_fecha, p_gaart, p_clipr, p_gaclatip);
+                string res = Dalrazo.Bd.Global.GGALBLIN_GACLASIF(transaccion, p_grupo, p_empresa, p_tip_vc, p_ggalbtip, p_n_albaran, p_n_lin, p_fecha, p_gaart, p_clipr, p_gaclatip);
                 return res;
             }
 
             public string GGALBLIN_GGCLASIF(string p_grupo, string p_empresa, string p_tip_vc, string p_ggalbtip, Nullable<int> p_n_albaran, string p_n_lin, Nullable<System.DateTime> p_fecha, string p_gaart, Nullable<int> p_clipr, string p_ggclatip)
             {
-                string res = Dalrazo.Global.GGALBLIN_GGCLASIF(transaccion, p_grupo, p_empresa, p_tip_vc, p_ggalbtip, p_n_albaran, p_n_lin, p_fecha, p_gaart, p_clipr, p_ggclatip);
+                string res = Dalrazo.Bd.Global.GGALBLIN_GGCLASIF(transaccion, p_grupo, p_empresa, p_tip_vc, p_ggalbtip, p_n_albaran, p_n_lin, p_fecha, p_gaart, p_clipr, p_ggclatip);
                 return res;
             }
 
             public string GGALBLIN_INSERTA(Nullable<decimal> p_lisparam)
             {
-                string res = Dalrazo.Global.GGALBLIN_INSERTA(transaccion, p_lisparam);
+                string res = Dalrazo.Bd.Global.GGALBLIN_INSERTA(transaccion, p_lisparam);
                 return res;
             }
         }

@@ -22,7 +22,7 @@ namespace Dalrazo.Datos
                 // transaccion as the first argument and hands the caller's values on unchanged, so
                 // the routine runs inside whatever transaction this context holds. Committing or
                 // rolling back is left to the owner of that transaction.
-                return Global.DIS_MED_A_FECHA(transaccion, v_empgrupo_cod, v_articulo, v_gaalmnom_cod, v_fecha_desde, v_fecha_hasta);
+                return Dalrazo.Bd.Global.DIS_MED_A_FECHA(transaccion, v_empgrupo_cod, v_articulo, v_gaalmnom_cod, v_fecha_desde, v_fecha_hasta);
             }
 
             /// <summary>
@@ -33,7 +33,7 @@ namespace Dalrazo.Datos
                 // The arguments keep the same order as the Global signature. Several neighbouring
                 // parameters share a type (string, int?, DateTime?), so swapping two of them would
                 // still compile but would send the wrong values.
-                return Global.DIS_PPM_CLIENTE_REC(transaccion, v_empgrupo_cod, v_emp_cod, v_tip_vc, v_ggclipr_cod, v_fecha_d, v_fecha_h, v_gaart_cod);
+                return Dalrazo.Bd.Global.DIS_PPM_CLIENTE_REC(transaccion, v_empgrupo_cod, v_emp_cod, v_tip_vc, v_ggclipr_cod, v_fecha_d, v_fecha_h, v_gaart_cod);
             }
 
             /// <summary>
@@ -44,7 +44,7 @@ namespace Dalrazo.Datos
                  // This takes no arguments and returns nothing. Any effect of the routine is
                  // visible only through the data it touches within transaccion, or through an
                  // exception thrown by Global.
-                 Global.CSAUD_CF_FACTURAS_S_FAC_DUP(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_CF_FACTURAS_S_FAC_DUP(transaccion);
             }
 
             /// <summary>
@@ -52,7 +52,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_CF_IBAN_BANCOS_NOK()
             {
-                 Global.CSAUD_CF_IBAN_BANCOS_NOK(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_CF_IBAN_BANCOS_NOK(transaccion);
             }
 
             /// <summary>
@@ -60,7 +60,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_CF_IBAN_RSOCD_NOK()
             {
-                 Global.CSAUD_CF_IBAN_RSOCD_NOK(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_CF_IBAN_RSOCD_NOK(transaccion);
             }
 
             /// <summary>
@@ -68,7 +68,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_CLICON_DIF_CTACON()
             {
-                 Global.CSAUD_CLICON_DIF_CTACON(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_CLICON_DIF_CTACON(transaccion);
             }
 
             /// <summary>
@@ -76,7 +76,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_CF_CFATOLIN_SIN_CC()
             {
-                 Global.CSAUDCOR_CF_CFATOLIN_SIN_CC(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_CF_CFATOLIN_SIN_CC(transaccion);
             }
 
             /// <summary>
@@ -84,7 +84,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_CF_CFATOLIN_SIN_CCPER()
             {
-                 Global.CSAUDCOR_CF_CFATOLIN_SIN_CCPER(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_CF_CFATOLIN_SIN_CCPER(transaccion);
             }
 
             /// <summary>
@@ -92,7 +92,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_CF_CFCCOSTO_APTESDIR()
             {
-                 Global.CSAUDCOR_CF_CFCCOSTO_APTESDIR(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_CF_CFCCOSTO_APTESDIR(transaccion);
             }
 
             /// <summary>
@@ -100,7 +100,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_CF_CFCTA_APTESDIR()
             {
-                 Global.CSAUDCOR_CF_CFCTA_APTESDIR(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_CF_CFCTA_APTESDIR(transaccion);
             }
 
             /// <summary>
@@ -108,7 +108,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_CF_CFCTA_APTESDIR_NO()
             {
-                 Global.CSAUDCOR_CF_CFCTA_APTESDIR_NO(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_CF_CFCTA_APTESDIR_NO(transaccion);
             }
 
             /// <summary>
@@ -119,7 +119,7 @@ namespace Dalrazo.Datos
                  // This wrapper adds no checks of its own. Whether it may run more than once, or
                  // in what order relative to the other correction routines, depends only on the
                  // routine behind Global.
-                 Global.CSAUDCOR_CF_CFCTA_PONE_NIVEL(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_CF_CFCTA_PONE_NIVEL(transaccion);
             }
 
             /// <summary>
@@ -127,7 +127,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_CF_COSTO_APTESDIR()
             {
-                 Global.CSAUDCOR_CF_COSTO_APTESDIR(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_CF_COSTO_APTESDIR(transaccion);
             }
 
             /// <summary>
@@ -135,7 +135,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_CF_COSTO_APTESDIR_NO()
             {
-                 Global.CSAUDCOR_CF_COSTO_APTESDIR_NO(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_CF_COSTO_APTESDIR_NO(transaccion);
             }
 
             /// <summary>
@@ -146,7 +146,7 @@ namespace Dalrazo.Datos
                  // The CSAUDCOR_ methods sit alongside CSAUD_ methods with matching suffixes, and
                  // both are forwarded the same way. Nothing in this class ties one to the other or
                  // runs them in a fixed sequence.
-                 Global.CSAUDCOR_CF_IBAN_BANCOS_NOK(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_CF_IBAN_BANCOS_NOK(transaccion);
             }
 
             /// <summary>
@@ -154,7 +154,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_CF_IBAN_RSOCD_NOK()
             {
-                 Global.CSAUDCOR_CF_IBAN_RSOCD_NOK(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_CF_IBAN_RSOCD_NOK(transaccion);
             }
 
             /// <summary>
@@ -162,7 +162,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_CLICON_DIF_CTACON()
             {
-                 Global.CSAUDCOR_CLICON_DIF_CTACON(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_CLICON_DIF_CTACON(transaccion);
             }
 
             /// <summary>
@@ -170,7 +170,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GC_ALBTIP_CON_NAT_ERR()
             {
-                 Global.CSAUDCOR_GC_ALBTIP_CON_NAT_ERR(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GC_ALBTIP_CON_NAT_ERR(transaccion);
             }
 
             /// <summary>
@@ -178,7 +178,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GG_CLIPR_SIN_CLAS_OBL()
             {
-                 Global.CSAUDCOR_GG_CLIPR_SIN_CLAS_OBL(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GG_CLIPR_SIN_CLAS_OBL(transaccion);
             }
 
             /// <summary>
@@ -186,7 +186,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GP_CATEG_SIN_TASA()
             {
-                 Global.CSAUDCOR_GP_CATEG_SIN_TASA(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GP_CATEG_SIN_TASA(transaccion);
             }
 
             /// <summary>
@@ -194,7 +194,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GP_FASES_BONOS_FECHA()
             {
-                 Global.CSAUDCOR_GP_FASES_BONOS_FECHA(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GP_FASES_BONOS_FECHA(transaccion);
             }
 
             /// <summary>
@@ -202,7 +202,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GP_GPCOSTOF_GPOFCIECO()
             {
-                 Global.CSAUDCOR_GP_GPCOSTOF_GPOFCIECO(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GP_GPCOSTOF_GPOFCIECO(transaccion);
             }
 
             /// <summary>
@@ -210,7 +210,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GP_GPOF_GPHOFDIA_CANT()
             {
-                 Global.CSAUDCOR_GP_GPOF_GPHOFDIA_CANT(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GP_GPOF_GPHOFDIA_CANT(transaccion);
             }
 
             /// <summary>
@@ -218,7 +218,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GP_GPOF_GPOFCIER_CANT()
             {
-                 Global.CSAUDCOR_GP_GPOF_GPOFCIER_CANT(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GP_GPOF_GPOFCIER_CANT(transaccion);
             }
 
             /// <summary>
@@ -226,7 +226,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GP_MAQGRUPO_SIN_COSTO()
             {
-                 Global.CSAUDCOR_GP_MAQGRUPO_SIN_COSTO(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GP_MAQGRUPO_SIN_COSTO(transaccion);
             }
 
             /// <summary>
@@ -234,7 +234,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GP_MAQ_SIN_TASA()
             {
-                 Global.CSAUDCOR_GP_MAQ_SIN_TASA(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GP_MAQ_SIN_TASA(transaccion);
             }
 
             /// <summary>
@@ -242,7 +242,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GP_OF_CERRADA_NO_HIST()
             {
-                 Global.CSAUDCOR_GP_OF_CERRADA_NO_HIST(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GP_OF_CERRADA_NO_HIST(transaccion);
             }
 
             /// <summary>
@@ -250,7 +250,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GP_OPER_SUB_SIN_COSTO()
             {
-                 Global.CSAUDCOR_GP_OPER_SUB_SIN_COSTO(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GP_OPER_SUB_SIN_COSTO(transaccion);
             }
 
             /// <summary>
@@ -258,7 +258,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUDCOR_GV_ALBTIP_CON_NAT_ERR()
             {
-                 Global.CSAUDCOR_GV_ALBTIP_CON_NAT_ERR(transaccion);
+                 Dalrazo.Bd.Global.CSAUDCOR_GV_ALBTIP_CON_NAT_ERR(transaccion);
             }
 
             /// <summary>
@@ -266,7 +266,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GA_ART_CON_EXIS_NEGA()
             {
-                 Global.CSAUD_GA_ART_CON_EXIS_NEGA(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GA_ART_CON_EXIS_NEGA(transaccion);
             }
 
             /// <summary>
@@ -274,7 +274,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GA_ART_SIN_CLASIF_PADRE()
             {
-                 Global.CSAUD_GA_ART_SIN_CLASIF_PADRE(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GA_ART_SIN_CLASIF_PADRE(transaccion);
             }
 
             /// <summary>
@@ -282,7 +282,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GA_ART_SIN_CLAS_OBL()
             {
-                 Global.CSAUD_GA_ART_SIN_CLAS_OBL(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GA_ART_SIN_CLAS_OBL(transaccion);
             }
 
             /// <summary>
@@ -290,7 +290,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GA_DESV_PR_MED_ULTCOM()
             {
-                 Global.CSAUD_GA_DESV_PR_MED_ULTCOM(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GA_DESV_PR_MED_ULTCOM(transaccion);
             }
 
             /// <summary>
@@ -298,7 +298,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GA_DIF_EXIS_LOTES()
             {
-                 Global.CSAUD_GA_DIF_EXIS_LOTES(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GA_DIF_EXIS_LOTES(transaccion);
             }
 
             /// <summary>
@@ -306,7 +306,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GC_ALBTIP_CON_NAT_ERR()
             {
-                 Global.CSAUD_GC_ALBTIP_CON_NAT_ERR(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GC_ALBTIP_CON_NAT_ERR(transaccion);
             }
 
             /// <summary>
@@ -314,7 +314,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GG_CLIPR_SIN_CLASIF_PAD()
             {
-                 Global.CSAUD_GG_CLIPR_SIN_CLASIF_PAD(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GG_CLIPR_SIN_CLASIF_PAD(transaccion);
             }
 
             /// <summary>
@@ -322,7 +322,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GG_CLIPR_SIN_CLAS_OBL()
             {
-                 Global.CSAUD_GG_CLIPR_SIN_CLAS_OBL(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GG_CLIPR_SIN_CLAS_OBL(transaccion);
             }
 
             /// <summary>
@@ -330,7 +330,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GG_DIF_FAC_VTOS()
             {
-                 Global.CSAUD_GG_DIF_FAC_VTOS(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GG_DIF_FAC_VTOS(transaccion);
             }
 
             /// <summary>
@@ -338,7 +338,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GG_DIF_SERV_PED_ALB()
             {
-                 Global.CSAUD_GG_DIF_SERV_PED_ALB(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GG_DIF_SERV_PED_ALB(transaccion);
             }
 
             /// <summary>
@@ -346,7 +346,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GG_DIF_TOTALES_ALB()
             {
-                 Global.CSAUD_GG_DIF_TOTALES_ALB(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GG_DIF_TOTALES_ALB(transaccion);
             }
 
             /// <summary>
@@ -354,7 +354,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GG_DIF_TOTALES_OFE()
             {
-                 Global.CSAUD_GG_DIF_TOTALES_OFE(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GG_DIF_TOTALES_OFE(transaccion);
             }
 
             /// <summary>
@@ -362,7 +362,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GG_DIF_TOTALES_PED()
             {
-                 Global.CSAUD_GG_DIF_TOTALES_PED(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GG_DIF_TOTALES_PED(transaccion);
             }
 
             /// <summary>
@@ -370,7 +370,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GG_PED_HIST_SEGUN_LINEAS()
             {
-                 Global.CSAUD_GG_PED_HIST_SEGUN_LINEAS(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GG_PED_HIST_SEGUN_LINEAS(transaccion);
             }
 
             /// <summary>
@@ -378,7 +378,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_CATEG_SIN_TASA()
             {
-                 Global.CSAUD_GP_CATEG_SIN_TASA(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_CATEG_SIN_TASA(transaccion);
             }
 
             /// <summary>
@@ -386,7 +386,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_FASES_BONOS_FECHA()
             {
-                 Global.CSAUD_GP_FASES_BONOS_FECHA(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_FASES_BONOS_FECHA(transaccion);
             }
 
             /// <summary>
@@ -394,7 +394,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_GPCOSTOF_GPOFCIECO()
             {
-                 Global.CSAUD_GP_GPCOSTOF_GPOFCIECO(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_GPCOSTOF_GPOFCIECO(transaccion);
             }
 
             /// <summary>
@@ -402,7 +402,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_GPMATOFPRE_GAMOVI_CAN()
             {
-                 Global.CSAUD_GP_GPMATOFPRE_GAMOVI_CAN(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_GPMATOFPRE_GAMOVI_CAN(transaccion);
             }
 
             /// <summary>
@@ -410,7 +410,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_GPOFCIER_GAMOVI()
             {
-                 Global.CSAUD_GP_GPOFCIER_GAMOVI(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_GPOFCIER_GAMOVI(transaccion);
             }
 
             /// <summary>
@@ -418,7 +418,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_GPOF_GPHOFDIA_CANT()
             {
-                 Global.CSAUD_GP_GPOF_GPHOFDIA_CANT(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_GPOF_GPHOFDIA_CANT(transaccion);
             }
 
             /// <summary>
@@ -426,7 +426,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_GPOF_GPOFCIER_CANT()
             {
-                 Global.CSAUD_GP_GPOF_GPOFCIER_CANT(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_GPOF_GPOFCIER_CANT(transaccion);
             }
 
             /// <summary>
@@ -434,7 +434,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_MAQGRUPO_SIN_COSTO()
             {
-                 Global.CSAUD_GP_MAQGRUPO_SIN_COSTO(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_MAQGRUPO_SIN_COSTO(transaccion);
             }
 
             /// <summary>
@@ -442,7 +442,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_MAQ_SIN_TASA()
             {
-                 Global.CSAUD_GP_MAQ_SIN_TASA(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_MAQ_SIN_TASA(transaccion);
             }
 
             /// <summary>
@@ -450,7 +450,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_MATER_SIN_TIPO_COSTO()
             {
-                 Global.CSAUD_GP_MATER_SIN_TIPO_COSTO(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_MATER_SIN_TIPO_COSTO(transaccion);
             }
 
             /// <summary>
@@ -458,7 +458,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_OF_CERRADA_NO_HIST()
             {
-                 Global.CSAUD_GP_OF_CERRADA_NO_HIST(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_OF_CERRADA_NO_HIST(transaccion);
             }
 
             /// <summary>
@@ -466,7 +466,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_OF_CIER_NO_HIST_FEC()
             {
-                 Global.CSAUD_GP_OF_CIER_NO_HIST_FEC(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_OF_CIER_NO_HIST_FEC(transaccion);
             }
 
             /// <summary>
@@ -474,7 +474,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_OFCIER_SIN_MATOFPRE()
             {
-                 Global.CSAUD_GP_OFCIER_SIN_MATOFPRE(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_OFCIER_SIN_MATOFPRE(transaccion);
             }
 
             /// <summary>
@@ -482,7 +482,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GP_OPER_SUB_SIN_COSTO()
             {
-                 Global.CSAUD_GP_OPER_SUB_SIN_COSTO(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GP_OPER_SUB_SIN_COSTO(transaccion);
             }
 
             /// <summary>
@@ -490,7 +490,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_GV_ALBTIP_CON_NAT_ERR()
             {
-                 Global.CSAUD_GV_ALBTIP_CON_NAT_ERR(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_GV_ALBTIP_CON_NAT_ERR(transaccion);
             }
 
             /// <summary>
@@ -498,7 +498,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CSAUD_VTOS_AJUSTA_PLAZO_MAX()
             {
-                 Global.CSAUD_VTOS_AJUSTA_PLAZO_MAX(transaccion);
+                 Dalrazo.Bd.Global.CSAUD_VTOS_AJUSTA_PLAZO_MAX(transaccion);
             }
 
             #endregion
@@ -514,7 +514,7 @@ namespace Dalrazo.Datos
             {
                 // The decimal? argument is passed as given, including null. The returned string is
                 // handed back without being checked or escaped here.
-                return Global.CSGRAFDATA_A_GCHARTS(transaccion, p_lisparam);
+                return Dalrazo.Bd.Global.CSGRAFDATA_A_GCHARTS(transaccion, p_lisparam);
             }
 
             /// <summary>
@@ -525,7 +525,7 @@ namespace Dalrazo.Datos
                 // The insert, modify and trace log calls all take the same user, session, menu,
                 // terminal and OS-user values. A caller pairing an insert with a later modify
                 // should pass matching values, since these wrappers keep no state between calls.
-                return Global.CSLOGMENU_INSERTAR(transaccion, p_usrnom_cod, p_audsid, p_f_entrada, p_usmenu_cod, p_formato, p_terminal, p_osuser, p_obser);
+                return Dalrazo.Bd.Global.CSLOGMENU_INSERTAR(transaccion, p_usrnom_cod, p_audsid, p_f_entrada, p_usmenu_cod, p_formato, p_terminal, p_osuser, p_obser);
             }
 
             /// <summary>
@@ -533,7 +533,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string CSLOGMENU_MODIFICAR(string p_usrnom_cod, decimal? p_audsid, DateTime? p_f_salida, string p_usmenu_cod, string p_terminal, string p_osuser, string p_obser)
             {
-                return Global.CSLOGMENU_MODIFICAR(transaccion, p_usrnom_cod, p_audsid, p_f_salida, p_usmenu_cod, p_terminal, p_osuser, p_obser);
+                return Dalrazo.Bd.Global.CSLOGMENU_MODIFICAR(transaccion, p_usrnom_cod, p_audsid, p_f_salida, p_usmenu_cod, p_terminal, p_osuser, p_obser);
             }
 
             /// <summary>
@@ -543,7 +543,7 @@ namespace Dalrazo.Datos
             {
                 // This is the only log call that takes both the entry time and the exit time
                 // together with p_opcion. Those values reach Global unchanged.
-                return Global.CSLOGMENU_TRAZA(transaccion, p_usrnom_cod, p_audsid, p_f_entrada, p_usmenu_cod, p_formato, p_f_salida, p_terminal, p_osuser, p_obser, p_opcion);
+                return Dalrazo.Bd.Global.CSLOGMENU_TRAZA(transaccion, p_usrnom_cod, p_audsid, p_f_entrada, p_usmenu_cod, p_formato, p_f_salida, p_terminal, p_osuser, p_obser, p_opcion);
             }
 
             /// <summary>
@@ -553,7 +553,7 @@ namespace Dalrazo.Datos
             {
                 // The text is sent to the database routine, and whatever string it returns comes
                 // back unchanged. This method does no hashing of its own.
-                return  Global.CS_MD5(transaccion, p_texto);
+                return  Dalrazo.Bd.Global.CS_MD5(transaccion, p_texto);
             }
 
             /// <summary>
@@ -565,7 +565,7 @@ namespace Dalrazo.Datos
                  // Sender, server, user name, password and message content all pass straight
                  // through to Global in the order shown. This wrapper neither validates nor
                  // changes them.
-                 Global.CS_MENSAMAIL(transaccion, p_remitente, p_destinatario, p_servidor, p_usuario, p_password, p_asunto, p_cuerpo, p_outlook_agen_sn, p_horacomi, p_horafin, p_informe, p_rsocial_cod, p_contactip_cod, p_nombre);
+                 Dalrazo.Bd.Global.CS_MENSAMAIL(transaccion, p_remitente, p_destinatario, p_servidor, p_usuario, p_password, p_asunto, p_cuerpo, p_outlook_agen_sn, p_horacomi, p_horafin, p_informe, p_rsocial_cod, p_contactip_cod, p_nombre);
             }
 
             /// <summary>
@@ -576,7 +576,7 @@ namespace Dalrazo.Datos
             {
                  // This shorter variant takes an attachment parameter but no server credentials.
                  // It runs in the same transaction as the other calls.
-                 Global.CS_MENSAMAIL_RGD(transaccion, p_remitente, p_destinatario, p_servidor, p_asunto, p_cuerpo, p_fichero);
+                 Dalrazo.Bd.Global.CS_MENSAMAIL_RGD(transaccion, p_remitente, p_destinatario, p_servidor, p_asunto, p_cuerpo, p_fichero);
             }
 
             /// <summary>
@@ -588,7 +588,7 @@ namespace Dalrazo.Datos
                  // p_precio and p_tabla are out parameters filled by the Global call. A C# out
                  // argument is definitely assigned once that call returns normally. If Global
                  // throws, the caller gets no values.
-                 Global.CS_PRECIO_CALC(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_c_unipr, p_gaunitip_pr, p_fecha, p_gatariftip_cod, p_monedas_cod, out p_precio, out p_tabla);
+                 Dalrazo.Bd.Global.CS_PRECIO_CALC(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_c_unipr, p_gaunitip_pr, p_fecha, p_gatariftip_cod, p_monedas_cod, out p_precio, out p_tabla);
             }
 
             /// <summary>
@@ -599,7 +599,7 @@ namespace Dalrazo.Datos
                  // This is the same as CS_PRECIO_CALC plus two client classification pairs and two
                  // article classification pairs. Each type code travels next to its class code, so
                  // keep the pairs aligned if the list ever changes.
-                 Global.CS_PRECIO_CALC_CLA(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_c_unipr, p_gaunitip_pr, p_fecha, p_gatariftip_cod, p_monedas_cod, p_ggclatip_cod1, p_ggclasif_cod1, p_ggclatip_cod2, p_ggclasif_cod2, p_gaclatip_cod1, p_gaclasif_cod1, p_gaclatip_cod2, p_gaclasif_cod2, out p_precio, out p_tabla);
+                 Dalrazo.Bd.Global.CS_PRECIO_CALC_CLA(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_c_unipr, p_gaunitip_pr, p_fecha, p_gatariftip_cod, p_monedas_cod, p_ggclatip_cod1, p_ggclasif_cod1, p_ggclatip_cod2, p_ggclasif_cod2, p_gaclatip_cod1, p_gaclasif_cod1, p_gaclatip_cod2, p_gaclasif_cod2, out p_precio, out p_tabla);
             }
             /// <summary>
             /// Referirse al procedimiento de base de datos para el detalle de funcionamiento.
@@ -610,7 +610,7 @@ namespace Dalrazo.Datos
                  // delivery note, the order and the offer. The delivery-note line is a string,
                  // while the order and offer lines are int?. All of them are passed through as
                  // given.
-                 Global.CS_PRECIO_CALC_DOCUM(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin_alb, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggofetip_cod, p_n_ofe, p_n_lin_ofe, p_fecha, p_monedas_cod, p_ggclipr_cod, p_gaart_cod, p_c_uni1, p_c_uni2, p_c_unipr, p_gaunitip_un1, p_gaunitip_un2, p_gaunitip_pr, p_gatariftip_cod, p_antes_tarifa, out p_precio, out p_tabla);
+                 Dalrazo.Bd.Global.CS_PRECIO_CALC_DOCUM(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin_alb, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggofetip_cod, p_n_ofe, p_n_lin_ofe, p_fecha, p_monedas_cod, p_ggclipr_cod, p_gaart_cod, p_c_uni1, p_c_uni2, p_c_unipr, p_gaunitip_un1, p_gaunitip_un2, p_gaunitip_pr, p_gatariftip_cod, p_antes_tarifa, out p_precio, out p_tabla);
             }
 
             /// <summary>
@@ -621,7 +621,7 @@ namespace Dalrazo.Datos
             {
                 // n_meses is a decimal? rather than an int, and both it and p_f_ori may be null.
                 // The month arithmetic happens entirely in the routine behind Global.
-                return Global.CS_SUMA_MESES(transaccion, p_f_ori, n_meses);
+                return Dalrazo.Bd.Global.CS_SUMA_MESES(transaccion, p_f_ori, n_meses);
             }
 
             /// <summary>
@@ -631,7 +631,7 @@ namespace Dalrazo.Datos
             {
                 // The answer comes back as a string and is not turned into a bool here. Callers
                 // compare it to whatever values the routine returns.
-                return Global.CS_TIENE_DB_TABLA_PERMISO(transaccion, p_tabla, p_permiso, p_opcion);
+                return Dalrazo.Bd.Global.CS_TIENE_DB_TABLA_PERMISO(transaccion, p_tabla, p_permiso, p_opcion);
             }
 
             /// <summary>
@@ -642,7 +642,7 @@ namespace Dalrazo.Datos
                 // The CTI_CCINDICA_ methods share one signature and differ only by the Global
                 // member they call. The indicator code and the date range are passed through
                 // unchanged.
-                return Global.CTI_CCINDICA_1090(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
+                return Dalrazo.Bd.Global.CTI_CCINDICA_1090(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
             }
 
             /// <summary>
@@ -650,7 +650,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public decimal? CTI_CCINDICA_1260(string p_empgrupo_cod, string p_emp_cod, string p_ccindica_cod, DateTime? p_f_desde, DateTime? p_f_hasta)
             {
-                return Global.CTI_CCINDICA_1260(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
+                return Dalrazo.Bd.Global.CTI_CCINDICA_1260(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
             }
 
             /// <summary>
@@ -658,7 +658,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public decimal? CTI_CCINDICA_1295(string p_empgrupo_cod, string p_emp_cod, string p_ccindica_cod, DateTime? p_f_desde, DateTime? p_f_hasta)
             {
-                return Global.CTI_CCINDICA_1295(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
+                return Dalrazo.Bd.Global.CTI_CCINDICA_1295(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
             }
 
             /// <summary>
@@ -666,7 +666,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public decimal? CTI_CCINDICA_1298(string p_empgrupo_cod, string p_emp_cod, string p_ccindica_cod, DateTime? p_f_desde, DateTime? p_f_hasta)
             {
-                return Global.CTI_CCINDICA_1298(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
+                return Dalrazo.Bd.Global.CTI_CCINDICA_1298(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
             }
 
             /// <summary>
@@ -674,14 +674,14 @@ namespace Dalrazo.Datos
             /// </summary>
             public decimal? CTI_CCINDICA_1299(string p_empgrupo_cod, string p_emp_cod, string p_ccindica_cod, DateTime? p_f_desde, DateTime? p_f_hasta)
             {
-                return Global.CTI_CCINDICA_1299(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
+                return Dalrazo.Bd.Global.CTI_CCINDICA_1299(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
             }
             /// <summary>
             /// Referirse al procedimiento de base de datos para el detalle de funcionamiento.
             /// </summary>
             public decimal? CTI_CCINDICA_37(string p_empgrupo_cod, string p_emp_cod, string p_ccindica_cod, DateTime? p_f_desde, DateTime? p_f_hasta)
             {
-                return Global.CTI_CCINDICA_37(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
+                return Dalrazo.Bd.Global.CTI_CCINDICA_37(transaccion, p_empgrupo_cod, p_emp_cod, p_ccindica_cod, p_f_desde, p_f_hasta);
             }
 
             /// <summary>
@@ -691,7 +691,7 @@ namespace Dalrazo.Datos
             {
                 // The return type is object, so callers must cast the result themselves. No type
                 // conversion happens here.
-                return Global.CTI_ENUMERA_FECHAS(transaccion, p_fecha_desde, p_fecha_hasta);
+                return Dalrazo.Bd.Global.CTI_ENUMERA_FECHAS(transaccion, p_fecha_desde, p_fecha_hasta);
             }
 
             /// <summary>
@@ -699,7 +699,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void CTI_FUENTES_PARCHE_ANALIZAR()
             {
-                 Global.CTI_FUENTES_PARCHE_ANALIZAR(transaccion);
+                 Dalrazo.Bd.Global.CTI_FUENTES_PARCHE_ANALIZAR(transaccion);
             }
 
             /// <summary>
@@ -711,7 +711,7 @@ namespace Dalrazo.Datos
                 // Up to sixteen key parts are passed by position, with unused ones left as
                 // whatever the caller supplies, often null. The order of p_pk_1 through p_pk_16
                 // has to match the key order of p_tabla.
-                return Global.CUMPLE_RESTRICCIONES(transaccion, p_user, p_tabla, p_user_prop, p_pk_1, p_pk_2, p_pk_3, p_pk_4, p_pk_5, p_pk_6, p_pk_7, p_pk_8, p_pk_9, p_pk_10, p_pk_11, p_pk_12, p_pk_13, p_pk_14, p_pk_15, p_pk_16);
+                return Dalrazo.Bd.Global.CUMPLE_RESTRICCIONES(transaccion, p_user, p_tabla, p_user_prop, p_pk_1, p_pk_2, p_pk_3, p_pk_4, p_pk_5, p_pk_6, p_pk_7, p_pk_8, p_pk_9, p_pk_10, p_pk_11, p_pk_12, p_pk_13, p_pk_14, p_pk_15, p_pk_16);
             }
 
             /// <summary>
@@ -723,7 +723,7 @@ namespace Dalrazo.Datos
                 // This call has twenty-five arguments forwarded by position. Many of the trailing
                 // _sn strings sit next to each other, so a reordered argument would compile and
                 // silently change which flag gets set.
-                return Global.DAME_ALMACEN_DOCUMENTO(transaccion, p_gaalmnom_ggclipr, p_gaalmnom_ggclipr_recib_sn, p_gaalmnom_tip_docum, p_gaalmnom_tip_docum_recib_sn, p_gaalmnom_ggemp, p_gaart_cod, p_ggclipr_cod, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin_ofe, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggalbtip_cod, p_n_albaran, p_n_lin_alb, p_ggestcampa_cod, p_ggalblin_gaalmnom_ggclipr_sn, p_gxxx_sugerir_gaalm_gaart_sn, p_param_criterio_almacen, p_controla_criterio_almacen_sn, p_busca_alm_lin_ant_sn);
+                return Dalrazo.Bd.Global.DAME_ALMACEN_DOCUMENTO(transaccion, p_gaalmnom_ggclipr, p_gaalmnom_ggclipr_recib_sn, p_gaalmnom_tip_docum, p_gaalmnom_tip_docum_recib_sn, p_gaalmnom_ggemp, p_gaart_cod, p_ggclipr_cod, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin_ofe, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggalbtip_cod, p_n_albaran, p_n_lin_alb, p_ggestcampa_cod, p_ggalblin_gaalmnom_ggclipr_sn, p_gxxx_sugerir_gaalm_gaart_sn, p_param_criterio_almacen, p_controla_criterio_almacen_sn, p_busca_alm_lin_ant_sn);
             }
 
             /// <summary>
@@ -733,7 +733,7 @@ namespace Dalrazo.Datos
             public string DAME_BARCODE128(string v_codigo)
             {
                 // The string result is returned exactly as Global produces it.
-                return Global.DAME_BARCODE128(transaccion, v_codigo);
+                return Dalrazo.Bd.Global.DAME_BARCODE128(transaccion, v_codigo);
             }
 
             /// <summary>
@@ -746,7 +746,7 @@ namespace Dalrazo.Datos
                 // orden and fase are decimal? here, while other methods in this class take
                 // document numbers as int?. Callers converting between the two should keep the
                 // values whole.
-                return Global.DAME_CANTIDAD(transaccion, grupo, empresa, orden, fase);
+                return Dalrazo.Bd.Global.DAME_CANTIDAD(transaccion, grupo, empresa, orden, fase);
             }
 
             /// <summary>
@@ -756,7 +756,7 @@ namespace Dalrazo.Datos
             {
                  // The void result means any output is visible only through data changed within
                  // transaccion.
-                 Global.DAME_CLASIFICACIONES_DOCUM(transaccion, p_lisparam);
+                 Dalrazo.Bd.Global.DAME_CLASIFICACIONES_DOCUM(transaccion, p_lisparam);
             }
 
             /// <summary>
@@ -764,7 +764,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string DAME_CODIGO_ESTADISTICA(string v_tip_vc, string v_tipo_dto)
             {
-                return Global.DAME_CODIGO_ESTADISTICA(transaccion, v_tip_vc, v_tipo_dto);
+                return Dalrazo.Bd.Global.DAME_CODIGO_ESTADISTICA(transaccion, v_tip_vc, v_tipo_dto);
             }
 
             /// <summary>
@@ -772,7 +772,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string DAME_COLUMNA_EXPEDICION(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin, string p_columna)
             {
-                return Global.DAME_COLUMNA_EXPEDICION(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_columna);
+                return Dalrazo.Bd.Global.DAME_COLUMNA_EXPEDICION(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_columna);
             }
 
             /// <summary>
@@ -782,7 +782,7 @@ namespace Dalrazo.Datos
             {
                 // The value comes back as decimal? and may be null. Callers that use it to round
                 // an amount need a fallback for null.
-                return Global.DAME_DECIMALES_IMPORTE(transaccion, moneda);
+                return Dalrazo.Bd.Global.DAME_DECIMALES_IMPORTE(transaccion, moneda);
             }
 
             /// <summary>
@@ -790,7 +790,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string CCHOMOLOGAEST_INSERTAR(int? p_n_sec, DateTime? p_fecha, string p_ggestado_h_tip_vcap, string p_ggestado_h_cod, string p_obser, string p_proceso)
             {
-                return Global.CCHOMOLOGAEST_INSERTAR(transaccion, p_n_sec, p_fecha, p_ggestado_h_tip_vcap, p_ggestado_h_cod, p_obser, p_proceso);
+                return Dalrazo.Bd.Global.CCHOMOLOGAEST_INSERTAR(transaccion, p_n_sec, p_fecha, p_ggestado_h_tip_vcap, p_ggestado_h_cod, p_obser, p_proceso);
             }
 
             /// <summary>
@@ -802,7 +802,7 @@ namespace Dalrazo.Datos
                 // neighbouring int? and string groups. Adding or removing a parameter means
                 // updating the interface, this wrapper and the Global signature together, keeping
                 // the same order.
-                return Global.CCNOK_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vci, p_n_nok, p_f_nok, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_descrip, p_f_nok_recepcion, p_rsocial_cod, p_contactip_cod, p_nombre, p_f_cier, p_ggestado_tip_vcap, p_ggestado_cod, p_ccpacc_cod, p_detectado, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_tip_cgl, p_usrnom_resp, p_ccpacc_tip_pc, p_ggalbtip_cargo, p_n_albaran_cargo, p_ggpedtip_repo, p_n_pedido_repo, p_tip_vc_ori, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_gpoftip_cod, p_n_orden, p_n_posic, p_gaart_cod_ori, p_lote, p_c_rechaz_uni1, p_c_rechaz_uni2, p_gprechcaus_cod, p_obser, p_n_fase, p_cfivalibro_cod, p_factutipo_cod, p_n_factura, p_ccnok_tip_vci, p_ccnok_n_nok, p_cccabaudi_tipo_doc, p_cccabaudi_n_informe, p_ccdocaudi_n_sec, p_ccpacc_cod_ori, p_ccproc_cod, p_ccplanest_anno, p_ccplanest_cod, p_ccpacc_tip_pc_ori, p_pj_defectuoso, p_crear_of_sn, p_crear_fase_sn, p_crear_material_sn, p_opcion, p_proceso, p_c_util1, p_c_util2);
+                return Dalrazo.Bd.Global.CCNOK_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vci, p_n_nok, p_f_nok, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_descrip, p_f_nok_recepcion, p_rsocial_cod, p_contactip_cod, p_nombre, p_f_cier, p_ggestado_tip_vcap, p_ggestado_cod, p_ccpacc_cod, p_detectado, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_tip_cgl, p_usrnom_resp, p_ccpacc_tip_pc, p_ggalbtip_cargo, p_n_albaran_cargo, p_ggpedtip_repo, p_n_pedido_repo, p_tip_vc_ori, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_gpoftip_cod, p_n_orden, p_n_posic, p_gaart_cod_ori, p_lote, p_c_rechaz_uni1, p_c_rechaz_uni2, p_gprechcaus_cod, p_obser, p_n_fase, p_cfivalibro_cod, p_factutipo_cod, p_n_factura, p_ccnok_tip_vci, p_ccnok_n_nok, p_cccabaudi_tipo_doc, p_cccabaudi_n_informe, p_ccdocaudi_n_sec, p_ccpacc_cod_ori, p_ccproc_cod, p_ccplanest_anno, p_ccplanest_cod, p_ccpacc_tip_pc_ori, p_pj_defectuoso, p_crear_of_sn, p_crear_fase_sn, p_crear_material_sn, p_opcion, p_proceso, p_c_util1, p_c_util2);
             }
 
             /// <summary>
@@ -813,7 +813,7 @@ namespace Dalrazo.Datos
             {
                 // When the routine does not translate a code, the result is whatever Global
                 // returns. This wrapper adds no fallback to the input.
-                return Global.CEE_CODIGO(transaccion, codigo);
+                return Dalrazo.Bd.Global.CEE_CODIGO(transaccion, codigo);
             }
 
             /// <summary>
@@ -823,7 +823,7 @@ namespace Dalrazo.Datos
             {
                 // The date is passed as DateTime? and can be null. Any choice of date when it is
                 // null belongs to the routine behind Global.
-                return Global.CEN_COSTO(transaccion, v_fecha, v_cfccosto_cod);
+                return Dalrazo.Bd.Global.CEN_COSTO(transaccion, v_fecha, v_cfccosto_cod);
             }
 
             /// <summary>
@@ -836,7 +836,7 @@ namespace Dalrazo.Datos
                  // p_opcion is an int? here, unlike the string p_opcion used elsewhere in this
                  // class. Whether a component is inserted or modified is decided by the routine
                  // behind Global, inside the caller's transaction.
-                 Global.CENT_INSERT_GAESTRU(transaccion, p_empgrupo_cod, p_gaart_cod, p_n_posic, p_opcion, p_f_revision, p_gaart_comp, p_c_comp1, p_gaalmnom_cod);
+                 Dalrazo.Bd.Global.CENT_INSERT_GAESTRU(transaccion, p_empgrupo_cod, p_gaart_cod, p_n_posic, p_opcion, p_f_revision, p_gaart_comp, p_c_comp1, p_gaalmnom_cod);
             }
 
             #endregion

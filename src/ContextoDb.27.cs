@@ -27,7 +27,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.BIOR_DAME_DESCRIP_AGRUP_ALB(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tip_vc, p_ggalbtip_cod, p_n_alb, p_n_lin, p_agrupacion, p_idiomas_cod);
+                string tmp_ = Dalrazo.Bd.Global.BIOR_DAME_DESCRIP_AGRUP_ALB(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tip_vc, p_ggalbtip_cod, p_n_alb, p_n_lin, p_agrupacion, p_idiomas_cod);
                 return tmp_;
 
             }
@@ -51,7 +51,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.BIOR_DAME_DESCRIP_AGRUP_OFE(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin, p_agrupacion, p_idiomas_cod);
+                string tmp_ = Dalrazo.Bd.Global.BIOR_DAME_DESCRIP_AGRUP_OFE(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin, p_agrupacion, p_idiomas_cod);
                 return tmp_;
 
             }
@@ -75,7 +75,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.BIOR_DAME_DESCRIP_AGRUP_PED(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_agrupacion, p_idiomas_cod);
+                string tmp_ = Dalrazo.Bd.Global.BIOR_DAME_DESCRIP_AGRUP_PED(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_agrupacion, p_idiomas_cod);
                 return tmp_;
 
             }
@@ -95,7 +95,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Nullable<decimal> tmp_ = Dalrazo.Global.BI_PEDIDO_ENTREGADO_COUNT_ALB(transaccion, p_grupo, p_empresa, p_tip_vc, p_pedtip, p_n_pedido);
+                Nullable<decimal> tmp_ = Dalrazo.Bd.Global.BI_PEDIDO_ENTREGADO_COUNT_ALB(transaccion, p_grupo, p_empresa, p_tip_vc, p_pedtip, p_n_pedido);
                 return tmp_;
 
             }
@@ -114,7 +114,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Nullable<System.DateTime> tmp_ = Dalrazo.Global.BI_PEDIDO_ENTREGADO_PLAZO_MAX(transaccion, p_grupo, p_empresa, p_tip_vc, p_pedtip, p_n_pedido);
+                Nullable<System.DateTime> tmp_ = Dalrazo.Bd.Global.BI_PEDIDO_ENTREGADO_PLAZO_MAX(transaccion, p_grupo, p_empresa, p_tip_vc, p_pedtip, p_n_pedido);
                 return tmp_;
 
             }
@@ -135,7 +135,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Nullable<decimal> tmp_ = Dalrazo.Global.BI_PEDIDO_ENTREG_COUNT_ALB_FEC(transaccion, p_grupo, p_empresa, p_tip_vc, p_pedtip, p_n_pedido, p_fec_desde, p_fec_hasta);
+                Nullable<decimal> tmp_ = Dalrazo.Bd.Global.BI_PEDIDO_ENTREG_COUNT_ALB_FEC(transaccion, p_grupo, p_empresa, p_tip_vc, p_pedtip, p_n_pedido, p_fec_desde, p_fec_hasta);
                 return tmp_;
 
             }
@@ -159,7 +159,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.BLOQUEO_SN_SEGUN_GGBLOQSIT(transaccion, p_tip_vc, p_tip_pag, p_ggestado_ped, p_ggestado_alb, p_ggestado_gpof, out p_ggestado_cli, out p_rgo_exced_sn, out p_impagado_sn, out p_usrrol_cod);
+                string tmp_ = Dalrazo.Bd.Global.BLOQUEO_SN_SEGUN_GGBLOQSIT(transaccion, p_tip_vc, p_tip_pag, p_ggestado_ped, p_ggestado_alb, p_ggestado_gpof, out p_ggestado_cli, out p_rgo_exced_sn, out p_impagado_sn, out p_usrrol_cod);
                 return tmp_;
 
             }
@@ -180,7 +180,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.BORRADO_GASTOS_IMPAGADO(transaccion, grupo, empresa, libro, tipo, n_fac, venc_nsec, nsec);
+                Dalrazo.Bd.Global.BORRADO_GASTOS_IMPAGADO(transaccion, grupo, empresa, libro, tipo, n_fac, venc_nsec, nsec);
             }
             /// <summary>
             /// Void pass-through. Its effects only become permanent when the caller commits
@@ -196,7 +196,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.BORRE_CFATOLINEX_CFEJERC(transaccion, v_grupo, v_emp, v_ejer, v_moneda);
+                Dalrazo.Bd.Global.BORRE_CFATOLINEX_CFEJERC(transaccion, v_grupo, v_emp, v_ejer, v_moneda);
             }
             /// <summary>
             /// Takes the same group, company and year keys as the call above, minus the currency.
@@ -211,7 +211,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.BORRE_CFATOLIN_0(transaccion, v_grupo, v_emp, v_ejer);
+                Dalrazo.Bd.Global.BORRE_CFATOLIN_0(transaccion, v_grupo, v_emp, v_ejer);
             }
             /// <summary>
             /// The description argument travels alongside the keys, and the string returned by the
@@ -230,7 +230,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.BURU_DESCRIP_GPFASES(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpoperac_cod, p_gpfases_descrip);
+                string tmp_ = Dalrazo.Bd.Global.BURU_DESCRIP_GPFASES(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpoperac_cod, p_gpfases_descrip);
                 return tmp_;
 
             }
@@ -254,7 +254,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.BZZ_DAME_ITEM_AGRUP(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_orden, p_gaart_cod, p_item, p_gaart_item);
+                string tmp_ = Dalrazo.Bd.Global.BZZ_DAME_ITEM_AGRUP(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_orden, p_gaart_cod, p_item, p_gaart_item);
                 return tmp_;
 
             }
@@ -303,7 +303,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CALCULA_IMP_SI_CUEN_INFORME(transaccion, grupo, empresa, informe, ejercicio, periodo, periodo_h, detalle_cta_sn, columna1, column1_increm, pj_col1_sn, columna2, column2_increm, pj_col2_sn, columna3, column3_increm, pj_col3_sn, columna4, column4_increm, pj_col4_sn, columna5, column5_increm, pj_col5_sn, columna6, column6_increm, pj_col6_sn, moneda, analisis, detal_ana_sn, ccosto, detal_ccosto_sn, p_sel_ccosto, p_sel_informe, p_id_lista_param_opc);
+                Dalrazo.Bd.Global.CALCULA_IMP_SI_CUEN_INFORME(transaccion, grupo, empresa, informe, ejercicio, periodo, periodo_h, detalle_cta_sn, columna1, column1_increm, pj_col1_sn, columna2, column2_increm, pj_col2_sn, columna3, column3_increm, pj_col3_sn, columna4, column4_increm, pj_col4_sn, columna5, column5_increm, pj_col5_sn, columna6, column6_increm, pj_col6_sn, moneda, analisis, detal_ana_sn, ccosto, detal_ccosto_sn, p_sel_ccosto, p_sel_informe, p_id_lista_param_opc);
             }
             /// <summary>
             /// The 12M variant takes periods 1 through 14 as separate strings instead of a from/to
@@ -344,7 +344,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CALCULA_IMP_SI_CUEN_INF_12M(transaccion, grupo, empresa, informe, ejercicio, periodo1, periodo2, periodo3, periodo4, periodo5, periodo6, periodo7, periodo8, periodo9, periodo10, periodo11, periodo12, periodo13, periodo14, p_tipo_columna, detalle_cta_sn, detalle_pj_sn, moneda, analisis, detal_ana_sn, ccosto, detal_ccosto_sn, p_sel_ccosto, p_sel_informe, p_id_lista_param_opc);
+                Dalrazo.Bd.Global.CALCULA_IMP_SI_CUEN_INF_12M(transaccion, grupo, empresa, informe, ejercicio, periodo1, periodo2, periodo3, periodo4, periodo5, periodo6, periodo7, periodo8, periodo9, periodo10, periodo11, periodo12, periodo13, periodo14, p_tipo_columna, detalle_cta_sn, detalle_pj_sn, moneda, analisis, detal_ana_sn, ccosto, detal_ccosto_sn, p_sel_ccosto, p_sel_informe, p_id_lista_param_opc);
             }
             /// <summary>
             /// This has the same argument list as CALCULA_IMP_SI_CUEN_INFORME plus tipo and
@@ -392,7 +392,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CALCULA_INFORME(transaccion, grupo, empresa, informe, ejercicio, periodo, periodo_h, detalle_cta_sn, columna1, column1_increm, pj_col1_sn, columna2, column2_increm, pj_col2_sn, columna3, column3_increm, pj_col3_sn, columna4, column4_increm, pj_col4_sn, columna5, column5_increm, pj_col5_sn, columna6, column6_increm, pj_col6_sn, moneda, analisis, detal_ana_sn, ccosto, detal_ccosto_sn, tipo, p_ult_cc, p_sel_ccosto, p_sel_informe, p_id_lista_param_opc);
+                Dalrazo.Bd.Global.CALCULA_INFORME(transaccion, grupo, empresa, informe, ejercicio, periodo, periodo_h, detalle_cta_sn, columna1, column1_increm, pj_col1_sn, columna2, column2_increm, pj_col2_sn, columna3, column3_increm, pj_col3_sn, columna4, column4_increm, pj_col4_sn, columna5, column5_increm, pj_col5_sn, columna6, column6_increm, pj_col6_sn, moneda, analisis, detal_ana_sn, ccosto, detal_ccosto_sn, tipo, p_ult_cc, p_sel_ccosto, p_sel_informe, p_id_lista_param_opc);
             }
             /// <summary>
             /// This is the 12M counterpart of CALCULA_INFORME. tipo and p_ult_cc sit between
@@ -436,7 +436,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CALCULA_INFORME_12M(transaccion, grupo, empresa, informe, ejercicio, periodo1, periodo2, periodo3, periodo4, periodo5, periodo6, periodo7, periodo8, periodo9, periodo10, periodo11, periodo12, periodo13, periodo14, p_tipo_columna, detalle_cta_sn, detalle_pj_sn, moneda, analisis, detal_ana_sn, ccosto, detal_ccosto_sn, tipo, p_ult_cc, p_sel_ccosto, p_sel_informe, p_id_lista_param_opc);
+                Dalrazo.Bd.Global.CALCULA_INFORME_12M(transaccion, grupo, empresa, informe, ejercicio, periodo1, periodo2, periodo3, periodo4, periodo5, periodo6, periodo7, periodo8, periodo9, periodo10, periodo11, periodo12, periodo13, periodo14, p_tipo_columna, detalle_cta_sn, detalle_pj_sn, moneda, analisis, detal_ana_sn, ccosto, detal_ccosto_sn, tipo, p_ult_cc, p_sel_ccosto, p_sel_informe, p_id_lista_param_opc);
             }
             /// <summary>
             /// Only columns 3 to 6 are passed here. Columns 1 and 2 are not arguments of this
@@ -455,7 +455,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CALCULA_PORCENTAJES_INFORME(transaccion, grupo, empresa, informe, columna3, columna4, columna5, columna6);
+                Dalrazo.Bd.Global.CALCULA_PORCENTAJES_INFORME(transaccion, grupo, empresa, informe, columna3, columna4, columna5, columna6);
             }
             /// <summary>
             /// Takes only the group, company and report keys, with no column arguments, unlike the
@@ -470,7 +470,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CALCULA_PORCENTAJES_INF_12M(transaccion, grupo, empresa, informe);
+                Dalrazo.Bd.Global.CALCULA_PORCENTAJES_INF_12M(transaccion, grupo, empresa, informe);
             }
             /// <summary>
             /// The first three out values are plain out parameters and must be declared by every
@@ -504,7 +504,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CALCULAR_DATOS_VTO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_rsocial_cod, p_rsoccondi_cod, p_rsocvacnom_cod, p_fpago, p_fecha, p_i_monext, p_monedas_ext, p_i_momemp, p_monedas_emp, p_n_sec_vto, out p_f_vto, out p_i_monext_vto, out p_i_monemp_vto, out p_tefect_cod, out p_rsocdomic_cod, out p_fpago_out, out p_bancos_previ);
+                Dalrazo.Bd.Global.CALCULAR_DATOS_VTO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_rsocial_cod, p_rsoccondi_cod, p_rsocvacnom_cod, p_fpago, p_fecha, p_i_monext, p_monedas_ext, p_i_momemp, p_monedas_emp, p_n_sec_vto, out p_f_vto, out p_i_monext_vto, out p_i_monemp_vto, out p_tefect_cod, out p_rsocdomic_cod, out p_fpago_out, out p_bancos_previ);
             }
             /// <summary>
             /// Forwards the report keys plus the two selection strings used by the other report
@@ -521,7 +521,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CALCULA_RESTO_INFORME(transaccion, grupo, empresa, informe, p_sel_ccosto, p_sel_informe);
+                Dalrazo.Bd.Global.CALCULA_RESTO_INFORME(transaccion, grupo, empresa, informe, p_sel_ccosto, p_sel_informe);
             }
             /// <summary>
             /// Same arguments as CALCULA_RESTO_INFORME. It forwards to the 12M routine instead.
@@ -537,7 +537,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CALCULA_RESTO_INF_12M(transaccion, grupo, empresa, informe, p_sel_ccosto, p_sel_informe);
+                Dalrazo.Bd.Global.CALCULA_RESTO_INF_12M(transaccion, grupo, empresa, informe, p_sel_ccosto, p_sel_informe);
             }
             /// <summary>
             /// Two key sets travel together: grupo and empresa, and then o_grupo, o_empresa,
@@ -568,7 +568,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Nullable<decimal> tmp_ = Dalrazo.Global.CALCULA_VALOR_INFORME(transaccion, grupo, empresa, cuenta, pj_aplic, saldo_tip, camsig_sn, columna, column1_increm, moneda, analisis, ccosto, o_grupo, o_empresa, o_ejercicio, o_periodo, o_periodo_h, p_tipbal, p_f_revision);
+                Nullable<decimal> tmp_ = Dalrazo.Bd.Global.CALCULA_VALOR_INFORME(transaccion, grupo, empresa, cuenta, pj_aplic, saldo_tip, camsig_sn, columna, column1_increm, moneda, analisis, ccosto, o_grupo, o_empresa, o_ejercicio, o_periodo, o_periodo_h, p_tipbal, p_f_revision);
                 return tmp_;
 
             }
@@ -583,7 +583,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.CALL_COLUMN_VALUE(transaccion, a, position);
+                string tmp_ = Dalrazo.Bd.Global.CALL_COLUMN_VALUE(transaccion, a, position);
                 return tmp_;
 
             }
@@ -602,7 +602,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CAMBIAR_MONEDA_TRABAJO(transaccion, p_empgrupo_cod, p_monedas_cod_act, p_monedas_cod_nue, p_monedas_cod_euro, p_n_prmed_dec);
+                Dalrazo.Bd.Global.CAMBIAR_MONEDA_TRABAJO(transaccion, p_empgrupo_cod, p_monedas_cod_act, p_monedas_cod_nue, p_monedas_cod_euro, p_n_prmed_dec);
             }
             /// <summary>
             /// p_error is filled by the routine. In C# it must always be supplied, because
@@ -620,7 +620,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CAMBIO_CODIGO_ARTICULO(transaccion, p_empgrupo_cod, p_cod_viejo, p_cod_nuevo, p_gacodtip_cod, p_existe_nuevo_sn, out p_error);
+                Dalrazo.Bd.Global.CAMBIO_CODIGO_ARTICULO(transaccion, p_empgrupo_cod, p_cod_viejo, p_cod_nuevo, p_gacodtip_cod, p_existe_nuevo_sn, out p_error);
             }
             /// <summary>
             /// Takes the same six arguments as CAMBIO_CODIGO_ARTICULO, including the p_error out.
@@ -638,7 +638,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CAMBIO_CODIGO_CREAR_REG(transaccion, p_empgrupo_cod, p_cod_viejo, p_cod_nuevo, p_gacodtip_cod, p_existe_nuevo_sn, out p_error);
+                Dalrazo.Bd.Global.CAMBIO_CODIGO_CREAR_REG(transaccion, p_empgrupo_cod, p_cod_viejo, p_cod_nuevo, p_gacodtip_cod, p_existe_nuevo_sn, out p_error);
             }
             /// <summary>
             /// Same argument list as the other CAMBIO_CODIGO calls. The error text comes back
@@ -656,7 +656,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CAMBIO_CODIGO_ELIMINAR_REG(transaccion, p_empgrupo_cod, p_cod_viejo, p_cod_nuevo, p_gacodtip_cod, p_existe_nuevo_sn, out p_error);
+                Dalrazo.Bd.Global.CAMBIO_CODIGO_ELIMINAR_REG(transaccion, p_empgrupo_cod, p_cod_viejo, p_cod_nuevo, p_gacodtip_cod, p_existe_nuevo_sn, out p_error);
             }
             /// <summary>
             /// Same argument list as the other CAMBIO_CODIGO calls. All of them share the caller's
@@ -674,7 +674,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.CAMBIO_CODIGO_MODIFICAR_REG(transaccion, p_empgrupo_cod, p_cod_viejo, p_cod_nuevo, p_gacodtip_cod, p_existe_nuevo_sn, out p_error);
+                Dalrazo.Bd.Global.CAMBIO_CODIGO_MODIFICAR_REG(transaccion, p_empgrupo_cod, p_cod_viejo, p_cod_nuevo, p_gacodtip_cod, p_existe_nuevo_sn, out p_error);
             }
             /// <summary>
             /// Both product-type strings are forwarded in the order given.
@@ -687,7 +687,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.CAR_DAME_PRODTIP(transaccion, p_prodtip1, p_prodtip2);
+                string tmp_ = Dalrazo.Bd.Global.CAR_DAME_PRODTIP(transaccion, p_prodtip1, p_prodtip2);
                 return tmp_;
 
             }
@@ -703,7 +703,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Nullable<decimal> tmp_ = Dalrazo.Global.CAR_NUM_PRENDAS(transaccion, p_prodtip1, p_prodtip2);
+                Nullable<decimal> tmp_ = Dalrazo.Bd.Global.CAR_NUM_PRENDAS(transaccion, p_prodtip1, p_prodtip2);
                 return tmp_;
 
             }
@@ -722,7 +722,7 @@ namespace Dalrazo.Datos
                 Nullable<int> p_cfatocab_refer
             )
             {
-                Dalrazo.Global.CB_BORRAR_APUNTE_BANCO(transaccion, out p_error, p_empgrupo_cod, p_emp_cod, p_cfatodiari_cod, p_cfejerc_cod, p_linea, p_cfatocab_refer);
+                Dalrazo.Bd.Global.CB_BORRAR_APUNTE_BANCO(transaccion, out p_error, p_empgrupo_cod, p_emp_cod, p_cfatodiari_cod, p_cfejerc_cod, p_linea, p_cfatocab_refer);
             }
             /// <summary>
             /// The error out value comes first, followed by the same keys as
@@ -741,7 +741,7 @@ namespace Dalrazo.Datos
                 Nullable<decimal> p_i_monemp
             )
             {
-                Dalrazo.Global.CB_MODIFICAR_APUNTE_BANCO(transaccion, out p_error, p_empgrupo_cod, p_emp_cod, p_cfatodiari_cod, p_cfejerc_cod, p_linea, p_cfatocab_refer, p_f_atocab, p_i_monemp);
+                Dalrazo.Bd.Global.CB_MODIFICAR_APUNTE_BANCO(transaccion, out p_error, p_empgrupo_cod, p_emp_cod, p_cfatodiari_cod, p_cfejerc_cod, p_linea, p_cfatocab_refer, p_f_atocab, p_i_monemp);
             }
 
             /// <summary>
@@ -764,7 +764,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.ADI_ACT_PDT_RGO(transaccion, p_grupo, p_emp,  p_libro,  p_serie, p_n_fra,  p_n_vto,  p_n_sec, p_operacion,  p_increm_emp,  p_increm_ext);
+                Dalrazo.Bd.Global.ADI_ACT_PDT_RGO(transaccion, p_grupo, p_emp,  p_libro,  p_serie, p_n_fra,  p_n_vto,  p_n_sec, p_operacion,  p_increm_emp,  p_increm_ext);
             }
             /// <summary>
             /// Returns the routine's string for the given order keys.
@@ -780,7 +780,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AFI_ECCN_FUNC(transaccion, v_empgrupo_cod, v_emp_cod, v_tip_vc, v_ggpedtip_cod, v_n_pedido);
+                string tmp_ = Dalrazo.Bd.Global.AFI_ECCN_FUNC(transaccion, v_empgrupo_cod, v_emp_cod, v_tip_vc, v_ggpedtip_cod, v_n_pedido);
                 return tmp_;
 
             }
@@ -794,7 +794,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AGUI_BARCODE128(transaccion, v_codigo);
+                string tmp_ = Dalrazo.Bd.Global.AGUI_BARCODE128(transaccion, v_codigo);
                 return tmp_;
 
             }
@@ -809,7 +809,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AGUI_BARCODE128A(transaccion, v_codigo);
+                string tmp_ = Dalrazo.Bd.Global.AGUI_BARCODE128A(transaccion, v_codigo);
                 return tmp_;
 
             }
@@ -825,7 +825,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                object tmp_ = Dalrazo.Global.AGUI_CALC_BIPRESUP_CPRA_ANYO(transaccion, p_empgrupo_cod, p_anyo);
+                object tmp_ = Dalrazo.Bd.Global.AGUI_CALC_BIPRESUP_CPRA_ANYO(transaccion, p_empgrupo_cod, p_anyo);
                 return tmp_;
 
             }
@@ -841,7 +841,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.AGUI_CARGA_BIPRESUP_CPRA(transaccion, p_empgrupo_cod, p_anyo);
+                Dalrazo.Bd.Global.AGUI_CARGA_BIPRESUP_CPRA(transaccion, p_empgrupo_cod, p_anyo);
             }
             /// <summary>
             /// The month bounds are nullable longs and the year is a nullable int. The result is an
@@ -860,7 +860,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                object tmp_ = Dalrazo.Global.AGUI_DAME_BIPRESUP(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_anyo, p_mes_desde, p_mes_hasta);
+                object tmp_ = Dalrazo.Bd.Global.AGUI_DAME_BIPRESUP(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_anyo, p_mes_desde, p_mes_hasta);
                 return tmp_;
 
             }
@@ -880,7 +880,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                object tmp_ = Dalrazo.Global.AGUI_DAME_BIPRESUP_CPRA(transaccion, p_empgrupo_cod, p_gaart_cod, p_anyo, p_mes_desde, p_mes_hasta, p_gatariftip_cod);
+                object tmp_ = Dalrazo.Bd.Global.AGUI_DAME_BIPRESUP_CPRA(transaccion, p_empgrupo_cod, p_gaart_cod, p_anyo, p_mes_desde, p_mes_hasta, p_gatariftip_cod);
                 return tmp_;
 
             }
@@ -902,7 +902,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                object tmp_ = Dalrazo.Global.AGUI_DAME_BIPRESUP_MES(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_anyo_desde, p_mes_desde, p_anyo_hasta, p_mes_hasta);
+                object tmp_ = Dalrazo.Bd.Global.AGUI_DAME_BIPRESUP_MES(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_anyo_desde, p_mes_desde, p_anyo_hasta, p_mes_hasta);
                 return tmp_;
 
             }
@@ -924,7 +924,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                object tmp_ = Dalrazo.Global.AGUI_DAME_COSTOS_ARTICULO(transaccion, p_empgrupo_cod, p_gaart_cod, p_calculo_precio_componentes, p_calculo_precio_manoobra, p_calculo_precio_subcontrat, p_nivel, p_c_comp1, p_f_fin);
+                object tmp_ = Dalrazo.Bd.Global.AGUI_DAME_COSTOS_ARTICULO(transaccion, p_empgrupo_cod, p_gaart_cod, p_calculo_precio_componentes, p_calculo_precio_manoobra, p_calculo_precio_subcontrat, p_nivel, p_c_comp1, p_f_fin);
                 return tmp_;
 
             }
@@ -940,7 +940,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AGUI_DAME_GACLASIF_DESCRIP(transaccion, v_empgrupo_cod, v_gaart_cod, v_gaclatip_cod);
+                string tmp_ = Dalrazo.Bd.Global.AGUI_DAME_GACLASIF_DESCRIP(transaccion, v_empgrupo_cod, v_gaart_cod, v_gaclatip_cod);
                 return tmp_;
 
             }
@@ -963,7 +963,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                object tmp_ = Dalrazo.Global.AGUI_DAME_GASTOS(transaccion, p_empgrupo_cod, p_emp_cod, p_cfejerc_cod, p_cfperiod_cod, p_cfcctip_cod, p_cfccosto_cod, p_cfcta_cod, p_desglose_cuentas, p_desglose_proveedores);
+                object tmp_ = Dalrazo.Bd.Global.AGUI_DAME_GASTOS(transaccion, p_empgrupo_cod, p_emp_cod, p_cfejerc_cod, p_cfperiod_cod, p_cfcctip_cod, p_cfccosto_cod, p_cfcta_cod, p_desglose_cuentas, p_desglose_proveedores);
                 return tmp_;
 
             }
@@ -982,7 +982,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AGUI_GACLASIF_INSERTAR(transaccion, p_gaclatip_cod, p_gaclasif_cod, p_descrip_art, p_f_baja, p_defecto_sn);
+                string tmp_ = Dalrazo.Bd.Global.AGUI_GACLASIF_INSERTAR(transaccion, p_gaclatip_cod, p_gaclasif_cod, p_descrip_art, p_f_baja, p_defecto_sn);
                 return tmp_;
 
             }
@@ -1000,7 +1000,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Nullable<int> tmp_ = Dalrazo.Global.AGUI_GPFASES_GGCLIPR_COD(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase);
+                Nullable<int> tmp_ = Dalrazo.Bd.Global.AGUI_GPFASES_GGCLIPR_COD(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase);
                 return tmp_;
 
             }
@@ -1021,7 +1021,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AKA_DAME_DESCRIP_CLASIF(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_descrip);
+                string tmp_ = Dalrazo.Bd.Global.AKA_DAME_DESCRIP_CLASIF(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_descrip);
                 return tmp_;
 
             }
@@ -1041,7 +1041,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Nullable<decimal> tmp_ = Dalrazo.Global.AKA_DAME_GPMATOFPRE_CANT(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_gaart_cod);
+                Nullable<decimal> tmp_ = Dalrazo.Bd.Global.AKA_DAME_GPMATOFPRE_CANT(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_gaart_cod);
                 return tmp_;
 
             }
@@ -1058,7 +1058,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AKA_DAME_PADRE(transaccion, p_emp_cod, p_empgrupo_cod, p_gaart_conf);
+                string tmp_ = Dalrazo.Bd.Global.AKA_DAME_PADRE(transaccion, p_emp_cod, p_empgrupo_cod, p_gaart_conf);
                 return tmp_;
 
             }
@@ -1073,7 +1073,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Nullable<bool> tmp_ = Dalrazo.Global.AKA_GAARTCONF_CONFIGURADO_SN(transaccion, p_empgrupo_cod, p_gaart_cod);
+                Nullable<bool> tmp_ = Dalrazo.Bd.Global.AKA_GAARTCONF_CONFIGURADO_SN(transaccion, p_empgrupo_cod, p_gaart_cod);
                 return tmp_;
 
             }
@@ -1100,7 +1100,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AKA_GAART_CONFIGURADO_PADRE(transaccion, p_empgrupo_cod, p_gaclasif_0, p_gaclasif_1, p_gaclasif_2, p_gaclasif_3, p_gaclasif_4, p_gaclasif_5, p_gaclasif_6, p_gaclasif_7, p_gaclasif_8, p_gaclasif_9, p_gaclasif_10, p_partes);
+                string tmp_ = Dalrazo.Bd.Global.AKA_GAART_CONFIGURADO_PADRE(transaccion, p_empgrupo_cod, p_gaclasif_0, p_gaclasif_1, p_gaclasif_2, p_gaclasif_3, p_gaclasif_4, p_gaclasif_5, p_gaclasif_6, p_gaclasif_7, p_gaclasif_8, p_gaclasif_9, p_gaclasif_10, p_partes);
                 return tmp_;
 
             }
@@ -1117,7 +1117,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                Dalrazo.Global.AKA_GAART_COPIAR(transaccion, p_empgrupo_cod, p_cod_origen, p_cod_destino, p_descripcion);
+                Dalrazo.Bd.Global.AKA_GAART_COPIAR(transaccion, p_empgrupo_cod, p_cod_origen, p_cod_destino, p_descripcion);
             }
             /// <summary>
             /// Returns the routine's string for the given order keys.
@@ -1132,7 +1132,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AKA_GOI_DAME_DESCRIP(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
+                string tmp_ = Dalrazo.Bd.Global.AKA_GOI_DAME_DESCRIP(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden);
                 return tmp_;
 
             }
@@ -1147,7 +1147,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AKA_GPART_X_GAART_FISICO_OBT(transaccion, p_empgrupo_cod, p_gaart_cod);
+                string tmp_ = Dalrazo.Bd.Global.AKA_GPART_X_GAART_FISICO_OBT(transaccion, p_empgrupo_cod, p_gaart_cod);
                 return tmp_;
 
             }
@@ -1171,7 +1171,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AKA_GPMATOFPRE_ACTUALIZAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_posic, p_gaart_cod, p_gaalmnom_cod, p_c_util1, p_c_util2, p_f_movi);
+                string tmp_ = Dalrazo.Bd.Global.AKA_GPMATOFPRE_ACTUALIZAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_posic, p_gaart_cod, p_gaalmnom_cod, p_c_util1, p_c_util2, p_f_movi);
                 return tmp_;
 
             }
@@ -1182,7 +1182,7 @@ namespace Dalrazo.Datos
             public void AKL_ACTUALIZA_CLAS_CLI()
             {
 
-                Dalrazo.Global.AKL_ACTUALIZA_CLAS_CLI(transaccion);
+                Dalrazo.Bd.Global.AKL_ACTUALIZA_CLAS_CLI(transaccion);
             }
             /// <summary>
             /// Returns the routine's string. No order number is passed in; the caller receives
@@ -1201,7 +1201,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AKL_GGPEDCAB_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_ggclipr_cod, p_su_ref_ped, p_f_ped);
+                string tmp_ = Dalrazo.Bd.Global.AKL_GGPEDCAB_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_ggclipr_cod, p_su_ref_ped, p_f_ped);
                 return tmp_;
 
             }
@@ -1225,7 +1225,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AKL_GGPEDCLASI_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggclatip_cod, p_gaclatip_cod, p_ggclasif_cod, p_gaclasif_cod, p_valor);
+                string tmp_ = Dalrazo.Bd.Global.AKL_GGPEDCLASI_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_ggclatip_cod, p_gaclatip_cod, p_ggclasif_cod, p_gaclasif_cod, p_valor);
                 return tmp_;
 
             }
@@ -1249,7 +1249,7 @@ namespace Dalrazo.Datos
             )
             {
 
-                string tmp_ = Dalrazo.Global.AKL_GGPEDLIN_CONFIRMAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_f_carga, p_ggalbtip_cod, p_n_albaran, p_f_albaran);
+                string tmp_ = Dalrazo.Bd.Global.AKL_GGPEDLIN_CONFIRMAR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_f_carga, p_ggalbtip_cod, p_n_albaran, p_f_albaran);
                 return tmp_;
 
             }

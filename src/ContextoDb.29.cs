@@ -29,7 +29,7 @@ namespace Dalrazo.Datos
             out string p_gpof_terminada_sn, 
             out decimal? p_horas_prevision)
             {
-                Gpfasplan_pkg.DAME_DATOS_FASE(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_escenario, out p_horas_bonos, out p_gpof_terminada_sn, out p_horas_prevision);
+                Dalrazo.Bd.Gpfasplan_pkg.DAME_DATOS_FASE(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_escenario, out p_horas_bonos, out p_gpof_terminada_sn, out p_horas_prevision);
             }
             /// <summary>
             /// There are two overloads, with and without p_mensaje_error. Both reach the same
@@ -51,7 +51,7 @@ namespace Dalrazo.Datos
             out decimal? p_horas_prevision, 
             out string p_mensaje_error)
             {
-                Gpfasplan_pkg.DAME_DATOS_GPMAQ(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_cod, p_fecha, p_escenario, out p_descrip, out p_capacidad, out p_horas_prevision, out p_mensaje_error);
+                Dalrazo.Bd.Gpfasplan_pkg.DAME_DATOS_GPMAQ(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_cod, p_fecha, p_escenario, out p_descrip, out p_capacidad, out p_horas_prevision, out p_mensaje_error);
             }
             public void DAME_DATOS_GPMAQ(
                 string p_empgrupo_cod, 
@@ -65,7 +65,7 @@ namespace Dalrazo.Datos
             out decimal? p_capacidad, 
             out decimal? p_horas_prevision)
             {
-                Gpfasplan_pkg.DAME_DATOS_GPMAQ(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_cod, p_fecha, p_escenario, out p_descrip, out p_capacidad, out p_horas_prevision);
+                Dalrazo.Bd.Gpfasplan_pkg.DAME_DATOS_GPMAQ(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_cod, p_fecha, p_escenario, out p_descrip, out p_capacidad, out p_horas_prevision);
             }
             /// <summary>
             /// The return value comes straight from the package call. A null from the callee
@@ -79,7 +79,7 @@ namespace Dalrazo.Datos
                 string p_cond, 
             out string p_mensaje_error)
             {
-                var res = Gpfasplan_pkg.DAME_DESCRIP_COND_GPMAQ(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_cond, out p_mensaje_error);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.DAME_DESCRIP_COND_GPMAQ(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_cond, out p_mensaje_error);
                 return res;
             }
             public string DAME_DESCRIP_COND_GPMAQ(
@@ -89,7 +89,7 @@ namespace Dalrazo.Datos
                 string p_gpmaqgrupo_cod, 
                 string p_cond)
             {
-                var res = Gpfasplan_pkg.DAME_DESCRIP_COND_GPMAQ(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_cond);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.DAME_DESCRIP_COND_GPMAQ(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_cond);
                 return res;
             }
             /// <summary>
@@ -111,7 +111,7 @@ namespace Dalrazo.Datos
                 // The field order passed to the constructor must match the RES constructor's
                 // parameter order. HORA_COMI and HORA_FIN have matching types, so swapping them
                 // would not be caught at compile time.
-                var res = UtilidadesEnumerable.Select(Gpfasplan_pkg.DAME_GPFASPLAN_ESCENARIO(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_fecha, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cond, p_con_bonos_sn), r => new Gpfasplan_pkg__DAME_GPFASPLAN_ESCENARIO_RES(r.GPOFTIP_COD, r.N_ORDEN, r.N_FASE, r.GPSECC_COD, r.GPMAQGRUPO_COD, r.GPMAQ_COD, r.HORA_COMI, r.HORA_FIN, r.CARGA));
+                var res = UtilidadesEnumerable.Select(Dalrazo.Bd.Gpfasplan_pkg.DAME_GPFASPLAN_ESCENARIO(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_fecha, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cond, p_con_bonos_sn), r => new Gpfasplan_pkg__DAME_GPFASPLAN_ESCENARIO_RES(r.GPOFTIP_COD, r.N_ORDEN, r.N_FASE, r.GPSECC_COD, r.GPMAQGRUPO_COD, r.GPMAQ_COD, r.HORA_COMI, r.HORA_FIN, r.CARGA));
                 return res;
             }
             /// <summary>
@@ -128,7 +128,7 @@ namespace Dalrazo.Datos
             {
                 // As above, the mapping is positional. The HORA_COMI and HORA_FIN pair, and N_SEC
                 // next to HORAS, must stay in the RES constructor's order.
-                var res = UtilidadesEnumerable.Select(Gpfasplan_pkg.DAME_GPHOFDIA(transaccion, p_empgrupo_cod, p_emp_cod, p_fecha, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cond), r => new Gpfasplan_pkg__DAME_GPHOFDIA_RES(r.GPOFTIP_COD, r.N_ORDEN, r.N_FASE, r.GPSECC_COD, r.GPMAQGRUPO_COD, r.GPMAQ_COD, r.HORA_COMI, r.HORA_FIN, r.N_SEC, r.HORAS));
+                var res = UtilidadesEnumerable.Select(Dalrazo.Bd.Gpfasplan_pkg.DAME_GPHOFDIA(transaccion, p_empgrupo_cod, p_emp_cod, p_fecha, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cond), r => new Gpfasplan_pkg__DAME_GPHOFDIA_RES(r.GPOFTIP_COD, r.N_ORDEN, r.N_FASE, r.GPSECC_COD, r.GPMAQGRUPO_COD, r.GPMAQ_COD, r.HORA_COMI, r.HORA_FIN, r.N_SEC, r.HORAS));
                 return res;
             }
             /// <summary>
@@ -141,7 +141,7 @@ namespace Dalrazo.Datos
                 string p_emp_cod, 
                 string p_gpsecc_cod)
             {
-                var res = UtilidadesEnumerable.Select(Gpfasplan_pkg.DAME_GPMAQGRUPO_LOV(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod), r => new Gpfasplan_pkg__DAME_GPMAQGRUPO_LOV_RES(r.GPSECC_COD, r.COD, r.DESCRIP));
+                var res = UtilidadesEnumerable.Select(Dalrazo.Bd.Gpfasplan_pkg.DAME_GPMAQGRUPO_LOV(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod), r => new Gpfasplan_pkg__DAME_GPMAQGRUPO_LOV_RES(r.GPSECC_COD, r.COD, r.DESCRIP));
                 return res;
             }
             public IEnumerable<Gpfasplan_pkg__DAME_GPMAQ_LOV_RES> DAME_GPMAQ_LOV(
@@ -150,14 +150,14 @@ namespace Dalrazo.Datos
                 string p_gpsecc_cod, 
                 string p_gpmaqgrupo_cod)
             {
-                var res = UtilidadesEnumerable.Select(Gpfasplan_pkg.DAME_GPMAQ_LOV(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod), r => new Gpfasplan_pkg__DAME_GPMAQ_LOV_RES(r.GPSECC_COD, r.GPMAQGRUPO_COD, r.COD, r.DESCRIP));
+                var res = UtilidadesEnumerable.Select(Dalrazo.Bd.Gpfasplan_pkg.DAME_GPMAQ_LOV(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod), r => new Gpfasplan_pkg__DAME_GPMAQ_LOV_RES(r.GPSECC_COD, r.GPMAQGRUPO_COD, r.COD, r.DESCRIP));
                 return res;
             }
             public IEnumerable<Gpfasplan_pkg__DAME_GPSECC_LOV_RES> DAME_GPSECC_LOV(
                 string p_empgrupo_cod, 
                 string p_emp_cod)
             {
-                var res = UtilidadesEnumerable.Select(Gpfasplan_pkg.DAME_GPSECC_LOV(transaccion, p_empgrupo_cod, p_emp_cod), r => new Gpfasplan_pkg__DAME_GPSECC_LOV_RES(r.COD, r.DESCRIP));
+                var res = UtilidadesEnumerable.Select(Dalrazo.Bd.Gpfasplan_pkg.DAME_GPSECC_LOV(transaccion, p_empgrupo_cod, p_emp_cod), r => new Gpfasplan_pkg__DAME_GPSECC_LOV_RES(r.COD, r.DESCRIP));
                 return res;
             }
             /// <summary>
@@ -173,7 +173,7 @@ namespace Dalrazo.Datos
             {
                 // Here the start field is HORA_COM, not the HORA_COMI used by the phase queries.
                 // Keep the names as they are when editing the lambda.
-                var res = UtilidadesEnumerable.Select(Gpfasplan_pkg.DAME_GPTURNOS_DIA(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_fecha), r => new Gpfasplan_pkg__DAME_GPTURNOS_DIA_RES(r.HORA_COM, r.HORA_FIN));
+                var res = UtilidadesEnumerable.Select(Dalrazo.Bd.Gpfasplan_pkg.DAME_GPTURNOS_DIA(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_fecha), r => new Gpfasplan_pkg__DAME_GPTURNOS_DIA_RES(r.HORA_COM, r.HORA_FIN));
                 return res;
             }
             /// <summary>
@@ -187,7 +187,7 @@ namespace Dalrazo.Datos
                 string p_gpmaq_cond, 
                 DateTime? p_fecha)
             {
-                var res = UtilidadesEnumerable.Select(Gpfasplan_pkg.DAME_GPTURNOTIP_LOV(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cond, p_fecha), r => new Gpfasplan_pkg__DAME_GPTURNOTIP_LOV_RES(r.COD, r.H_DISPO, r.HORA_COM));
+                var res = UtilidadesEnumerable.Select(Dalrazo.Bd.Gpfasplan_pkg.DAME_GPTURNOTIP_LOV(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cond, p_fecha), r => new Gpfasplan_pkg__DAME_GPTURNOTIP_LOV_RES(r.COD, r.H_DISPO, r.HORA_COM));
                 return res;
             }
             /// <summary>
@@ -202,7 +202,7 @@ namespace Dalrazo.Datos
                 DateTime? p_fecha, 
             out string p_mensaje_error)
             {
-                var res = Gpfasplan_pkg.DAME_H_COMI_PRIMER_TURNO(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_fecha, out p_mensaje_error);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.DAME_H_COMI_PRIMER_TURNO(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_fecha, out p_mensaje_error);
                 return res;
             }
             public DateTime? DAME_H_COMI_PRIMER_TURNO(
@@ -213,7 +213,7 @@ namespace Dalrazo.Datos
                 string p_gpmaq_cod, 
                 DateTime? p_fecha)
             {
-                var res = Gpfasplan_pkg.DAME_H_COMI_PRIMER_TURNO(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_fecha);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.DAME_H_COMI_PRIMER_TURNO(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_fecha);
                 return res;
             }
             /// <summary>
@@ -227,7 +227,7 @@ namespace Dalrazo.Datos
                 string p_cod, 
             out string p_mensaje_error)
             {
-                var res = Gpfasplan_pkg.EXISTE_GPMAQGRUPO_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_cod, out p_mensaje_error);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.EXISTE_GPMAQGRUPO_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_cod, out p_mensaje_error);
                 return res;
             }
             public string EXISTE_GPMAQGRUPO_SN(
@@ -236,7 +236,7 @@ namespace Dalrazo.Datos
                 string p_gpsecc_cod, 
                 string p_cod)
             {
-                var res = Gpfasplan_pkg.EXISTE_GPMAQGRUPO_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_cod);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.EXISTE_GPMAQGRUPO_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_cod);
                 return res;
             }
             public string EXISTE_GPSECC_SN(
@@ -245,7 +245,7 @@ namespace Dalrazo.Datos
                 string p_cod, 
             out string p_mensaje_error)
             {
-                var res = Gpfasplan_pkg.EXISTE_GPSECC_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_cod, out p_mensaje_error);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.EXISTE_GPSECC_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_cod, out p_mensaje_error);
                 return res;
             }
             public string EXISTE_GPSECC_SN(
@@ -253,7 +253,7 @@ namespace Dalrazo.Datos
                 string p_emp_cod, 
                 string p_cod)
             {
-                var res = Gpfasplan_pkg.EXISTE_GPSECC_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_cod);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.EXISTE_GPSECC_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_cod);
                 return res;
             }
             /// <summary>
@@ -269,7 +269,7 @@ namespace Dalrazo.Datos
                 int? p_n_fase, 
                 decimal? p_c_afabric)
             {
-                var res = Gpfasplan_pkg.FASE_ANT_TERM_CANT_FAB_OK_OBT(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_c_afabric);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.FASE_ANT_TERM_CANT_FAB_OK_OBT(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_c_afabric);
                 return res;
             }
             /// <summary>
@@ -285,7 +285,7 @@ namespace Dalrazo.Datos
                 int? p_n_fase, 
             ref DateTime? p_f_prevcomi)
             {
-                Gpfasplan_pkg.FECHAS_AUMEN_CON_T_TRANSPORTE(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, ref p_f_prevcomi);
+                Dalrazo.Bd.Gpfasplan_pkg.FECHAS_AUMEN_CON_T_TRANSPORTE(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, ref p_f_prevcomi);
             }
             public decimal? GPART_T_CAMBIO(
                 string p_empgrupo_cod, 
@@ -300,7 +300,7 @@ namespace Dalrazo.Datos
                 string p_gpmaqgrupo_cod, 
                 string p_gpmaq_cod)
             {
-                var res = Gpfasplan_pkg.GPART_T_CAMBIO(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_gaart_cod, p_n_fase, p_t_preparmaq, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.GPART_T_CAMBIO(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_gaart_cod, p_n_fase, p_t_preparmaq, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod);
                 return res;
             }
             /// <summary>
@@ -317,7 +317,7 @@ namespace Dalrazo.Datos
                 DateTime? p_dia, 
                 decimal? p_pj_capacidad)
             {
-                var res = Gpfasplan_pkg.GPCALEN_H_DISPON_OBTENER(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_gpcalentip_cod, p_dia, p_pj_capacidad);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.GPCALEN_H_DISPON_OBTENER(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_gpcalentip_cod, p_dia, p_pj_capacidad);
                 return res;
             }
             /// <summary>
@@ -344,7 +344,7 @@ namespace Dalrazo.Datos
             {
                 // The returned date and p_f_prevfin come from the same call, so callers get both
                 // values from one database round trip.
-                var res = Gpfasplan_pkg.GPCALEN_PRIMER_DIA_CALCULAR(transaccion, p_gpcalentip_cod, p_dia, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_t_horas_necesarias, p_pj_capacidad, p_fecha_mejor_maquina, out p_f_prevfin);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.GPCALEN_PRIMER_DIA_CALCULAR(transaccion, p_gpcalentip_cod, p_dia, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_t_horas_necesarias, p_pj_capacidad, p_fecha_mejor_maquina, out p_f_prevfin);
                 return res;
             }
             /// <summary>
@@ -360,7 +360,7 @@ namespace Dalrazo.Datos
                 string p_gpoftip_cod_has, 
                 int? p_n_orden_has)
             {
-                Gpfasplan_pkg.GPFASES_ACTUALIZAR(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod_des, p_n_orden_des, p_gpoftip_cod_has, p_n_orden_has);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASES_ACTUALIZAR(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod_des, p_n_orden_des, p_gpoftip_cod_has, p_n_orden_has);
             }
             /// <summary>
             /// This member uses the short parameter names grupo, empresa, oftip, orden and nfase in
@@ -376,7 +376,7 @@ namespace Dalrazo.Datos
                 int? nfase, 
                 DateTime? fcomifase)
             {
-                Gpfasplan_pkg.GPFASES_ANULAR_DESDE_FECHA(transaccion, grupo, empresa, p_escenario, oftip, orden, nfase, fcomifase);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASES_ANULAR_DESDE_FECHA(transaccion, grupo, empresa, p_escenario, oftip, orden, nfase, fcomifase);
             }
             public decimal? GPFASES_C_AFABRIC_FECHA(
                 string p_empgrupo_cod, 
@@ -387,7 +387,7 @@ namespace Dalrazo.Datos
                 int? p_n_fase, 
                 DateTime? p_fecha)
             {
-                var res = Gpfasplan_pkg.GPFASES_C_AFABRIC_FECHA(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_fecha);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.GPFASES_C_AFABRIC_FECHA(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_fecha);
                 return res;
             }
             public void GPFASES_CAMBIO_MAQ(
@@ -402,7 +402,7 @@ namespace Dalrazo.Datos
                 string p_gpmaq_cod, 
             out string p_resultado)
             {
-                Gpfasplan_pkg.GPFASES_CAMBIO_MAQ(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, out p_resultado);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASES_CAMBIO_MAQ(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, out p_resultado);
             }
             /// <summary>
             /// This is one of the few date calculations with no p_escenario argument, so whatever
@@ -423,7 +423,7 @@ namespace Dalrazo.Datos
                 string p_gpcalentip_cod, 
                 decimal? p_pj_capacidad)
             {
-                var res = Gpfasplan_pkg.GPFASES_FECHA_OBTENER(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_f_prevcomi, p_f_prevfin, p_t_horas_necesarias, p_gpcalentip_cod, p_pj_capacidad);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.GPFASES_FECHA_OBTENER(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_f_prevcomi, p_f_prevfin, p_t_horas_necesarias, p_gpcalentip_cod, p_pj_capacidad);
                 return res;
             }
             /// <summary>
@@ -464,7 +464,7 @@ namespace Dalrazo.Datos
                 // The inputs and outputs are interleaved in the callee's order
                 // (p_solo_h_necesarias_sn, p_t_preparmaq, p_pj_avance and p_t_ocupado follow the
                 // outs). Keep this exact sequence if parameters are added.
-                Gpfasplan_pkg.GPFASES_FECHAS_CALCULAR(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpsecc_fija, p_gpsecc_cod, p_gpmaqgrupo_cod, p_prev_gpmaq_cod, p_f_min_inicio, p_c_afabric, ref p_gpcalentip_cod, p_t_horas_necesarias, out p_f_prevcomi, out p_f_prevfin, out r_gpsecc_cod, out r_gpmaqgrupo_cod, out p_gpmaq_cod, out p_pj_eficiencia, out p_pj_capacidad, p_solo_h_necesarias_sn, p_t_preparmaq, p_pj_avance, p_t_ocupado, out p_c_botella_sn);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASES_FECHAS_CALCULAR(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpsecc_fija, p_gpsecc_cod, p_gpmaqgrupo_cod, p_prev_gpmaq_cod, p_f_min_inicio, p_c_afabric, ref p_gpcalentip_cod, p_t_horas_necesarias, out p_f_prevcomi, out p_f_prevfin, out r_gpsecc_cod, out r_gpmaqgrupo_cod, out p_gpmaq_cod, out p_pj_eficiencia, out p_pj_capacidad, p_solo_h_necesarias_sn, p_t_preparmaq, p_pj_avance, p_t_ocupado, out p_c_botella_sn);
             }
             /// <summary>
             /// p_gpmaq_cod and fcomifase are ref, so both are read and may be overwritten.
@@ -489,7 +489,7 @@ namespace Dalrazo.Datos
             {
                 // The ref and out arguments are passed straight through, so whatever the callee
                 // leaves in them is what the caller sees.
-                Gpfasplan_pkg.GPFASES_F_PREVISTAS_ANULAR(transaccion, grupo, empresa, p_escenario, oftip, orden, nfase, p_gpof_c_afabric, p_gpsecc_cod, p_gpmaqgrupo_cod, ref p_gpmaq_cod, ref fcomifase, out p_f_comienzo, out p_resultado, p_horas, p_f_desde);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASES_F_PREVISTAS_ANULAR(transaccion, grupo, empresa, p_escenario, oftip, orden, nfase, p_gpof_c_afabric, p_gpsecc_cod, p_gpmaqgrupo_cod, ref p_gpmaq_cod, ref fcomifase, out p_f_comienzo, out p_resultado, p_horas, p_f_desde);
             }
             public void GPFASES_F_PREVISTAS_ANULAR_GAN(
                 string grupo, 
@@ -499,7 +499,7 @@ namespace Dalrazo.Datos
                 int? orden, 
                 int? nfase)
             {
-                Gpfasplan_pkg.GPFASES_F_PREVISTAS_ANULAR_GAN(transaccion, grupo, empresa, p_escenario, oftip, orden, nfase);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASES_F_PREVISTAS_ANULAR_GAN(transaccion, grupo, empresa, p_escenario, oftip, orden, nfase);
             }
             public void GPFASES_F_PREVISTAS_ANULAR_PAD(
                 string grupo, 
@@ -508,7 +508,7 @@ namespace Dalrazo.Datos
                 string oftip, 
                 int? orden)
             {
-                Gpfasplan_pkg.GPFASES_F_PREVISTAS_ANULAR_PAD(transaccion, grupo, empresa, p_escenario, oftip, orden);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASES_F_PREVISTAS_ANULAR_PAD(transaccion, grupo, empresa, p_escenario, oftip, orden);
             }
             /// <summary>
             /// Unlike the other ANULAR members, this one is keyed by section, machine group,
@@ -523,7 +523,7 @@ namespace Dalrazo.Datos
                 string p_gpmaq_cod, 
                 DateTime? fcomifase)
             {
-                Gpfasplan_pkg.GPFASES_F_PREVISTAS_ANULAR_POS(transaccion, grupo, empresa, p_escenario, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, fcomifase);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASES_F_PREVISTAS_ANULAR_POS(transaccion, grupo, empresa, p_escenario, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, fcomifase);
             }
             /// <summary>
             /// The method returns one value and also fills p_t_ocupado through an out parameter.
@@ -545,7 +545,7 @@ namespace Dalrazo.Datos
             out decimal? p_t_ocupado, 
                 int? p_n_fase_curso)
             {
-                var res = Gpfasplan_pkg.GPFASES_TIEMPO_CALCULAR(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_c_afabric, p_c_mincomfas, p_tip_c_mincomfas, out p_t_ocupado, p_n_fase_curso);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.GPFASES_TIEMPO_CALCULAR(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_c_afabric, p_c_mincomfas, p_tip_c_mincomfas, out p_t_ocupado, p_n_fase_curso);
                 return res;
             }
             public decimal? GPFASES_TIEMPO_UNITARIO_OBT(
@@ -555,7 +555,7 @@ namespace Dalrazo.Datos
                 int? p_n_orden, 
                 int? p_n_fase)
             {
-                var res = Gpfasplan_pkg.GPFASES_TIEMPO_UNITARIO_OBT(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.GPFASES_TIEMPO_UNITARIO_OBT(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase);
                 return res;
             }
             public DateTime? GPFASESUB_GGPEDLIN_F_ENTRCONF(
@@ -565,7 +565,7 @@ namespace Dalrazo.Datos
                 int? p_n_orden, 
                 int? p_n_fase)
             {
-                var res = Gpfasplan_pkg.GPFASESUB_GGPEDLIN_F_ENTRCONF(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.GPFASESUB_GGPEDLIN_F_ENTRCONF(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase);
                 return res;
             }
             public decimal? GPFASGANNT_C_MINCOMFAS_OBT(
@@ -575,7 +575,7 @@ namespace Dalrazo.Datos
                 int? p_n_orden, 
                 int? p_n_fase)
             {
-                var res = Gpfasplan_pkg.GPFASGANNT_C_MINCOMFAS_OBT(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.GPFASGANNT_C_MINCOMFAS_OBT(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase);
                 return res;
             }
             public void GPFASGANNT_FASES_F_ENTREGA_CAL(
@@ -587,7 +587,7 @@ namespace Dalrazo.Datos
                 DateTime? p_f_entrega, 
                 decimal? p_c_afabric)
             {
-                Gpfasplan_pkg.GPFASGANNT_FASES_F_ENTREGA_CAL(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_f_entrega, p_c_afabric);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASGANNT_FASES_F_ENTREGA_CAL(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_f_entrega, p_c_afabric);
             }
             /// <summary>
             /// This returns int? directly from the package call, with no change made here.
@@ -599,7 +599,7 @@ namespace Dalrazo.Datos
                 int? p_n_orden, 
                 int? p_n_fase)
             {
-                var res = Gpfasplan_pkg.GPFASGANNT_N_FASE_ORDENAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase);
+                var res = Dalrazo.Bd.Gpfasplan_pkg.GPFASGANNT_N_FASE_ORDENAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase);
                 return res;
             }
             /// <summary>
@@ -613,7 +613,7 @@ namespace Dalrazo.Datos
                 string p_escenario_des, 
                 string p_borrador_sn)
             {
-                Gpfasplan_pkg.GPFASPLAN_CAMBIO_ESCENARIO(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario_ori, p_escenario_des, p_borrador_sn);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASPLAN_CAMBIO_ESCENARIO(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario_ori, p_escenario_des, p_borrador_sn);
             }
             /// <summary>
             /// p_h_borrar and p_f_desde are passed through unchanged.
@@ -628,7 +628,7 @@ namespace Dalrazo.Datos
                 decimal? p_h_borrar, 
                 DateTime? p_f_desde)
             {
-                Gpfasplan_pkg.GPFASPLAN_CARGA_BORRAR(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_h_borrar, p_f_desde);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASPLAN_CARGA_BORRAR(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod, p_n_orden, p_n_fase, p_h_borrar, p_f_desde);
             }
             /// <summary>
             /// This works on the whole scenario, keyed by group, company and escenario only, with
@@ -639,7 +639,7 @@ namespace Dalrazo.Datos
                 string p_emp_cod, 
                 string p_escenario)
             {
-                Gpfasplan_pkg.GPFASPLAN_CONJ_FECHAS(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASPLAN_CONJ_FECHAS(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario);
             }
             /// <summary>
             /// This takes the same _des and _has pairs as GPFASES_ACTUALIZAR, plus p_borrador_sn.
@@ -654,7 +654,7 @@ namespace Dalrazo.Datos
                 int? p_n_orden_has, 
                 string p_borrador_sn)
             {
-                Gpfasplan_pkg.GPFASPLAN_CREA_ESCENARIO(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod_des, p_n_orden_des, p_gpoftip_cod_has, p_n_orden_has, p_borrador_sn);
+                Dalrazo.Bd.Gpfasplan_pkg.GPFASPLAN_CREA_ESCENARIO(transaccion, p_empgrupo_cod, p_emp_cod, p_escenario, p_gpoftip_cod_des, p_n_orden_des, p_gpoftip_cod_has, p_n_orden_has, p_borrador_sn);
             }
         }
     }

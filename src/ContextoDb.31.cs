@@ -5,7 +5,6 @@ using System.Data.SqlClient;
 using System.Linq;
 using Dalrazo;
 using Dalrazo.Bd;
-using Dalrazo.Bd40;
 using Dalrazo.Data;
 using Dalrazo.Funcion;
 using Dalrazo.Impresion;

@@ -1,21 +1,7 @@
 using Dalrazo.Bd;
-using Dalrazo.Tlr;
-using Dalrazo.Fun;
-using Dalrazo.Pla;
-using Dalrazo.Imp;
-using Dalrazo.Of;
-using Dalrazo.Dd;
-using Dalrazo.Ch;
-using Dalrazo.Ayuda;
-using Dalrazo.Activos;
-using Dalrazo.Contab.Anecfi;
-using Dalrazo.Contab.Mod347333;
-using Dalrazo.Xml;
-using Dalrazo.Datos.Def;
 using System.Data;
 using System;
 using Dalrazo.Datos;
-using Dalrazo.Datos.Db;
 using Dalrazo.Funcion;
 
 namespace Dalrazo.Datos
@@ -200,7 +186,7 @@ public partial class ContextoDb : IContexto
 		public void ACTUALIZA_ARTICULO(string p_empgrupo_cod, string p_gaart_cod, string p_descrip, string p_codigo_ean, string p_codigo_dun, string p_codigo_upca, string p_nivel1, string p_nivel2,
 			string p_nivel3, string p_nivel4, int? p_ggclipr_cod, string p_codigo_tlr)
 		{
-			Dalrazo.Tlr_pkg.ACTUALIZA_ARTICULO(transaccion, p_empgrupo_cod, p_gaart_cod, p_descrip, p_codigo_ean, p_codigo_dun, p_codigo_upca, p_nivel1, p_nivel2, p_nivel3, p_nivel4,
+			Dalrazo.Bd.Tlr_pkg.ACTUALIZA_ARTICULO(transaccion, p_empgrupo_cod, p_gaart_cod, p_descrip, p_codigo_ean, p_codigo_dun, p_codigo_upca, p_nivel1, p_nivel2, p_nivel3, p_nivel4,
 			p_ggclipr_cod, p_codigo_tlr);
 		}
 		/// <summary>
@@ -210,7 +196,7 @@ public partial class ContextoDb : IContexto
 		public void ACTUALIZA_CLIENTE_PROVEEDOR(string p_empgrupo_cod, string p_tip_vc, int? p_ggclipr_cod, string p_cif_anterior, string p_codigo_ean, string p_cif, string p_nif, string p_nombre_fiscal,
 			string p_nombre_comercial, string p_direccion, string p_apartado_correos, string p_codigo_postal, string p_poblacion, string p_provincia, string p_tipo, string p_prioritario, string p_codigo_tlr)
 		{
-			Dalrazo.Tlr_pkg.ACTUALIZA_CLIENTE_PROVEEDOR(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_cif_anterior, p_codigo_ean, p_cif, p_nif, p_nombre_fiscal, p_nombre_comercial, p_direccion,
+			Dalrazo.Bd.Tlr_pkg.ACTUALIZA_CLIENTE_PROVEEDOR(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_cif_anterior, p_codigo_ean, p_cif, p_nif, p_nombre_fiscal, p_nombre_comercial, p_direccion,
 			p_apartado_correos, p_codigo_postal, p_poblacion, p_provincia, p_tipo, p_prioritario, p_codigo_tlr);
 		}
 		/// <summary>
@@ -222,19 +208,19 @@ public partial class ContextoDb : IContexto
 			out string p_rsocial_vendedor, out string p_gln_comprador, out string p_cue_comprador, out string p_rsocdir_vendedor, out string p_rsocial_comprador, out string p_rsocdir_comprador,
 			out string p_rsocial_comprador_env, out string p_rsocdir_comprador_env, out string p_rsocdir_comprador_fac, out decimal? p_base_imponible, out decimal? p_neto)
 		{
-			Dalrazo.Tlr_pkg.DAME_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, out p_f_albaran, out p_monedas_cod, out p_rsocial_vendedor, out p_gln_comprador,
+			Dalrazo.Bd.Tlr_pkg.DAME_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, out p_f_albaran, out p_monedas_cod, out p_rsocial_vendedor, out p_gln_comprador,
 			out p_cue_comprador, out p_rsocdir_vendedor, out p_rsocial_comprador, out p_rsocdir_comprador, out p_rsocial_comprador_env, out p_rsocdir_comprador_env, out p_rsocdir_comprador_fac,
 			out p_base_imponible, out p_neto);
 		}
 		public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_ARTICULOS_RES> DAME_ARTICULOS(string p_empgrupo_cod)
 		{
-			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_ARTICULOS_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Tlr_pkg.DAME_ARTICULOS(transaccion, p_empgrupo_cod),
+			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_ARTICULOS_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Bd.Tlr_pkg.DAME_ARTICULOS(transaccion, p_empgrupo_cod),
 				(Dalrazo.IDAME_ARTICULOS_RES r) => new Tlr_pkg__DAME_ARTICULOS_RES(r.GAART_COD, r.IDENTIFICADOR_PROVEEDOR, r.IDENTIFICADOR_PROPIO_PROVEEDOR, r.NOMBRE_PROVEEDOR, r.REFERENCIA_PROVEEDOR, r.NOMBRE_ARTICULO_PROPIO, r.NIVEL1, r.NIVEL2));
 			return resultado;
 		}
 		public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_ARTICULOS_PROVEEDOR_RES> DAME_ARTICULOS_PROVEEDOR(string p_empgrupo_cod, int? p_ggclipr_cod)
 		{
-			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_ARTICULOS_PROVEEDOR_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Tlr_pkg.DAME_ARTICULOS_PROVEEDOR(transaccion, p_empgrupo_cod, p_ggclipr_cod),
+			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_ARTICULOS_PROVEEDOR_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Bd.Tlr_pkg.DAME_ARTICULOS_PROVEEDOR(transaccion, p_empgrupo_cod, p_ggclipr_cod),
 				(Dalrazo.IDAME_ARTICULOS_PROVEEDOR_RES r) => new Tlr_pkg__DAME_ARTICULOS_PROVEEDOR_RES(r.GAART_COD, r.IDENTIFICADOR_PROVEEDOR, r.IDENTIFICADOR_PROPIO_PROVEEDOR,
 				r.NOMBRE_PROVEEDOR, r.REFERENCIA_PROVEEDOR, r.NOMBRE_ARTICULO_PROPIO, r.NIVEL1, r.NIVEL2));
 			return resultado;
@@ -244,7 +230,7 @@ public partial class ContextoDb : IContexto
 		/// </summary>
 		public void DAME_CFIVATIMPU(string p_codigo_tlr, out string p_cfivatimpu_cod, out string p_descrip)
 		{
-			Dalrazo.Tlr_pkg.DAME_CFIVATIMPU(transaccion, p_codigo_tlr, out p_cfivatimpu_cod, out p_descrip);
+			Dalrazo.Bd.Tlr_pkg.DAME_CFIVATIMPU(transaccion, p_codigo_tlr, out p_cfivatimpu_cod, out p_descrip);
 		}
 		/// <summary>
 		/// Equivalence lookup from a partner code to an internal code. DAME_CODIGO_TLR does the
@@ -253,12 +239,12 @@ public partial class ContextoDb : IContexto
 		/// </summary>
 		public string DAME_CODIGO_DALRAZO(string p_tip_equiv, string p_tlr_cod, string p_tip_vcap)
 		{
-			string resultado = Dalrazo.Tlr_pkg.DAME_CODIGO_DALRAZO(transaccion, p_tip_equiv, p_tlr_cod, p_tip_vcap);
+			string resultado = Dalrazo.Bd.Tlr_pkg.DAME_CODIGO_DALRAZO(transaccion, p_tip_equiv, p_tlr_cod, p_tip_vcap);
 			return resultado;
 		}
 		public string DAME_CODIGO_TLR(string p_tip_equiv, string p_tip_vcap, string p_dalrazo_cod)
 		{
-			string resultado = Dalrazo.Tlr_pkg.DAME_CODIGO_TLR(transaccion, p_tip_equiv, p_tip_vcap, p_dalrazo_cod);
+			string resultado = Dalrazo.Bd.Tlr_pkg.DAME_CODIGO_TLR(transaccion, p_tip_equiv, p_tip_vcap, p_dalrazo_cod);
 			return resultado;
 		}
 		/// <summary>
@@ -268,7 +254,7 @@ public partial class ContextoDb : IContexto
 		public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_ALBARAN_RES> DAME_DESCUENTOS_ALBARAN(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod,
 			int? p_n_albaran)
 		{
-			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_ALBARAN_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Tlr_pkg.DAME_DESCUENTOS_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran),
+			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_ALBARAN_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Bd.Tlr_pkg.DAME_DESCUENTOS_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran),
 				(Dalrazo.IDAME_DESCUENTOS_ALBARAN_RES r) => new Tlr_pkg__DAME_DESCUENTOS_ALBARAN_RES(r.N_SEC, r.TIPO_DESCUENTO_TLR, r.DESCUENTO_SN, r.PORCENTAJE, r.BASE_IMPONIBLE, r.IMPORTE_DESCUENTO,
 				r.DESCRIPCION));
 			return resultado;
@@ -279,7 +265,7 @@ public partial class ContextoDb : IContexto
 		public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_FACTURA_RES> DAME_DESCUENTOS_FACTURA(string p_empgrupo_cod, string p_emp_cod, string p_cfivalibro_cod, string p_factutipo_cod,
 			int? p_n_factura)
 		{
-			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_FACTURA_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Tlr_pkg.DAME_DESCUENTOS_FACTURA(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura),
+			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_FACTURA_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Bd.Tlr_pkg.DAME_DESCUENTOS_FACTURA(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura),
 				(Dalrazo.IDAME_DESCUENTOS_FACTURA_RES r) => new Tlr_pkg__DAME_DESCUENTOS_FACTURA_RES(r.N_SEC, r.TIPO_DESCUENTO_TLR, r.DESCUENTO_SN, r.PORCENTAJE, r.BASE_IMPONIBLE, r.IMPORTE_DESCUENTO, r.DESCRIPCION));
 			return resultado;
 		}
@@ -290,7 +276,7 @@ public partial class ContextoDb : IContexto
 		public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_LINEA_ALBARAN_RES> DAME_DESCUENTOS_LINEA_ALBARAN(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod,
 			int? p_n_albaran, string p_n_lin)
 		{
-			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_LINEA_ALBARAN_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Tlr_pkg.DAME_DESCUENTOS_LINEA_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin),
+			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_LINEA_ALBARAN_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Bd.Tlr_pkg.DAME_DESCUENTOS_LINEA_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin),
 				(Dalrazo.IDAME_DESCUENTOS_LINEA_ALBARAN_RES r) => new Tlr_pkg__DAME_DESCUENTOS_LINEA_ALBARAN_RES(r.N_SEC, r.TIPO_DESCUENTO_TLR, r.DESCUENTO_SN, r.PORCENTAJE, r.BASE_IMPONIBLE,
 				r.IMPORTE_DESCUENTO, r.DESCRIPCION));
 			return resultado;
@@ -302,7 +288,7 @@ public partial class ContextoDb : IContexto
 		public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_LINEAS_FACTURA_RES> DAME_DESCUENTOS_LINEAS_FACTURA(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggalbtip_cod,
 			int? p_n_albaran, string p_n_lin)
 		{
-			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_LINEAS_FACTURA_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Tlr_pkg.DAME_DESCUENTOS_LINEAS_FACTURA(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin),
+			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_LINEAS_FACTURA_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Bd.Tlr_pkg.DAME_DESCUENTOS_LINEAS_FACTURA(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin),
 				(Dalrazo.IDAME_DESCUENTOS_LINEAS_FACTURA_RES r) => new Tlr_pkg__DAME_DESCUENTOS_LINEAS_FACTURA_RES(r.N_SEC, r.TIPO_DESCUENTO_TLR, r.DESCUENTO_SN, r.PORCENTAJE, r.BASE_IMPONIBLE,
 				r.IMPORTE_DESCUENTO, r.DESCRIPCION));
 			return resultado;
@@ -310,7 +296,7 @@ public partial class ContextoDb : IContexto
 		public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_PEDIDO_RES> DAME_DESCUENTOS_PEDIDO(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod,
 			int? p_n_pedido)
 		{
-			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_PEDIDO_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Tlr_pkg.DAME_DESCUENTOS_PEDIDO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido),
+			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_DESCUENTOS_PEDIDO_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Bd.Tlr_pkg.DAME_DESCUENTOS_PEDIDO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido),
 				(Dalrazo.IDAME_DESCUENTOS_PEDIDO_RES r) => new Tlr_pkg__DAME_DESCUENTOS_PEDIDO_RES(r.N_SEC, r.TIPO_DESCUENTO_TLR, r.DESCUENTO_SN, r.PORCENTAJE, r.BASE_IMPONIBLE, r.IMPORTE_DESCUENTO,
 				r.DESCRIPCION));
 			return resultado;
@@ -320,11 +306,11 @@ public partial class ContextoDb : IContexto
 		/// </summary>
 		public void DAME_DIRECCION(string p_rsocial_cod, string p_rsocdir_cod, out string p_nombre, out string p_dir, out string p_cod_postal, out string p_paises_nombre, out string p_provi_nombre, out string p_poblac_nom)
 		{
-			Dalrazo.Tlr_pkg.DAME_DIRECCION(transaccion, p_rsocial_cod, p_rsocdir_cod, out p_nombre, out p_dir, out p_cod_postal, out p_paises_nombre, out p_provi_nombre, out p_poblac_nom);
+			Dalrazo.Bd.Tlr_pkg.DAME_DIRECCION(transaccion, p_rsocial_cod, p_rsocdir_cod, out p_nombre, out p_dir, out p_cod_postal, out p_paises_nombre, out p_provi_nombre, out p_poblac_nom);
 		}
 		public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_EMAILS_EMPRESA_RES> DAME_EMAILS_EMPRESA(string p_rsocial_cod)
 		{
-			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_EMAILS_EMPRESA_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Tlr_pkg.DAME_EMAILS_EMPRESA(transaccion, p_rsocial_cod),
+			System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_EMAILS_EMPRESA_RES> resultado = UtilidadesEnumerable.Select(Dalrazo.Bd.Tlr_pkg.DAME_EMAILS_EMPRESA(transaccion, p_rsocial_cod),
 				(Dalrazo.IDAME_EMAILS_EMPRESA_RES r) => new Tlr_pkg__DAME_EMAILS_EMPRESA_RES(r.DIRECCION));
 			return resultado;
 		}
@@ -333,7 +319,7 @@ public partial class ContextoDb : IContexto
 		/// </summary>
 		public void DAME_EMPRESA_ACTUAL(out string p_empgrupo_cod, out string p_emp_cod)
 		{
-			Dalrazo.Tlr_pkg.DAME_EMPRESA_ACTUAL(transaccion, out p_empgrupo_cod, out p_emp_cod);
+			Dalrazo.Bd.Tlr_pkg.DAME_EMPRESA_ACTUAL(transaccion, out p_empgrupo_cod, out p_emp_cod);
 		}
 	}
 }

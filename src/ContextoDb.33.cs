@@ -4,18 +4,7 @@ using System.Linq;
 using System.Data;
 using System.Data.SqlClient;
 using Dalrazo;
-using Dalrazo.PlantillaBd40_VS80;
-using Aprovi;
-using Dalrazo.DesdeEdi;
-using Dalrazo.Correo;
-using PlugIn.PrdVta;
-using Dalrazo.Flujo;
-using Dalrazo.Automatizacion.DesdeFichero;
-using Dalrazo.Automatizacion.HaciaSp;
-using Dalrazo.Imp_pkg;
 using IEnumerable = System.Collections.IEnumerable;
-using Dalrazo.Integracion;
-using Algoritmos;
 
 namespace Dalrazo.Datos
 {
@@ -34,7 +23,7 @@ namespace Dalrazo.Datos
                 // The RES constructor is filled by position, so the field order here must match
                 // its parameter order. Most fields are strings, so a swap still compiles and
                 // silently moves data between columns.
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_EMPRESAS_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_EMPRESAS_RES, Tlr_pkg__DAME_EMPRESAS_RES>(Dalrazo.Tlr_pkg.DAME_EMPRESAS(transaccion, p_empgrupo_cod),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_EMPRESAS_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_EMPRESAS_RES, Tlr_pkg__DAME_EMPRESAS_RES>(Dalrazo.Bd.Tlr_pkg.DAME_EMPRESAS(transaccion, p_empgrupo_cod),
                     r => new Tlr_pkg__DAME_EMPRESAS_RES(
                         r.CODIGO,
                         r.CODIGO_EAN,
@@ -58,7 +47,7 @@ namespace Dalrazo.Datos
                 // The out parameters pass straight through, which meets the definite-assignment
                 // rule. Each value is whatever Tlr_pkg sets, and the date and totals are nullable,
                 // so callers must allow for null.
-                Dalrazo.Tlr_pkg.DAME_FACTURA(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura, out p_f_factura, out p_monedas_cod, out p_rsocial_vendedor, out p_gln_comprador, out p_cue_comprador, out p_rsocdir_vendedor, out p_rsocial_comprador, out p_rsocdir_comprador, out p_rsocial_comprador_env, out p_rsocdir_comprador_env, out p_rsocdir_comprador_fac, out p_base_imponible, out p_neto, out p_a_pagar);
+                Dalrazo.Bd.Tlr_pkg.DAME_FACTURA(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura, out p_f_factura, out p_monedas_cod, out p_rsocial_vendedor, out p_gln_comprador, out p_cue_comprador, out p_rsocdir_vendedor, out p_rsocial_comprador, out p_rsocdir_comprador, out p_rsocial_comprador_env, out p_rsocdir_comprador_env, out p_rsocdir_comprador_fac, out p_base_imponible, out p_neto, out p_a_pagar);
             }
 
             /// <summary>
@@ -71,7 +60,7 @@ namespace Dalrazo.Datos
             {
                 // Twenty-three arguments are forwarded by position. Several adjacent outs are
                 // strings, so a reordering here would compile and still mix up fields.
-                Dalrazo.Tlr_pkg.DAME_FACTURA_TMEX(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura, out p_f_factura, out p_monedas_tmex, out p_rsocial_vendedor, out p_rsocdir_vendedor, out p_rsocial_comprador, out p_rsocdir_comprador, out p_formadepago, out p_tipocambio, out p_metododepago, out p_numctapago, out p_subtotal, out p_total, out p_clave_rcf_emisor, out p_clave_rcf_receptor, out p_n_certificado, out p_certificado, out p_regimen_fiscal, out p_tipo_comprobante);
+                Dalrazo.Bd.Tlr_pkg.DAME_FACTURA_TMEX(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura, out p_f_factura, out p_monedas_tmex, out p_rsocial_vendedor, out p_rsocdir_vendedor, out p_rsocial_comprador, out p_rsocdir_comprador, out p_formadepago, out p_tipocambio, out p_metododepago, out p_numctapago, out p_subtotal, out p_total, out p_clave_rcf_emisor, out p_clave_rcf_receptor, out p_n_certificado, out p_certificado, out p_regimen_fiscal, out p_tipo_comprobante);
             }
 
             /// <summary>
@@ -80,7 +69,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_FAXES_EMPRESA_RES> DAME_FAXES_EMPRESA(System.String p_rsocial_cod)
             {
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_FAXES_EMPRESA_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_FAXES_EMPRESA_RES, Tlr_pkg__DAME_FAXES_EMPRESA_RES>(Dalrazo.Tlr_pkg.DAME_FAXES_EMPRESA(transaccion, p_rsocial_cod),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_FAXES_EMPRESA_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_FAXES_EMPRESA_RES, Tlr_pkg__DAME_FAXES_EMPRESA_RES>(Dalrazo.Bd.Tlr_pkg.DAME_FAXES_EMPRESA(transaccion, p_rsocial_cod),
                     r => new Tlr_pkg__DAME_FAXES_EMPRESA_RES(
                         r.NUMERO
                     ));
@@ -92,7 +81,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public System.String DAME_GAART_COD(System.String p_empgrupo_cod, System.String p_emp_cod, System.String p_tip_vc, System.Nullable<System.Int32> p_ggclipr_cod, System.Nullable<System.DateTime> p_fecha, System.String p_articulo_ean, System.String p_gaart_cod, System.String p_articulo_srefer, System.String p_descrip, System.String p_modo)
             {
-                System.String ret = Dalrazo.Tlr_pkg.DAME_GAART_COD(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_fecha, p_articulo_ean, p_gaart_cod, p_articulo_srefer, p_descrip, p_modo);
+                System.String ret = Dalrazo.Bd.Tlr_pkg.DAME_GAART_COD(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_fecha, p_articulo_ean, p_gaart_cod, p_articulo_srefer, p_descrip, p_modo);
                 return ret;
             }
 
@@ -102,7 +91,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_GAUNITIP(System.String p_codigo_tlr, out System.String p_gaunitip_cod, out System.String p_descrip)
             {
-                Dalrazo.Tlr_pkg.DAME_GAUNITIP(transaccion, p_codigo_tlr, out p_gaunitip_cod, out p_descrip);
+                Dalrazo.Bd.Tlr_pkg.DAME_GAUNITIP(transaccion, p_codigo_tlr, out p_gaunitip_cod, out p_descrip);
             }
 
             /// <summary>
@@ -111,7 +100,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_GGALBOBS(System.String p_codigo_tlr, System.String p_tip_vcap, out System.String p_ggobstip_cod, out System.String p_descrip)
             {
-                Dalrazo.Tlr_pkg.DAME_GGALBOBS(transaccion, p_codigo_tlr, p_tip_vcap, out p_ggobstip_cod, out p_descrip);
+                Dalrazo.Bd.Tlr_pkg.DAME_GGALBOBS(transaccion, p_codigo_tlr, p_tip_vcap, out p_ggobstip_cod, out p_descrip);
             }
 
             /// <summary>
@@ -122,7 +111,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public System.Nullable<System.Decimal> DAME_GGCLIPR_COD(System.String p_empgrupo_cod, System.String p_tip_vc, System.String p_rsocial_cod, System.String p_gln, System.String p_cue)
             {
-                System.Nullable<System.Decimal> ret = Dalrazo.Tlr_pkg.DAME_GGCLIPR_COD(transaccion, p_empgrupo_cod, p_tip_vc, p_rsocial_cod, p_gln, p_cue);
+                System.Nullable<System.Decimal> ret = Dalrazo.Bd.Tlr_pkg.DAME_GGCLIPR_COD(transaccion, p_empgrupo_cod, p_tip_vc, p_rsocial_cod, p_gln, p_cue);
                 return ret;
             }
 
@@ -132,7 +121,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_GGDTOTIP(System.String p_codigo_tlr, System.String p_tip_vc, out System.String p_ggdtotip_cod, out System.String p_descrip)
             {
-                Dalrazo.Tlr_pkg.DAME_GGDTOTIP(transaccion, p_codigo_tlr, p_tip_vc, out p_ggdtotip_cod, out p_descrip);
+                Dalrazo.Bd.Tlr_pkg.DAME_GGDTOTIP(transaccion, p_codigo_tlr, p_tip_vc, out p_ggdtotip_cod, out p_descrip);
             }
 
             /// <summary>
@@ -140,12 +129,12 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_GGPEDOBS(System.String p_codigo_tlr, System.String p_tip_vcap, out System.String p_ggobstip_cod, out System.String p_descrip)
             {
-                Dalrazo.Tlr_pkg.DAME_GGPEDOBS(transaccion, p_codigo_tlr, p_tip_vcap, out p_ggobstip_cod, out p_descrip);
+                Dalrazo.Bd.Tlr_pkg.DAME_GGPEDOBS(transaccion, p_codigo_tlr, p_tip_vcap, out p_ggobstip_cod, out p_descrip);
             }
 
             public System.String DAME_IDIOMA_EMPRESA(System.String p_empgrupo_cod, System.String p_emp_cod)
             {
-                System.String ret = Dalrazo.Tlr_pkg.DAME_IDIOMA_EMPRESA(transaccion, p_empgrupo_cod, p_emp_cod);
+                System.String ret = Dalrazo.Bd.Tlr_pkg.DAME_IDIOMA_EMPRESA(transaccion, p_empgrupo_cod, p_emp_cod);
                 return ret;
             }
 
@@ -154,7 +143,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public System.String DAME_ID_TLR_PROVEEDOR(System.String p_empgrupo_cod, System.Nullable<System.Int32> p_ggclipr_cod)
             {
-                System.String ret = Dalrazo.Tlr_pkg.DAME_ID_TLR_PROVEEDOR(transaccion, p_empgrupo_cod, p_ggclipr_cod);
+                System.String ret = Dalrazo.Bd.Tlr_pkg.DAME_ID_TLR_PROVEEDOR(transaccion, p_empgrupo_cod, p_ggclipr_cod);
                 return ret;
             }
 
@@ -162,7 +151,7 @@ namespace Dalrazo.Datos
             {
                 // This returns delivery note header taxes. Line-level taxes come from
                 // DAME_IMPUESTOS_LINEA_ALBARAN, which adds p_n_lin to the same key.
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_IMPUESTOS_ALBARAN_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_IMPUESTOS_ALBARAN_RES, Tlr_pkg__DAME_IMPUESTOS_ALBARAN_RES>(Dalrazo.Tlr_pkg.DAME_IMPUESTOS_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_IMPUESTOS_ALBARAN_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_IMPUESTOS_ALBARAN_RES, Tlr_pkg__DAME_IMPUESTOS_ALBARAN_RES>(Dalrazo.Bd.Tlr_pkg.DAME_IMPUESTOS_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran),
                     r => new Tlr_pkg__DAME_IMPUESTOS_ALBARAN_RES(
                         r.TIPO_IMPUESTO_TLR,
                         r.PORCENTAJE,
@@ -174,7 +163,7 @@ namespace Dalrazo.Datos
 
             public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_IMPUESTOS_FACTURA_RES> DAME_IMPUESTOS_FACTURA(System.String p_empgrupo_cod, System.String p_emp_cod, System.String p_cfivalibro_cod, System.String p_factutipo_cod, System.Nullable<System.Int32> p_n_factura)
             {
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_IMPUESTOS_FACTURA_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_IMPUESTOS_FACTURA_RES, Tlr_pkg__DAME_IMPUESTOS_FACTURA_RES>(Dalrazo.Tlr_pkg.DAME_IMPUESTOS_FACTURA(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_IMPUESTOS_FACTURA_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_IMPUESTOS_FACTURA_RES, Tlr_pkg__DAME_IMPUESTOS_FACTURA_RES>(Dalrazo.Bd.Tlr_pkg.DAME_IMPUESTOS_FACTURA(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura),
                     r => new Tlr_pkg__DAME_IMPUESTOS_FACTURA_RES(
                         r.TIPO_IMPUESTO_TLR,
                         r.PORCENTAJE,
@@ -188,7 +177,7 @@ namespace Dalrazo.Datos
             {
                 // The TMEX tax row adds a fifth field, R_T, after IMPORTE_IMPUESTO. The first four
                 // keep the order used by the other tax mappings.
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_IMPUESTOS_FACTURA_TMEX_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_IMPUESTOS_FACTURA_TMEX_RES, Tlr_pkg__DAME_IMPUESTOS_FACTURA_TMEX_RES>(Dalrazo.Tlr_pkg.DAME_IMPUESTOS_FACTURA_TMEX(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_IMPUESTOS_FACTURA_TMEX_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_IMPUESTOS_FACTURA_TMEX_RES, Tlr_pkg__DAME_IMPUESTOS_FACTURA_TMEX_RES>(Dalrazo.Bd.Tlr_pkg.DAME_IMPUESTOS_FACTURA_TMEX(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura),
                     r => new Tlr_pkg__DAME_IMPUESTOS_FACTURA_TMEX_RES(
                         r.TIPO_IMPUESTO_TLR,
                         r.PORCENTAJE,
@@ -204,7 +193,7 @@ namespace Dalrazo.Datos
                 // Here p_n_lin is a string, while DAME_OBSERVACIONES_LINEA_PEDI takes the line
                 // number as int?. A numeric line such as 3 must be passed as text for delivery
                 // note lines.
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_IMPUESTOS_LINEA_ALBARAN_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_IMPUESTOS_LINEA_ALBARAN_RES, Tlr_pkg__DAME_IMPUESTOS_LINEA_ALBARAN_RES>(Dalrazo.Tlr_pkg.DAME_IMPUESTOS_LINEA_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_IMPUESTOS_LINEA_ALBARAN_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_IMPUESTOS_LINEA_ALBARAN_RES, Tlr_pkg__DAME_IMPUESTOS_LINEA_ALBARAN_RES>(Dalrazo.Bd.Tlr_pkg.DAME_IMPUESTOS_LINEA_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin),
                     r => new Tlr_pkg__DAME_IMPUESTOS_LINEA_ALBARAN_RES(
                         r.TIPO_IMPUESTO_TLR,
                         r.PORCENTAJE,
@@ -218,7 +207,7 @@ namespace Dalrazo.Datos
             {
                 // The order tax rows share the four-field shape of the invoice and delivery note
                 // tax rows, in the same positional order.
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_IMPUESTOS_PEDIDO_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_IMPUESTOS_PEDIDO_RES, Tlr_pkg__DAME_IMPUESTOS_PEDIDO_RES>(Dalrazo.Tlr_pkg.DAME_IMPUESTOS_PEDIDO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_IMPUESTOS_PEDIDO_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_IMPUESTOS_PEDIDO_RES, Tlr_pkg__DAME_IMPUESTOS_PEDIDO_RES>(Dalrazo.Bd.Tlr_pkg.DAME_IMPUESTOS_PEDIDO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido),
                     r => new Tlr_pkg__DAME_IMPUESTOS_PEDIDO_RES(
                         r.TIPO_IMPUESTO_TLR,
                         r.PORCENTAJE,
@@ -233,7 +222,7 @@ namespace Dalrazo.Datos
                 // PRECIO comes before PRECIO_BRUTO here, and PRECIO_NETO is ninth.
                 // DAME_LINEAS_PEDIDO has no PRECIO and puts PRECIO_NETO first, so copying one
                 // mapping onto the other shifts prices by position without any compile error.
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_LINEAS_ALBARAN_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_LINEAS_ALBARAN_RES, Tlr_pkg__DAME_LINEAS_ALBARAN_RES>(Dalrazo.Tlr_pkg.DAME_LINEAS_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_LINEAS_ALBARAN_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_LINEAS_ALBARAN_RES, Tlr_pkg__DAME_LINEAS_ALBARAN_RES>(Dalrazo.Bd.Tlr_pkg.DAME_LINEAS_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran),
                     r => new Tlr_pkg__DAME_LINEAS_ALBARAN_RES(
                         r.N_LIN,
                         r.GAART_COD,
@@ -255,7 +244,7 @@ namespace Dalrazo.Datos
             {
                 // Invoice lines have no N_LIN of their own. The four GGALBLIN fields point back to
                 // a delivery note line by its tip_vc, albaran type, albaran number and line.
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_LINEAS_FACTURA_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_LINEAS_FACTURA_RES, Tlr_pkg__DAME_LINEAS_FACTURA_RES>(Dalrazo.Tlr_pkg.DAME_LINEAS_FACTURA(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_LINEAS_FACTURA_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_LINEAS_FACTURA_RES, Tlr_pkg__DAME_LINEAS_FACTURA_RES>(Dalrazo.Bd.Tlr_pkg.DAME_LINEAS_FACTURA(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura),
                     r => new Tlr_pkg__DAME_LINEAS_FACTURA_RES(
                         r.GGALBLIN_TIP_VC,
                         r.GGALBLIN_GGALBTIP_COD,
@@ -280,7 +269,7 @@ namespace Dalrazo.Datos
             {
                 // This takes the same fifteen fields, in the same order, as DAME_LINEAS_FACTURA. A
                 // change to either list should be checked against the other.
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_LINEAS_FACTURA_TMEX_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_LINEAS_FACTURA_TMEX_RES, Tlr_pkg__DAME_LINEAS_FACTURA_TMEX_RES>(Dalrazo.Tlr_pkg.DAME_LINEAS_FACTURA_TMEX(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_LINEAS_FACTURA_TMEX_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_LINEAS_FACTURA_TMEX_RES, Tlr_pkg__DAME_LINEAS_FACTURA_TMEX_RES>(Dalrazo.Bd.Tlr_pkg.DAME_LINEAS_FACTURA_TMEX(transaccion, p_empgrupo_cod, p_emp_cod, p_cfivalibro_cod, p_factutipo_cod, p_n_factura),
                     r => new Tlr_pkg__DAME_LINEAS_FACTURA_TMEX_RES(
                         r.GGALBLIN_TIP_VC,
                         r.GGALBLIN_GGALBTIP_COD,
@@ -306,7 +295,7 @@ namespace Dalrazo.Datos
                 // In order lines PRECIO_NETO comes before PRECIO_BRUTO, and I_BRUTOEXT, I_NETOEXT,
                 // F_ENTRPREV and OBSER follow the price unit. Keep this order in step with the RES
                 // constructor, not with the delivery note line mapping.
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_LINEAS_PEDIDO_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_LINEAS_PEDIDO_RES, Tlr_pkg__DAME_LINEAS_PEDIDO_RES>(Dalrazo.Tlr_pkg.DAME_LINEAS_PEDIDO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_LINEAS_PEDIDO_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_LINEAS_PEDIDO_RES, Tlr_pkg__DAME_LINEAS_PEDIDO_RES>(Dalrazo.Bd.Tlr_pkg.DAME_LINEAS_PEDIDO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido),
                     r => new Tlr_pkg__DAME_LINEAS_PEDIDO_RES(
                         r.N_LIN,
                         r.GAART_COD,
@@ -333,18 +322,18 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_MONEDA(System.String p_codigo_tlr, out System.String p_monedas_cod, out System.String p_descrip)
             {
-                Dalrazo.Tlr_pkg.DAME_MONEDA(transaccion, p_codigo_tlr, out p_monedas_cod, out p_descrip);
+                Dalrazo.Bd.Tlr_pkg.DAME_MONEDA(transaccion, p_codigo_tlr, out p_monedas_cod, out p_descrip);
             }
 
             public System.String DAME_NOMBRE_PROVEEDOR(System.String p_empgrupo_cod, System.Nullable<System.Int32> p_cod)
             {
-                System.String ret = Dalrazo.Tlr_pkg.DAME_NOMBRE_PROVEEDOR(transaccion, p_empgrupo_cod, p_cod);
+                System.String ret = Dalrazo.Bd.Tlr_pkg.DAME_NOMBRE_PROVEEDOR(transaccion, p_empgrupo_cod, p_cod);
                 return ret;
             }
 
             public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_ALBARAN_RES> DAME_OBSERVACIONES_ALBARAN(System.String p_empgrupo_cod, System.String p_emp_cod, System.String p_tip_vc, System.String p_ggalbtip_cod, System.Nullable<System.Int32> p_n_albaran)
             {
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_ALBARAN_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_OBSERVACIONES_ALBARAN_RES, Tlr_pkg__DAME_OBSERVACIONES_ALBARAN_RES>(Dalrazo.Tlr_pkg.DAME_OBSERVACIONES_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_ALBARAN_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_OBSERVACIONES_ALBARAN_RES, Tlr_pkg__DAME_OBSERVACIONES_ALBARAN_RES>(Dalrazo.Bd.Tlr_pkg.DAME_OBSERVACIONES_ALBARAN(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran),
                     r => new Tlr_pkg__DAME_OBSERVACIONES_ALBARAN_RES(
                         r.CODIGO_TLR,
                         r.OBSER
@@ -358,7 +347,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_LINEA_ALB_RES> DAME_OBSERVACIONES_LINEA_ALB(System.String p_empgrupo_cod, System.String p_emp_cod, System.String p_tip_vc, System.String p_ggalbtip_cod, System.Nullable<System.Int32> p_n_albaran, System.String p_n_lin)
             {
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_LINEA_ALB_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_OBSERVACIONES_LINEA_ALB_RES, Tlr_pkg__DAME_OBSERVACIONES_LINEA_ALB_RES>(Dalrazo.Tlr_pkg.DAME_OBSERVACIONES_LINEA_ALB(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_LINEA_ALB_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_OBSERVACIONES_LINEA_ALB_RES, Tlr_pkg__DAME_OBSERVACIONES_LINEA_ALB_RES>(Dalrazo.Bd.Tlr_pkg.DAME_OBSERVACIONES_LINEA_ALB(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin),
                     r => new Tlr_pkg__DAME_OBSERVACIONES_LINEA_ALB_RES(
                         r.CODIGO_TLR,
                         r.OBSER
@@ -371,7 +360,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_LINEA_PEDI_RES> DAME_OBSERVACIONES_LINEA_PEDI(System.String p_empgrupo_cod, System.String p_emp_cod, System.String p_tip_vc, System.String p_ggpedtip_cod, System.Nullable<System.Int32> p_n_pedido, System.Nullable<System.Int32> p_n_lin)
             {
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_LINEA_PEDI_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_OBSERVACIONES_LINEA_PEDI_RES, Tlr_pkg__DAME_OBSERVACIONES_LINEA_PEDI_RES>(Dalrazo.Tlr_pkg.DAME_OBSERVACIONES_LINEA_PEDI(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_LINEA_PEDI_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_OBSERVACIONES_LINEA_PEDI_RES, Tlr_pkg__DAME_OBSERVACIONES_LINEA_PEDI_RES>(Dalrazo.Bd.Tlr_pkg.DAME_OBSERVACIONES_LINEA_PEDI(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin),
                     r => new Tlr_pkg__DAME_OBSERVACIONES_LINEA_PEDI_RES(
                         r.CODIGO_TLR,
                         r.OBSER
@@ -381,7 +370,7 @@ namespace Dalrazo.Datos
 
             public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_PEDIDO_RES> DAME_OBSERVACIONES_PEDIDO(System.String p_empgrupo_cod, System.String p_emp_cod, System.String p_tip_vc, System.String p_ggpedtip_cod, System.Nullable<System.Int32> p_n_pedido)
             {
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_PEDIDO_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_OBSERVACIONES_PEDIDO_RES, Tlr_pkg__DAME_OBSERVACIONES_PEDIDO_RES>(Dalrazo.Tlr_pkg.DAME_OBSERVACIONES_PEDIDO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_OBSERVACIONES_PEDIDO_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_OBSERVACIONES_PEDIDO_RES, Tlr_pkg__DAME_OBSERVACIONES_PEDIDO_RES>(Dalrazo.Bd.Tlr_pkg.DAME_OBSERVACIONES_PEDIDO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido),
                     r => new Tlr_pkg__DAME_OBSERVACIONES_PEDIDO_RES(
                         r.CODIGO_TLR,
                         r.OBSER
@@ -394,7 +383,7 @@ namespace Dalrazo.Datos
                 // p_ggclipr_vendedor comes back as int?, so it can go straight into
                 // DAME_NOMBRE_PROVEEDOR or DAME_ID_TLR_PROVEEDOR without the decimal conversion
                 // DAME_GGCLIPR_COD needs. p_valorado_sn is passed through untouched.
-                Dalrazo.Tlr_pkg.DAME_PEDIDO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_valorado_sn, out p_f_ped, out p_monedas_cod, out p_su_ref_ped, out p_rsocial_vendedor, out p_ggclipr_vendedor, out p_gln_vendedor, out p_cue_vendedor, out p_rsocdir_vendedor, out p_rsocial_comprador, out p_rsocdir_comprador, out p_rsocial_comprador_env, out p_rsocdir_comprador_env, out p_rsocdir_comprador_fac, out p_base_imponible, out p_neto);
+                Dalrazo.Bd.Tlr_pkg.DAME_PEDIDO(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_valorado_sn, out p_f_ped, out p_monedas_cod, out p_su_ref_ped, out p_rsocial_vendedor, out p_ggclipr_vendedor, out p_gln_vendedor, out p_cue_vendedor, out p_rsocdir_vendedor, out p_rsocial_comprador, out p_rsocdir_comprador, out p_rsocial_comprador_env, out p_rsocdir_comprador_env, out p_rsocdir_comprador_fac, out p_base_imponible, out p_neto);
             }
 
             /// <summary>
@@ -403,7 +392,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_TELEFONOS_EMPRESA_RES> DAME_TELEFONOS_EMPRESA(System.String p_rsocial_cod)
             {
-                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_TELEFONOS_EMPRESA_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_TELEFONOS_EMPRESA_RES, Tlr_pkg__DAME_TELEFONOS_EMPRESA_RES>(Dalrazo.Tlr_pkg.DAME_TELEFONOS_EMPRESA(transaccion, p_rsocial_cod),
+                System.Collections.Generic.IEnumerable<Tlr_pkg__DAME_TELEFONOS_EMPRESA_RES> ret = UtilidadesEnumerable.Select<Dalrazo.IDAME_TELEFONOS_EMPRESA_RES, Tlr_pkg__DAME_TELEFONOS_EMPRESA_RES>(Dalrazo.Bd.Tlr_pkg.DAME_TELEFONOS_EMPRESA(transaccion, p_rsocial_cod),
                     r => new Tlr_pkg__DAME_TELEFONOS_EMPRESA_RES(
                         r.NUMERO
                     ));
@@ -412,7 +401,7 @@ namespace Dalrazo.Datos
 
             public System.String DAME_TLRCFIVATIMPU(System.String p_cfivatimpu_cod)
             {
-                System.String ret = Dalrazo.Tlr_pkg.DAME_TLRCFIVATIMPU(transaccion, p_cfivatimpu_cod);
+                System.String ret = Dalrazo.Bd.Tlr_pkg.DAME_TLRCFIVATIMPU(transaccion, p_cfivatimpu_cod);
                 return ret;
             }
 
@@ -423,13 +412,13 @@ namespace Dalrazo.Datos
             /// </summary>
             public System.String DAME_TLR_COD_DESCRIP(System.String p_tip_equiv, System.String p_tlr_cod)
             {
-                System.String ret = Dalrazo.Tlr_pkg.DAME_TLR_COD_DESCRIP(transaccion, p_tip_equiv, p_tlr_cod);
+                System.String ret = Dalrazo.Bd.Tlr_pkg.DAME_TLR_COD_DESCRIP(transaccion, p_tip_equiv, p_tlr_cod);
                 return ret;
             }
 
             public System.String DAME_TLRGAUNITIP(System.String p_gaunitip_cod)
             {
-                System.String ret = Dalrazo.Tlr_pkg.DAME_TLRGAUNITIP(transaccion, p_gaunitip_cod);
+                System.String ret = Dalrazo.Bd.Tlr_pkg.DAME_TLRGAUNITIP(transaccion, p_gaunitip_cod);
                 return ret;
             }
 
@@ -439,7 +428,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public System.String DAME_TLRGGALBOBS(System.String p_tip_vcap, System.String p_ggobstip_cod)
             {
-                System.String ret = Dalrazo.Tlr_pkg.DAME_TLRGGALBOBS(transaccion, p_tip_vcap, p_ggobstip_cod);
+                System.String ret = Dalrazo.Bd.Tlr_pkg.DAME_TLRGGALBOBS(transaccion, p_tip_vcap, p_ggobstip_cod);
                 return ret;
             }
 
@@ -448,7 +437,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public System.String DAME_TLRGGDTOTIP(System.String p_tip_vc, System.String p_ggdtotip_cod)
             {
-                System.String ret = Dalrazo.Tlr_pkg.DAME_TLRGGDTOTIP(transaccion, p_tip_vc, p_ggdtotip_cod);
+                System.String ret = Dalrazo.Bd.Tlr_pkg.DAME_TLRGGDTOTIP(transaccion, p_tip_vc, p_ggdtotip_cod);
                 return ret;
             }
 
@@ -458,13 +447,13 @@ namespace Dalrazo.Datos
             /// </summary>
             public System.String DAME_TLRGGPEDOBS(System.String p_tip_vcap, System.String p_ggobstip_cod)
             {
-                System.String ret = Dalrazo.Tlr_pkg.DAME_TLRGGPEDOBS(transaccion, p_tip_vcap, p_ggobstip_cod);
+                System.String ret = Dalrazo.Bd.Tlr_pkg.DAME_TLRGGPEDOBS(transaccion, p_tip_vcap, p_ggobstip_cod);
                 return ret;
             }
 
             public System.String DAME_TLRMONEDA(System.String p_monedas_cod)
             {
-                System.String ret = Dalrazo.Tlr_pkg.DAME_TLRMONEDA(transaccion, p_monedas_cod);
+                System.String ret = Dalrazo.Bd.Tlr_pkg.DAME_TLRMONEDA(transaccion, p_monedas_cod);
                 return ret;
             }
         }

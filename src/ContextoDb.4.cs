@@ -234,9 +234,8 @@ namespace Dalrazo.Datos
             public string APLICA_COND_CLATIP(string p_tabla, object p_lista_cols, string p_clatip1, string p_cond_clatip1, string p_clatip2, string p_cond_clatip2, string p_clatip3, string p_cond_clatip3, string p_clatip4, string p_cond_clatip4, string p_clatip5, string p_cond_clatip5)
             {
                     // This call and the others that take or return an object go to
-                    // Dalrazo.Cs_sql_dinamico_pkg, not the Dalrazo.Bd one. Keep the namespace as
-                    // it is when editing these lines.
-                    string result = Dalrazo.Cs_sql_dinamico_pkg.APLICA_COND_CLATIP(transaccion, p_tabla, p_lista_cols, p_clatip1, p_cond_clatip1, p_clatip2, p_cond_clatip2, p_clatip3, p_cond_clatip3, p_clatip4, p_cond_clatip4, p_clatip5, p_cond_clatip5);
+                    // Dalrazo.Bd.Cs_sql_dinamico_pkg, like the rest of this class.
+                    string result = Dalrazo.Bd.Cs_sql_dinamico_pkg.APLICA_COND_CLATIP(transaccion, p_tabla, p_lista_cols, p_clatip1, p_cond_clatip1, p_clatip2, p_cond_clatip2, p_clatip3, p_cond_clatip3, p_clatip4, p_cond_clatip4, p_clatip5, p_cond_clatip5);
                 return result;
             }
 
@@ -254,7 +253,7 @@ namespace Dalrazo.Datos
 
             public string APLICA_COND_GGESTIP(string p_ggestip_cod, string p_tabla, object p_lista_cols, string p_cond_avan)
             {
-                    string result = Dalrazo.Cs_sql_dinamico_pkg.APLICA_COND_GGESTIP(transaccion, p_ggestip_cod, p_tabla, p_lista_cols, p_cond_avan);
+                    string result = Dalrazo.Bd.Cs_sql_dinamico_pkg.APLICA_COND_GGESTIP(transaccion, p_ggestip_cod, p_tabla, p_lista_cols, p_cond_avan);
                 return result;
             }
 
@@ -324,7 +323,7 @@ namespace Dalrazo.Datos
 
             public object DAME_LISTA_COLS_CONSTRAINT(string p_constraint, string p_alias)
             {
-                    object result = Dalrazo.Cs_sql_dinamico_pkg.DAME_LISTA_COLS_CONSTRAINT(transaccion, p_constraint, p_alias);
+                    object result = Dalrazo.Bd.Cs_sql_dinamico_pkg.DAME_LISTA_COLS_CONSTRAINT(transaccion, p_constraint, p_alias);
                 return result;
             }
 
@@ -401,7 +400,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public bool? ES_COND_AVAN(string p_cond_avan, string p_opcion)
             {
-                    bool? result = Dalrazo.Cs_sql_dinamico_pkg.ES_COND_AVAN(transaccion, p_cond_avan, p_opcion);
+                    bool? result = Dalrazo.Bd.Cs_sql_dinamico_pkg.ES_COND_AVAN(transaccion, p_cond_avan, p_opcion);
                 return result;
             }
 
@@ -440,7 +439,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string RECUPERA_LITERALES(string p_subcond, object p_t_literales, bool? p_con_comillas)
             {
-                    string result = Dalrazo.Cs_sql_dinamico_pkg.RECUPERA_LITERALES(transaccion, p_subcond, p_t_literales, p_con_comillas);
+                    string result = Dalrazo.Bd.Cs_sql_dinamico_pkg.RECUPERA_LITERALES(transaccion, p_subcond, p_t_literales, p_con_comillas);
                 return result;
             }
 
@@ -450,7 +449,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string REEMPLAZA_LITERALES(string p_cond, ref object p_t_literales)
             {
-                    string result = Dalrazo.Cs_sql_dinamico_pkg.REEMPLAZA_LITERALES(transaccion, p_cond, ref p_t_literales);
+                    string result = Dalrazo.Bd.Cs_sql_dinamico_pkg.REEMPLAZA_LITERALES(transaccion, p_cond, ref p_t_literales);
                 return result;
             }
 

@@ -18,27 +18,27 @@ namespace Dalrazo.Datos
             {
                 // No group or company code is passed, so the routine itself decides which company
                 // counts as current for the transaction.
-                var __result__ = Emp_pkg.DAME_IDIOMA_EMPRESA_ACTUAL(transaccion);
+                var __result__ = Dalrazo.Bd.Emp_pkg.DAME_IDIOMA_EMPRESA_ACTUAL(transaccion);
                 return __result__;
             }
             public string DAME_LOGO(string grupo, string empresa)
             {
-                var __result__ = Emp_pkg.DAME_LOGO(transaccion, grupo, empresa);
+                var __result__ = Dalrazo.Bd.Emp_pkg.DAME_LOGO(transaccion, grupo, empresa);
                 return __result__;
             }
             public string DAME_NOMBRE(string p_empgrupo_cod, string p_emp_cod)
             {
-                var __result__ = Emp_pkg.DAME_NOMBRE(transaccion, p_empgrupo_cod, p_emp_cod);
+                var __result__ = Dalrazo.Bd.Emp_pkg.DAME_NOMBRE(transaccion, p_empgrupo_cod, p_emp_cod);
                 return __result__;
             }
             public string DAME_PAIS_EMPRESA(string p_empgrupo_cod, string p_emp_cod)
             {
-                var __result__ = Emp_pkg.DAME_PAIS_EMPRESA(transaccion, p_empgrupo_cod, p_emp_cod);
+                var __result__ = Dalrazo.Bd.Emp_pkg.DAME_PAIS_EMPRESA(transaccion, p_empgrupo_cod, p_emp_cod);
                 return __result__;
             }
             public string DAME_RSOCIAL_EMPRESA(string p_empgrupo_cod, string p_emp_cod)
             {
-                var __result__ = Emp_pkg.DAME_RSOCIAL_EMPRESA(transaccion, p_empgrupo_cod, p_emp_cod);
+                var __result__ = Dalrazo.Bd.Emp_pkg.DAME_RSOCIAL_EMPRESA(transaccion, p_empgrupo_cod, p_emp_cod);
                 return __result__;
             }
             /// <summary>
@@ -47,12 +47,12 @@ namespace Dalrazo.Datos
             /// </summary>
             public string EMP_GENERA_MOVI_SN(string p_empgrupo_cod, string p_emp_cod)
             {
-                var __result__ = Emp_pkg.EMP_GENERA_MOVI_SN(transaccion, p_empgrupo_cod, p_emp_cod);
+                var __result__ = Dalrazo.Bd.Emp_pkg.EMP_GENERA_MOVI_SN(transaccion, p_empgrupo_cod, p_emp_cod);
                 return __result__;
             }
             public string EMPRESA_CONSOLIDADA(string p_empgrupo_cod)
             {
-                var __result__ = Emp_pkg.EMPRESA_CONSOLIDADA(transaccion, p_empgrupo_cod);
+                var __result__ = Dalrazo.Bd.Emp_pkg.EMPRESA_CONSOLIDADA(transaccion, p_empgrupo_cod);
                 return __result__;
             }
             /// <summary>
@@ -61,7 +61,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string HAY_PERMISO_EN_ARTICULO(string grupo, string empresa, string articulo)
             {
-                var __result__ = Emp_pkg.HAY_PERMISO_EN_ARTICULO(transaccion, grupo, empresa, articulo);
+                var __result__ = Dalrazo.Bd.Emp_pkg.HAY_PERMISO_EN_ARTICULO(transaccion, grupo, empresa, articulo);
                 return __result__;
             }
             /// <summary>
@@ -70,7 +70,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string HAY_PERMISO_EN_CLIENTE(string grupo, string empresa, int? cliente)
             {
-                var __result__ = Emp_pkg.HAY_PERMISO_EN_CLIENTE(transaccion, grupo, empresa, cliente);
+                var __result__ = Dalrazo.Bd.Emp_pkg.HAY_PERMISO_EN_CLIENTE(transaccion, grupo, empresa, cliente);
                 return __result__;
             }
             /// <summary>
@@ -79,22 +79,22 @@ namespace Dalrazo.Datos
             /// </summary>
             public string HAY_PERMISO_EN_CLI_PRO(string grupo, string empresa, int? cli_pro, string tipo_vc)
             {
-                var __result__ = Emp_pkg.HAY_PERMISO_EN_CLI_PRO(transaccion, grupo, empresa, cli_pro, tipo_vc);
+                var __result__ = Dalrazo.Bd.Emp_pkg.HAY_PERMISO_EN_CLI_PRO(transaccion, grupo, empresa, cli_pro, tipo_vc);
                 return __result__;
             }
             public string HAY_PERMISO_EN_EMPRESA(string grupo, string empresa, string usuario)
             {
-                var __result__ = Emp_pkg.HAY_PERMISO_EN_EMPRESA(transaccion, grupo, empresa, usuario);
+                var __result__ = Dalrazo.Bd.Emp_pkg.HAY_PERMISO_EN_EMPRESA(transaccion, grupo, empresa, usuario);
                 return __result__;
             }
             public string HAY_PERMISO_EN_PROCESO(string grupo, string empresa, string proceso)
             {
-                var __result__ = Emp_pkg.HAY_PERMISO_EN_PROCESO(transaccion, grupo, empresa, proceso);
+                var __result__ = Dalrazo.Bd.Emp_pkg.HAY_PERMISO_EN_PROCESO(transaccion, grupo, empresa, proceso);
                 return __result__;
             }
             public string HAY_PERMISO_EN_PROVEEDOR(string grupo, string empresa, int? proveedor)
             {
-                var __result__ = Emp_pkg.HAY_PERMISO_EN_PROVEEDOR(transaccion, grupo, empresa, proveedor);
+                var __result__ = Dalrazo.Bd.Emp_pkg.HAY_PERMISO_EN_PROVEEDOR(transaccion, grupo, empresa, proveedor);
                 return __result__;
             }
             /// <summary>
@@ -103,7 +103,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string MOSTRAR_EMPRESA_SN(string p_empgrupo_cod, string p_emp_cod, string p_usrnom_cod, string p_mostrar_consolidada_sn)
             {
-                var __result__ = Emp_pkg.MOSTRAR_EMPRESA_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_usrnom_cod, p_mostrar_consolidada_sn);
+                var __result__ = Dalrazo.Bd.Emp_pkg.MOSTRAR_EMPRESA_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_usrnom_cod, p_mostrar_consolidada_sn);
                 return __result__;
             }
         }
@@ -135,42 +135,42 @@ namespace Dalrazo.Datos
 
             public string CONTROL_CRITERIO_ALMACEN(string p_criterio_almacen)
             {
-                var __result__ = Gaalmnom_pkg.CONTROL_CRITERIO_ALMACEN(transaccion, p_criterio_almacen);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.CONTROL_CRITERIO_ALMACEN(transaccion, p_criterio_almacen);
                 return __result__;
             }
             public string CONTROL_CRITERIO_ALMACEN_PROD(string p_criterio_almacen)
             {
-                var __result__ = Gaalmnom_pkg.CONTROL_CRITERIO_ALMACEN_PROD(transaccion, p_criterio_almacen);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.CONTROL_CRITERIO_ALMACEN_PROD(transaccion, p_criterio_almacen);
                 return __result__;
             }
             public string DAME_ALMACEN_GGCLIPR(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, int? p_ggclipr_cod, string p_opcion)
             {
-                var __result__ = Gaalmnom_pkg.DAME_ALMACEN_GGCLIPR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_opcion);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.DAME_ALMACEN_GGCLIPR(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggclipr_cod, p_opcion);
                 return __result__;
             }
             public string DAME_ALMACEN_REAPROVISIONAM(string p_empgrupo_cod, string p_gaalmnom_cod)
             {
-                var __result__ = Gaalmnom_pkg.DAME_ALMACEN_REAPROVISIONAM(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.DAME_ALMACEN_REAPROVISIONAM(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 return __result__;
             }
             public int? DAME_CLIENTE_ALMACEN(string p_empgrupo_cod, string p_gaalmnom_cod, string p_tip_vc, string p_opcion)
             {
-                var __result__ = Gaalmnom_pkg.DAME_CLIENTE_ALMACEN(transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_tip_vc, p_opcion);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.DAME_CLIENTE_ALMACEN(transaccion, p_empgrupo_cod, p_gaalmnom_cod, p_tip_vc, p_opcion);
                 return __result__;
             }
             public string DAME_DEF_CRITERIO_ALMACEN_PROD()
             {
-                var __result__ = Gaalmnom_pkg.DAME_DEF_CRITERIO_ALMACEN_PROD(transaccion);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.DAME_DEF_CRITERIO_ALMACEN_PROD(transaccion);
                 return __result__;
             }
             public string DAME_DEFECTO_CRITERIO_ALMACEN()
             {
-                var __result__ = Gaalmnom_pkg.DAME_DEFECTO_CRITERIO_ALMACEN(transaccion);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.DAME_DEFECTO_CRITERIO_ALMACEN(transaccion);
                 return __result__;
             }
             public string DAME_DESCRIP_ALMACEN(string p_empgrupo_cod, string p_gaalmnom_cod)
             {
-                var __result__ = Gaalmnom_pkg.DAME_DESCRIP_ALMACEN(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.DAME_DESCRIP_ALMACEN(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 return __result__;
             }
             /// <summary>
@@ -180,12 +180,12 @@ namespace Dalrazo.Datos
             /// </summary>
             public string DAME_EXISTNEG_SN(string p_empgrupo_cod, string p_emp_cod, string p_gaalmnom_cod, string p_ggemp_existneg_sn)
             {
-                var __result__ = Gaalmnom_pkg.DAME_EXISTNEG_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_gaalmnom_cod, p_ggemp_existneg_sn);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.DAME_EXISTNEG_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_gaalmnom_cod, p_ggemp_existneg_sn);
                 return __result__;
             }
             public string DAME_GAALMNOM_EXISTNEG_SN(string p_empgrupo_cod, string p_gaalmnom_cod)
             {
-                var __result__ = Gaalmnom_pkg.DAME_GAALMNOM_EXISTNEG_SN(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.DAME_GAALMNOM_EXISTNEG_SN(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 return __result__;
             }
             /// <summary>
@@ -194,22 +194,22 @@ namespace Dalrazo.Datos
             /// </summary>
             public string DAME_UNICO_ALMACEN_ARTICULO(string p_empgrupo_cod, string p_gaart_cod, string p_gxxx_sugerir_gaalm_gaart_sn, string p_opcion)
             {
-                var __result__ = Gaalmnom_pkg.DAME_UNICO_ALMACEN_ARTICULO(transaccion, p_empgrupo_cod, p_gaart_cod, p_gxxx_sugerir_gaalm_gaart_sn, p_opcion);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.DAME_UNICO_ALMACEN_ARTICULO(transaccion, p_empgrupo_cod, p_gaart_cod, p_gxxx_sugerir_gaalm_gaart_sn, p_opcion);
                 return __result__;
             }
             public string DIME_SI_ALMACEN_TIENE_LOTES(string p_empgrupo_cod, string p_gaalmnom_cod)
             {
-                var __result__ = Gaalmnom_pkg.DIME_SI_ALMACEN_TIENE_LOTES(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.DIME_SI_ALMACEN_TIENE_LOTES(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 return __result__;
             }
             public string DIME_SI_ES_ALMACEN_AGRUPADO(string p_empgrupo_cod, string p_gaalmnom_cod)
             {
-                var __result__ = Gaalmnom_pkg.DIME_SI_ES_ALMACEN_AGRUPADO(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.DIME_SI_ES_ALMACEN_AGRUPADO(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 return __result__;
             }
             public string EXISTE_ALMACEN(string p_empgrupo_cod, string p_gaalmnom_cod)
             {
-                var __result__ = Gaalmnom_pkg.EXISTE_ALMACEN(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.EXISTE_ALMACEN(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 return __result__;
             }
             /// <summary>
@@ -219,17 +219,17 @@ namespace Dalrazo.Datos
             /// </summary>
             public string GAALMNOM_ACTUALIZAR(string p_tipo_operacion, string p_empgrupo_cod, string p_cod, string p_descrip, string p_exisdispo_sn, string p_tip_vc, decimal? p_ggclipr_cli, string p_emp_propi, DateTime? p_f_ultcontrol, DateTime? p_f_alta, DateTime? p_f_baja, string p_gaalmnom_reapr, string p_gaubic_def, string p_mrp_sn, string p_lotes_sn, string p_existneg_sn, decimal? p_id_lista_param_opc)
             {
-                var __result__ = Gaalmnom_pkg.GAALMNOM_ACTUALIZAR(transaccion, p_tipo_operacion, p_empgrupo_cod, p_cod, p_descrip, p_exisdispo_sn, p_tip_vc, p_ggclipr_cli, p_emp_propi, p_f_ultcontrol, p_f_alta, p_f_baja, p_gaalmnom_reapr, p_gaubic_def, p_mrp_sn, p_lotes_sn, p_existneg_sn, p_id_lista_param_opc);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.GAALMNOM_ACTUALIZAR(transaccion, p_tipo_operacion, p_empgrupo_cod, p_cod, p_descrip, p_exisdispo_sn, p_tip_vc, p_ggclipr_cli, p_emp_propi, p_f_ultcontrol, p_f_alta, p_f_baja, p_gaalmnom_reapr, p_gaubic_def, p_mrp_sn, p_lotes_sn, p_existneg_sn, p_id_lista_param_opc);
                 return __result__;
             }
             public string TRATA_SGA_SN(string p_empgrupo_cod, string p_gaalmnom_cod)
             {
-                var __result__ = Gaalmnom_pkg.TRATA_SGA_SN(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.TRATA_SGA_SN(transaccion, p_empgrupo_cod, p_gaalmnom_cod);
                 return __result__;
             }
             public string UBIC_LOTE_UNICO_SN_OBT(string p_empgrupo_cod, string p_cod)
             {
-                var __result__ = Gaalmnom_pkg.UBIC_LOTE_UNICO_SN_OBT(transaccion, p_empgrupo_cod, p_cod);
+                var __result__ = Dalrazo.Bd.Gaalmnom_pkg.UBIC_LOTE_UNICO_SN_OBT(transaccion, p_empgrupo_cod, p_cod);
                 return __result__;
             }
         }
@@ -255,7 +255,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string DAME_DESCRIP(string p_empgrupo_cod, string p_gaart_cod, string p_tip_vcap, string p_ggobstip_cod, string p_idiomas_cod)
             {
-                var __result__ = Gaartdescr_pkg.DAME_DESCRIP(transaccion, p_empgrupo_cod, p_gaart_cod, p_tip_vcap, p_ggobstip_cod, p_idiomas_cod);
+                var __result__ = Dalrazo.Bd.Gaartdescr_pkg.DAME_DESCRIP(transaccion, p_empgrupo_cod, p_gaart_cod, p_tip_vcap, p_ggobstip_cod, p_idiomas_cod);
                 return __result__;
             }
         }
@@ -276,32 +276,32 @@ namespace Dalrazo.Datos
 
             public string ACT_EXIST(string p_empgrupo_cod, string p_cod)
             {
-                var __result__ = Gaart_pkg.ACT_EXIST(transaccion, p_empgrupo_cod, p_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.ACT_EXIST(transaccion, p_empgrupo_cod, p_cod, null);
                 return __result__;
             }
             public string ARTICULO_GENERA_LOTES_SN(string p_empgrupo_cod, string p_emp_cod, string p_ggalbtip_cod, string p_tip_vc, string p_gaalmnom_cod, string p_gaart_cod)
             {
-                var __result__ = Gaart_pkg.ARTICULO_GENERA_LOTES_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_ggalbtip_cod, p_tip_vc, p_gaalmnom_cod, p_gaart_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.ARTICULO_GENERA_LOTES_SN(transaccion, p_empgrupo_cod, p_emp_cod, p_ggalbtip_cod, p_tip_vc, p_gaalmnom_cod, p_gaart_cod, null);
                 return __result__;
             }
             public string ARTICULO_GENERA_MOVI_SN(string p_empgrupo_cod, string p_gaart_cod, DateTime? p_fecha, decimal? p_lisparam)
             {
-                var __result__ = Gaart_pkg.ARTICULO_GENERA_MOVI_SN(transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha, p_lisparam, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.ARTICULO_GENERA_MOVI_SN(transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha, p_lisparam, null);
                 return __result__;
             }
             public string ART_RESERVA_COMPONENTES_SN(string grupo, string articulo, DateTime? fecha)
             {
-                var __result__ = Gaart_pkg.ART_RESERVA_COMPONENTES_SN(transaccion, grupo, articulo, fecha, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.ART_RESERVA_COMPONENTES_SN(transaccion, grupo, articulo, fecha, null);
                 return __result__;
             }
             public string COMPROBAR_GAUNIGRUP(string p_gaunigrup_cod, string p_gaunitip_uni1, string p_gaunitip_uni2)
             {
-                var __result__ = Gaart_pkg.COMPROBAR_GAUNIGRUP(transaccion, p_gaunigrup_cod, p_gaunitip_uni1, p_gaunitip_uni2, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.COMPROBAR_GAUNIGRUP(transaccion, p_gaunigrup_cod, p_gaunitip_uni1, p_gaunitip_uni2, null);
                 return __result__;
             }
             public void CREAR_GATARIFA_STD(string v_empgrupo, string v_gaart)
             {
-                Gaart_pkg.CREAR_GATARIFA_STD(transaccion, v_empgrupo, v_gaart, null);
+                Dalrazo.Bd.Gaart_pkg.CREAR_GATARIFA_STD(transaccion, v_empgrupo, v_gaart, null);
             }
             /// <summary>
             /// p_cantidad_ori is the requested quantity before adjustment; the result is the
@@ -310,7 +310,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public decimal? DAME_CANTI_APLICA_LOTE_MIN_MUL(string p_empgrupo_cod, string p_tip_vc, int? p_ggclipr_cod, string p_gaart_cod, decimal? p_cantidad_ori)
             {
-                var __result__ = Gaart_pkg.DAME_CANTI_APLICA_LOTE_MIN_MUL(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_cantidad_ori, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_CANTI_APLICA_LOTE_MIN_MUL(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, p_cantidad_ori, null);
                 return __result__;
             }
             /// <summary>
@@ -320,11 +320,11 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_CANTIDAD_A_REAPROVISIONAR(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, int? p_ggclipr_cod, string p_formula_reapr, DateTime? p_fecha_tope, DateTime? p_fecha_desde, DateTime? p_fecha_hasta, int? p_divisor_k, int? p_dias_seguridad, out decimal? v_c_a_reapr1, out decimal? v_c_a_reapr2)
             {
-                Gaart_pkg.DAME_CANTIDAD_A_REAPROVISIONAR(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_ggclipr_cod, p_formula_reapr, p_fecha_tope, p_fecha_desde, p_fecha_hasta, p_divisor_k, p_dias_seguridad, out v_c_a_reapr1, out v_c_a_reapr2, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_CANTIDAD_A_REAPROVISIONAR(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_ggclipr_cod, p_formula_reapr, p_fecha_tope, p_fecha_desde, p_fecha_hasta, p_divisor_k, p_dias_seguridad, out v_c_a_reapr1, out v_c_a_reapr2, null);
             }
             public string DAME_CFIVATIP(string p_empgrupo_cod, string p_emp_cod)
             {
-                var __result__ = Gaart_pkg.DAME_CFIVATIP(transaccion, p_empgrupo_cod, p_emp_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_CFIVATIP(transaccion, p_empgrupo_cod, p_emp_cod, null);
                 return __result__;
             }
             /// <summary>
@@ -333,7 +333,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_C_LOTEMIN_GAALM(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, string p_buscar_unidad2, out decimal? p_c_lotemin_uni1, out decimal? p_c_lotemin_uni2)
             {
-                Gaart_pkg.DAME_C_LOTEMIN_GAALM(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_buscar_unidad2, out p_c_lotemin_uni1, out p_c_lotemin_uni2, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_C_LOTEMIN_GAALM(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_buscar_unidad2, out p_c_lotemin_uni1, out p_c_lotemin_uni2, null);
             }
             /// <summary>
             /// The entradas and salidas flags choose which movements count toward consumption; the
@@ -341,16 +341,16 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_CONSUMO_ENTRE_FECHAS(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha_desde, DateTime? p_fecha_hasta, string p_entradas_sn, string p_salidas_sn, out decimal? p_c_consum1, out decimal? p_c_consum2)
             {
-                Gaart_pkg.DAME_CONSUMO_ENTRE_FECHAS(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha_desde, p_fecha_hasta, p_entradas_sn, p_salidas_sn, out p_c_consum1, out p_c_consum2, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_CONSUMO_ENTRE_FECHAS(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha_desde, p_fecha_hasta, p_entradas_sn, p_salidas_sn, out p_c_consum1, out p_c_consum2, null);
             }
             public string DAME_DESCRIP(string p_empgrupo_cod, string p_gaart_cod)
             {
-                var __result__ = Gaart_pkg.DAME_DESCRIP(transaccion, p_empgrupo_cod, p_gaart_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_DESCRIP(transaccion, p_empgrupo_cod, p_gaart_cod, null);
                 return __result__;
             }
             public decimal? DAME_DIAS_REAPROVISIONAMIENTO(string p_empgrupo_cod, string p_tip_vc, int? p_ggclipr_cod, string p_gaart_cod)
             {
-                var __result__ = Gaart_pkg.DAME_DIAS_REAPROVISIONAMIENTO(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_DIAS_REAPROVISIONAMIENTO(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, null);
                 return __result__;
             }
             /// <summary>
@@ -359,7 +359,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public string DAME_DIGITO_CONTROL_EAN13(string p_codigo)
             {
-                var __result__ = Gaart_pkg.DAME_DIGITO_CONTROL_EAN13(transaccion, p_codigo, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_DIGITO_CONTROL_EAN13(transaccion, p_codigo, null);
                 return __result__;
             }
             /// <summary>
@@ -368,11 +368,11 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_DISPONIBLE_A_UNA_FECHA(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha, out decimal? p_c_dispon1, out decimal? p_c_dispon2)
             {
-                Gaart_pkg.DAME_DISPONIBLE_A_UNA_FECHA(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha, out p_c_dispon1, out p_c_dispon2, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_DISPONIBLE_A_UNA_FECHA(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha, out p_c_dispon1, out p_c_dispon2, null);
             }
             public string DAME_EMP_MASTER(string p_empgrupo_cod, string p_emp_cod, string p_opcion)
             {
-                var __result__ = Gaart_pkg.DAME_EMP_MASTER(transaccion, p_empgrupo_cod, p_emp_cod, p_opcion, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_EMP_MASTER(transaccion, p_empgrupo_cod, p_emp_cod, p_opcion, null);
                 return __result__;
             }
             /// <summary>
@@ -381,50 +381,50 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_ENTRAD_SALID_ENTRE_FECHAS(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha_desde, DateTime? p_fecha_hasta, out decimal? p_c_ent1, out decimal? p_c_ent2, out decimal? p_c_sal1, out decimal? p_c_sal2)
             {
-                Gaart_pkg.DAME_ENTRAD_SALID_ENTRE_FECHAS(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha_desde, p_fecha_hasta, out p_c_ent1, out p_c_ent2, out p_c_sal1, out p_c_sal2, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_ENTRAD_SALID_ENTRE_FECHAS(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha_desde, p_fecha_hasta, out p_c_ent1, out p_c_ent2, out p_c_sal1, out p_c_sal2, null);
             }
             public void DAME_EXIST_REALES_A_UNA_FECHA(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha, out decimal? p_c_exist1, out decimal? p_c_exist2)
             {
-                Gaart_pkg.DAME_EXIST_REALES_A_UNA_FECHA(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha, out p_c_exist1, out p_c_exist2, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_EXIST_REALES_A_UNA_FECHA(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha, out p_c_exist1, out p_c_exist2, null);
             }
             public string DAME_GAALMNOM_DEF(string p_empgrupo_cod, string p_gaart_cod)
             {
-                var __result__ = Gaart_pkg.DAME_GAALMNOM_DEF(transaccion, p_empgrupo_cod, p_gaart_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_GAALMNOM_DEF(transaccion, p_empgrupo_cod, p_gaart_cod, null);
                 return __result__;
             }
             public string DAME_GAALM_SN(string p_empgrupo_cod, string p_gaart_cod)
             {
-                var __result__ = Gaart_pkg.DAME_GAALM_SN(transaccion, p_empgrupo_cod, p_gaart_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_GAALM_SN(transaccion, p_empgrupo_cod, p_gaart_cod, null);
                 return __result__;
             }
             public string DAME_GACODBAR_COD(string p_empgrupo_cod, string p_gacodtip_cod, string p_num_sn, int? p_n_digitos, string p_agrupacion)
             {
-                var __result__ = Gaart_pkg.DAME_GACODBAR_COD(transaccion, p_empgrupo_cod, p_gacodtip_cod, p_num_sn, p_n_digitos, p_agrupacion, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_GACODBAR_COD(transaccion, p_empgrupo_cod, p_gacodtip_cod, p_num_sn, p_n_digitos, p_agrupacion, null);
                 return __result__;
             }
             public string DAME_GAUNITIP_PR(string p_empgrupo_cod, string p_tip_vc, int? p_ggclipr_cod, string p_gaart_cod)
             {
-                var __result__ = Gaart_pkg.DAME_GAUNITIP_PR(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_GAUNITIP_PR(transaccion, p_empgrupo_cod, p_tip_vc, p_ggclipr_cod, p_gaart_cod, null);
                 return __result__;
             }
             public string DAME_LISTA_GACODTIP_OBLIG(string p_empgrupo_cod, string p_gaart_cod, DateTime? p_fecha, string p_opcion, decimal? p_id_listparam)
             {
-                var __result__ = Gaart_pkg.DAME_LISTA_GACODTIP_OBLIG(transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha, p_opcion, p_id_listparam, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_LISTA_GACODTIP_OBLIG(transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha, p_opcion, p_id_listparam, null);
                 return __result__;
             }
             public string DAME_LOTES_SN(string p_empgrupo_cod, string p_cod)
             {
-                var __result__ = Gaart_pkg.DAME_LOTES_SN(transaccion, p_empgrupo_cod, p_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_LOTES_SN(transaccion, p_empgrupo_cod, p_cod, null);
                 return __result__;
             }
             public decimal? DAME_NUM_GAARTEQUIV(string p_empgrupo_cod, string p_gaart_cod, DateTime? p_fecha)
             {
-                var __result__ = Gaart_pkg.DAME_NUM_GAARTEQUIV(transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_NUM_GAARTEQUIV(transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha, null);
                 return __result__;
             }
             public decimal? DAME_NUM_GACODBAR(string p_empgrupo_cod, string p_gacodbar_cod, DateTime? p_fecha)
             {
-                var __result__ = Gaart_pkg.DAME_NUM_GACODBAR(transaccion, p_empgrupo_cod, p_gacodbar_cod, p_fecha, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_NUM_GACODBAR(transaccion, p_empgrupo_cod, p_gacodbar_cod, p_fecha, null);
                 return __result__;
             }
             /// <summary>
@@ -433,7 +433,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_PEDIDO_RESERVADO_A_FECHA(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha_desde, DateTime? p_fecha_hasta, out decimal? p_c_totped1, out decimal? p_c_totped2, out decimal? p_c_totres1, out decimal? p_c_totres2)
             {
-                Gaart_pkg.DAME_PEDIDO_RESERVADO_A_FECHA(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha_desde, p_fecha_hasta, out p_c_totped1, out p_c_totped2, out p_c_totres1, out p_c_totres2, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_PEDIDO_RESERVADO_A_FECHA(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha_desde, p_fecha_hasta, out p_c_totped1, out p_c_totped2, out p_c_totres1, out p_c_totres2, null);
             }
             /// <summary>
             /// The average price is read for one warehouse as of p_fecha; a null date or warehouse
@@ -441,7 +441,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public decimal? DAME_PRECIO_MEDIO(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha)
             {
-                var __result__ = Gaart_pkg.DAME_PRECIO_MEDIO(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_PRECIO_MEDIO(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha, null);
                 return __result__;
             }
             /// <summary>
@@ -450,7 +450,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public decimal? DAME_PRECIO_MEDIO_UNIPR(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, DateTime? p_fecha, string p_monedas_cod, string p_gaunitip_uni1, string p_gaunitip_pr)
             {
-                var __result__ = Gaart_pkg.DAME_PRECIO_MEDIO_UNIPR(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha, p_monedas_cod, p_gaunitip_uni1, p_gaunitip_pr, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_PRECIO_MEDIO_UNIPR(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_fecha, p_monedas_cod, p_gaunitip_uni1, p_gaunitip_pr, null);
                 return __result__;
             }
             /// <summary>
@@ -460,7 +460,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public decimal? DAME_PROVEEDOR_HABITUAL(string p_empgrupo_cod, string p_gaart_cod)
             {
-                var __result__ = Gaart_pkg.DAME_PROVEEDOR_HABITUAL(transaccion, p_empgrupo_cod, p_gaart_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DAME_PROVEEDOR_HABITUAL(transaccion, p_empgrupo_cod, p_gaart_cod, null);
                 return __result__;
             }
             /// <summary>
@@ -469,19 +469,19 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_STOCK_MINIMO(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, string p_buscar_unidad2, out decimal? p_c_stockmin_uni1, out decimal? p_c_stockmin_uni2)
             {
-                Gaart_pkg.DAME_STOCK_MINIMO(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_buscar_unidad2, out p_c_stockmin_uni1, out p_c_stockmin_uni2, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_STOCK_MINIMO(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_buscar_unidad2, out p_c_stockmin_uni1, out p_c_stockmin_uni2, null);
             }
             public void DAME_STOCK_REAPROVISIONAMIENTO(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, string p_buscar_unidad2, out decimal? p_c_stockreapr_uni1, out decimal? p_c_stockreapr_uni2)
             {
-                Gaart_pkg.DAME_STOCK_REAPROVISIONAMIENTO(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_buscar_unidad2, out p_c_stockreapr_uni1, out p_c_stockreapr_uni2, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_STOCK_REAPROVISIONAMIENTO(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_buscar_unidad2, out p_c_stockreapr_uni1, out p_c_stockreapr_uni2, null);
             }
             public void DAME_UNIDADES_ARTICULO(string v_grupo, string v_gaart, out string v_uni1, out string v_uni2)
             {
-                Gaart_pkg.DAME_UNIDADES_ARTICULO(transaccion, v_grupo, v_gaart, out v_uni1, out v_uni2, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_UNIDADES_ARTICULO(transaccion, v_grupo, v_gaart, out v_uni1, out v_uni2, null);
             }
             public void DAME_UNIDADES_EXPED_PRESEN_PR(string v_empgrupo_cod, string v_tip_vc, int? v_ggclipr_cod, string v_gaart_cod, out string p_gaunitip_exped, out string p_gaunitip_presen, out string p_gaunitip_pr)
             {
-                Gaart_pkg.DAME_UNIDADES_EXPED_PRESEN_PR(transaccion, v_empgrupo_cod, v_tip_vc, v_ggclipr_cod, v_gaart_cod, out p_gaunitip_exped, out p_gaunitip_presen, out p_gaunitip_pr, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_UNIDADES_EXPED_PRESEN_PR(transaccion, v_empgrupo_cod, v_tip_vc, v_ggclipr_cod, v_gaart_cod, out p_gaunitip_exped, out p_gaunitip_presen, out p_gaunitip_pr, null);
             }
             /// <summary>
             /// Returns nothing here; any result the routine produces has to be read through the
@@ -489,7 +489,7 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_WHERE_ARTICULO_CORRECTO(decimal? p_lisparam)
             {
-                Gaart_pkg.DAME_WHERE_ARTICULO_CORRECTO(transaccion, p_lisparam, null);
+                Dalrazo.Bd.Gaart_pkg.DAME_WHERE_ARTICULO_CORRECTO(transaccion, p_lisparam, null);
             }
             /// <summary>
             /// The desde and hasta pairs bound the accepted code and description ranges, and each
@@ -498,22 +498,22 @@ namespace Dalrazo.Datos
             /// </summary>
             public string DIME_SI_ARTICULO_CORRECTO(string p_empgrupo_cod, string p_gaart_cod, string p_descrip, string p_emp_master, DateTime? p_f_vigencia, DateTime? p_f_baja, string p_gaart_cod_desde, string p_gaart_cod_hasta, string p_descrip_desde, string p_descrip_hasta, DateTime? p_fecha, string p_emp_cod, string p_controlar_asterisco, string p_controlar_emp_master, string p_controlar_f_vigencia_sn, string p_controlar_f_baja_sn)
             {
-                var __result__ = Gaart_pkg.DIME_SI_ARTICULO_CORRECTO(transaccion, p_empgrupo_cod, p_gaart_cod, p_descrip, p_emp_master, p_f_vigencia, p_f_baja, p_gaart_cod_desde, p_gaart_cod_hasta, p_descrip_desde, p_descrip_hasta, p_fecha, p_emp_cod, p_controlar_asterisco, p_controlar_emp_master, p_controlar_f_vigencia_sn, p_controlar_f_baja_sn, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DIME_SI_ARTICULO_CORRECTO(transaccion, p_empgrupo_cod, p_gaart_cod, p_descrip, p_emp_master, p_f_vigencia, p_f_baja, p_gaart_cod_desde, p_gaart_cod_hasta, p_descrip_desde, p_descrip_hasta, p_fecha, p_emp_cod, p_controlar_asterisco, p_controlar_emp_master, p_controlar_f_vigencia_sn, p_controlar_f_baja_sn, null);
                 return __result__;
             }
             public string DIME_SI_EXISTE_ARTICULO(string p_empgrupo_cod, string p_gaart_cod)
             {
-                var __result__ = Gaart_pkg.DIME_SI_EXISTE_ARTICULO(transaccion, p_empgrupo_cod, p_gaart_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DIME_SI_EXISTE_ARTICULO(transaccion, p_empgrupo_cod, p_gaart_cod, null);
                 return __result__;
             }
             public string DIME_SI_GAART_CFCTA_CORRECTA(string p_empgrupo_cod, string p_emp_cod, string p_cfcta_cod, DateTime? p_fecha)
             {
-                var __result__ = Gaart_pkg.DIME_SI_GAART_CFCTA_CORRECTA(transaccion, p_empgrupo_cod, p_emp_cod, p_cfcta_cod, p_fecha, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DIME_SI_GAART_CFCTA_CORRECTA(transaccion, p_empgrupo_cod, p_emp_cod, p_cfcta_cod, p_fecha, null);
                 return __result__;
             }
             public string DIME_SI_GAESTRU_SN(string p_empgrupo_cod, string p_gaart_cod, DateTime? p_fecha, decimal? p_opcion)
             {
-                var __result__ = Gaart_pkg.DIME_SI_GAESTRU_SN(transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha, p_opcion, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DIME_SI_GAESTRU_SN(transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha, p_opcion, null);
                 return __result__;
             }
             /// <summary>
@@ -522,16 +522,16 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DIME_SI_KIT_RESERVA_SN(decimal? p_id_lisparam)
             {
-                Gaart_pkg.DIME_SI_KIT_RESERVA_SN(transaccion, p_id_lisparam, null);
+                Dalrazo.Bd.Gaart_pkg.DIME_SI_KIT_RESERVA_SN(transaccion, p_id_lisparam, null);
             }
             public string DIME_SI_VIGENTE_SN(string p_empgrupo_cod, string p_gaart_cod, DateTime? p_fecha)
             {
-                var __result__ = Gaart_pkg.DIME_SI_VIGENTE_SN(transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.DIME_SI_VIGENTE_SN(transaccion, p_empgrupo_cod, p_gaart_cod, p_fecha, null);
                 return __result__;
             }
             public string ES_ARTICULO_GENERICO_SN(string p_empgrupo_cod, string p_gaart_cod)
             {
-                var __result__ = Gaart_pkg.ES_ARTICULO_GENERICO_SN(transaccion, p_empgrupo_cod, p_gaart_cod, null);
+                var __result__ = Dalrazo.Bd.Gaart_pkg.ES_ARTICULO_GENERICO_SN(transaccion, p_empgrupo_cod, p_gaart_cod, null);
                 return __result__;
             }
         }

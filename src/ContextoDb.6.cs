@@ -258,7 +258,7 @@ namespace Dalrazo.Datos
             {
                 // This call names Gacaja_pkg without the Bd. prefix used elsewhere in the class,
                 // so it binds to whatever Gacaja_pkg resolves to within this namespace.
-                Gacaja_pkg.DAME_GACAJA_PICKING_GAART(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_sga_gaubic_picking_cond, p_sga_conf_pick_permite_comp, p_lote, ref p_gaalmnom_cod, ref p_gaubic_cod, ref p_c_uni1, ref p_c_uni2, out p_gacaja_cod);
+                Dalrazo.Bd.Gacaja_pkg.DAME_GACAJA_PICKING_GAART(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_sga_gaubic_picking_cond, p_sga_conf_pick_permite_comp, p_lote, ref p_gaalmnom_cod, ref p_gaubic_cod, ref p_c_uni1, ref p_c_uni2, out p_gacaja_cod);
             }
             /// <summary>
             /// p_t_datos is returned as object, so the caller must know its runtime type before
@@ -267,7 +267,7 @@ namespace Dalrazo.Datos
             public void DAME_GAUBIC_EXTRACCION_CAJA(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, System.Nullable<decimal> p_c_uni1_extraer, string p_opcion, out object p_t_datos, out string p_mensaje_info)
             {
                 // As above, this call is resolved without the Bd. prefix.
-                Gacaja_pkg.DAME_GAUBIC_EXTRACCION_CAJA(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_c_uni1_extraer, p_opcion, out p_t_datos, out p_mensaje_info);
+                Dalrazo.Bd.Gacaja_pkg.DAME_GAUBIC_EXTRACCION_CAJA(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_c_uni1_extraer, p_opcion, out p_t_datos, out p_mensaje_info);
             }
             public string DAME_GVPALLETIP(string p_empgrupo_cod, string p_gacaja_cod)
             {

@@ -78,12 +78,12 @@ namespace Dalrazo.Datos
  Dalrazo.Bd.Gamovilotcaja_pkg.CONTROLA_UBICACION_GACAJA(transaccion, p_empgrupo_cod, p_gacaja_cod , null );
 }
 	/// <summary>
-	/// p_gaalmnom_trasp is accepted but never forwarded. The three trailing nulls fill procedure
+	/// The three trailing nulls fill procedure
 	/// parameters that have no counterpart on this interface.
 	/// </summary>
 	public string CONTROL_GAMOVILOTCAJA(string p_empgrupo_cod, string p_gacaja_cod, string p_gaart_cod, string p_gaalmnom_cod, string p_lote, string p_gaubic_cod, System.Nullable<decimal> p_c_unid1, System.Nullable<decimal> p_c_unid2, string p_gaalmnom_trasp, System.Nullable<System.DateTime> p_f_mov, string p_ggalbtip_cod, string p_docum, string p_movi_esrp, System.Nullable<int> p_gacaja_n_orden)
 {
- string resultado = Dalrazo.Bd.Gamovilotcaja_pkg.CONTROL_GAMOVILOTCAJA(transaccion, p_empgrupo_cod, p_gacaja_cod, p_gaart_cod, p_gaalmnom_cod, p_lote, p_gaubic_cod, p_c_unid1, p_c_unid2, p_f_mov, p_ggalbtip_cod, p_docum, p_movi_esrp, p_gacaja_n_orden, null, null, null );
+ string resultado = Dalrazo.Bd.Gamovilotcaja_pkg.CONTROL_GAMOVILOTCAJA(transaccion, p_empgrupo_cod, p_gacaja_cod, p_gaart_cod, p_gaalmnom_cod, p_lote, p_gaubic_cod, p_c_unid1, p_c_unid2, p_gaalmnom_trasp, p_f_mov, p_ggalbtip_cod, p_docum, p_movi_esrp, p_gacaja_n_orden, null, null, null );
  return resultado;
 }
 	/// <summary>

@@ -311,18 +311,17 @@ namespace Dalrazo.Datos
             /// </summary>
             public object DAME_GGPROMPT_IDIOMA(string p_formato, string p_idiomas_cod, string p_opcion)
             {
-                // These three prompt lookups call Dalrazo.Ggprompt_pkg, while DAME_PROMPTS_IDIOMA
-                // and DAME_TEXTO_BOTON_ORD call Bd.Ggprompt_pkg; changing the qualifier on any of
-                // them changes which type actually answers the call.
-                return Dalrazo.Ggprompt_pkg.DAME_GGPROMPT_IDIOMA(transaccion: transaccion, p_formato: p_formato, p_idiomas_cod: p_idiomas_cod, p_opcion: p_opcion);
+                // These three prompt lookups, DAME_PROMPTS_IDIOMA
+                // and DAME_TEXTO_BOTON_ORD all call Dalrazo.Bd.Ggprompt_pkg.
+                return Dalrazo.Bd.Ggprompt_pkg.DAME_GGPROMPT_IDIOMA(transaccion: transaccion, p_formato: p_formato, p_idiomas_cod: p_idiomas_cod, p_opcion: p_opcion);
             }
             public object DAME_GGPROMPT_REPORT(string p_report)
             {
-                return Dalrazo.Ggprompt_pkg.DAME_GGPROMPT_REPORT(transaccion: transaccion, p_report: p_report);
+                return Dalrazo.Bd.Ggprompt_pkg.DAME_GGPROMPT_REPORT(transaccion: transaccion, p_report: p_report);
             }
             public object DAME_GGPROMPT_REPORT_IDIOMA(string p_report, string p_idiomas_cod, string p_opcion)
             {
-                return Dalrazo.Ggprompt_pkg.DAME_GGPROMPT_REPORT_IDIOMA(transaccion: transaccion, p_report: p_report, p_idiomas_cod: p_idiomas_cod, p_opcion: p_opcion);
+                return Dalrazo.Bd.Ggprompt_pkg.DAME_GGPROMPT_REPORT_IDIOMA(transaccion: transaccion, p_report: p_report, p_idiomas_cod: p_idiomas_cod, p_opcion: p_opcion);
             }
             /// <summary>
             /// All hundred prompts and thirty button texts are out parameters, so C# guarantees

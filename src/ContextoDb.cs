@@ -7,6 +7,8 @@ namespace Dalrazo.Datos
     using Dalrazo.Datos.Entidades;
     using System.Collections.Generic;
     using SOCD = System.Data;
+    using Dalrazo.Data;
+    using Dalrazo.Data.AMedida;
 
     public partial class ContextoDb : IContexto
     {

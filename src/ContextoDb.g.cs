@@ -202,12 +202,12 @@ namespace Dalrazo.Datos
 			}
 			public bool? ES_ID_LISPARAM(decimal? p_id_lisparam)
 			{
-				bool? valor = Dalrazo.Cs_control_amedida_pkg.ES_ID_LISPARAM(transaccion, p_id_lisparam);
+				bool? valor = Dalrazo.Bd.Cs_control_amedida_pkg.ES_ID_LISPARAM(transaccion, p_id_lisparam);
 				return valor;
 			}
 			public bool? ES_NO_CONTINUAR_PROC_STD(decimal? p_dbms_error)
 			{
-				bool? valor = Dalrazo.Cs_control_amedida_pkg.ES_NO_CONTINUAR_PROC_STD(transaccion, p_dbms_error);
+				bool? valor = Dalrazo.Bd.Cs_control_amedida_pkg.ES_NO_CONTINUAR_PROC_STD(transaccion, p_dbms_error);
 				return valor;
 			}
 			public void NO_CONTINUAR_PROC_STD()

@@ -1,6 +1,5 @@
 using System;
 using Dalrazo.Funcion;
-using Dalrazo.BD;
 
 namespace Dalrazo.Datos
 {

@@ -14,7 +14,7 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 {
                     // Arguments are forwarded unchanged and in the same order, so a null nullable
                     // value reaches the routine as null and no defaulting happens here.
-                    Dalrazo.Global.GGXXXLIN_CALCULAR_IMPORTES(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin_ofe, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggalbtip_cod, p_n_albaran, p_n_lin_alb, p_monedas_cod_doc, p_n_decim_doc, p_calcula_bruto_neto, p_calcula_prorrateo_dtoc, p_calcula_i_comi);
+                    Dalrazo.Bd.Global.GGXXXLIN_CALCULAR_IMPORTES(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin_ofe, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggalbtip_cod, p_n_albaran, p_n_lin_alb, p_monedas_cod_doc, p_n_decim_doc, p_calcula_bruto_neto, p_calcula_prorrateo_dtoc, p_calcula_i_comi);
                 }
                 /// <summary>
                 /// Parameters here use a double "pp_" prefix where the neighbouring methods use
@@ -26,7 +26,7 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                     // The offer, order and delivery-note key groups are all passed together, so
                     // each call carries every document key group; this layer does not check which
                     // group is filled in.
-                    Dalrazo.Global.GGXXXLIN_CALCULAR_TOTALES(transaccion, pp_empgrupo_cod, pp_emp_cod, pp_tip_vc, pp_ggofetip_cod, pp_n_ofe, pp_n_linofe, pp_ggpedtip_cod, pp_n_pedido, pp_n_linped, pp_ggalbtip_cod, pp_n_albaran, pp_n_linalb, pp_calcula_bruto_neto, pp_calcula_resto_importes);
+                    Dalrazo.Bd.Global.GGXXXLIN_CALCULAR_TOTALES(transaccion, pp_empgrupo_cod, pp_emp_cod, pp_tip_vc, pp_ggofetip_cod, pp_n_ofe, pp_n_linofe, pp_ggpedtip_cod, pp_n_pedido, pp_n_linped, pp_ggalbtip_cod, pp_n_albaran, pp_n_linalb, pp_calcula_bruto_neto, pp_calcula_resto_importes);
                 }
                 /// <summary>
                 /// The three trailing "_sn" arguments are strings, not booleans, and are forwarded
@@ -36,7 +36,7 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 {
                     // The string result of the routine is returned as is, including null, with no
                     // parsing of the discount value it may hold.
-                    string r = Dalrazo.Global.GGXXXLIN_DAME_DTOS(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin_ofe, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggalbtip_cod, p_n_albaran, p_n_lin_alb, p_i_netoext, p_i_linext, p_monedas_cod, p_n_decim, p_tratar_dtos_lin_sn, p_tratar_dtos_cab_sn, p_tratar_solo_dtos_prmed_sn);
+                    string r = Dalrazo.Bd.Global.GGXXXLIN_DAME_DTOS(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggofetip_cod, p_n_ofe, p_n_lin_ofe, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_ggalbtip_cod, p_n_albaran, p_n_lin_alb, p_i_netoext, p_i_linext, p_monedas_cod, p_n_decim, p_tratar_dtos_lin_sn, p_tratar_dtos_cab_sn, p_tratar_solo_dtos_prmed_sn);
                     return r;
                 }
                 /// <summary>
@@ -46,7 +46,7 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public string GGXXXTIP_ACTU_GPPRSUB(string p_ggpedtip_cod, string p_ggalbtip_cod)
                 {
-                    string r = Dalrazo.Global.GGXXXTIP_ACTU_GPPRSUB(transaccion, p_ggpedtip_cod, p_ggalbtip_cod);
+                    string r = Dalrazo.Bd.Global.GGXXXTIP_ACTU_GPPRSUB(transaccion, p_ggpedtip_cod, p_ggalbtip_cod);
                     return r;
                 }
                 /// <summary>
@@ -57,17 +57,17 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 {
                     // The date range bounds are nullable and forwarded as null when absent, so an
                     // open range is whatever the routine makes of a null bound.
-                    object r = Dalrazo.Global.GOR_DAME_COSTES_DIETAS(transaccion, p_empgrupo_cod, p_emp_cod, p_gpofclasi_pedido, p_costes_f_desde, p_costes_f_hasta);
+                    object r = Dalrazo.Bd.Global.GOR_DAME_COSTES_DIETAS(transaccion, p_empgrupo_cod, p_emp_cod, p_gpofclasi_pedido, p_costes_f_desde, p_costes_f_hasta);
                     return r;
                 }
                 public object GOR_DAME_COSTES_MANO_OBRA(string p_empgrupo_cod, string p_emp_cod, string p_gpofclasi_pedido, DateTime? p_costes_f_desde, DateTime? p_costes_f_hasta)
                 {
-                    object r = Dalrazo.Global.GOR_DAME_COSTES_MANO_OBRA(transaccion, p_empgrupo_cod, p_emp_cod, p_gpofclasi_pedido, p_costes_f_desde, p_costes_f_hasta);
+                    object r = Dalrazo.Bd.Global.GOR_DAME_COSTES_MANO_OBRA(transaccion, p_empgrupo_cod, p_emp_cod, p_gpofclasi_pedido, p_costes_f_desde, p_costes_f_hasta);
                     return r;
                 }
                 public object GOR_DAME_COSTES_MATERIAL(string p_empgrupo_cod, string p_emp_cod, string p_gpofclasi_pedido, DateTime? p_costes_f_desde, DateTime? p_costes_f_hasta)
                 {
-                    object r = Dalrazo.Global.GOR_DAME_COSTES_MATERIAL(transaccion, p_empgrupo_cod, p_emp_cod, p_gpofclasi_pedido, p_costes_f_desde, p_costes_f_hasta);
+                    object r = Dalrazo.Bd.Global.GOR_DAME_COSTES_MATERIAL(transaccion, p_empgrupo_cod, p_emp_cod, p_gpofclasi_pedido, p_costes_f_desde, p_costes_f_hasta);
                     return r;
                 }
                 /// <summary>
@@ -77,12 +77,12 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public object GOR_DAME_COSTES_PEDIDOS(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggestcampa_cod, string p_ggpedlcla_pedido, int? p_ggclipr_cod, DateTime? p_costes_f_desde, DateTime? p_costes_f_hasta)
                 {
-                    object r = Dalrazo.Global.GOR_DAME_COSTES_PEDIDOS(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggestcampa_cod, p_ggpedlcla_pedido, p_ggclipr_cod, p_costes_f_desde, p_costes_f_hasta);
+                    object r = Dalrazo.Bd.Global.GOR_DAME_COSTES_PEDIDOS(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggestcampa_cod, p_ggpedlcla_pedido, p_ggclipr_cod, p_costes_f_desde, p_costes_f_hasta);
                     return r;
                 }
                 public object GOR_DAME_COSTES_SUBCONTRAT(string p_empgrupo_cod, string p_emp_cod, string p_gpofclasi_pedido, DateTime? p_costes_f_desde, DateTime? p_costes_f_hasta)
                 {
-                    object r = Dalrazo.Global.GOR_DAME_COSTES_SUBCONTRAT(transaccion, p_empgrupo_cod, p_emp_cod, p_gpofclasi_pedido, p_costes_f_desde, p_costes_f_hasta);
+                    object r = Dalrazo.Bd.Global.GOR_DAME_COSTES_SUBCONTRAT(transaccion, p_empgrupo_cod, p_emp_cod, p_gpofclasi_pedido, p_costes_f_desde, p_costes_f_hasta);
                     return r;
                 }
                 /// <summary>
@@ -92,11 +92,11 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public void GOR_DESCOMPONER_GPOF(string p_grupo, string p_empresa, string p_tipof, int? p_orden)
                 {
-                    Dalrazo.Global.GOR_DESCOMPONER_GPOF(transaccion, p_grupo, p_empresa, p_tipof, p_orden);
+                    Dalrazo.Bd.Global.GOR_DESCOMPONER_GPOF(transaccion, p_grupo, p_empresa, p_tipof, p_orden);
                 }
                 public void GOR_DESCOMPONER_GPOFPEDL(string p_grupo, string p_empresa, string p_tipof, int? p_orden, decimal? p_c_afabric)
                 {
-                    Dalrazo.Global.GOR_DESCOMPONER_GPOFPEDL(transaccion, p_grupo, p_empresa, p_tipof, p_orden, p_c_afabric);
+                    Dalrazo.Bd.Global.GOR_DESCOMPONER_GPOFPEDL(transaccion, p_grupo, p_empresa, p_tipof, p_orden, p_c_afabric);
                 }
                 /// <summary>
                 /// The argument order must match the routine's signature exactly, since every value
@@ -107,11 +107,11 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 {
                     // p_doc_asoc is passed as object, so whatever type the caller supplies reaches
                     // the routine without conversion in this method.
-                    Dalrazo.Global.GPARTFASES_INSERTAR(transaccion, p_empgrupo_cod, p_gaart_cod, p_fase, p_ruta, p_f_revision, p_asubcontr_sn, p_descrip, p_t_preparmaq, p_t_maquina, p_t_transporte, p_codagrup, p_prodminexig, p_prodopt, p_progcnc, p_c_pormolde, p_f_caducidad, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_empgrupo_opc, p_emp_opc, p_gpoperac_cod, p_gaclatip_cod, p_gaclasif_cod, p_c_desde, p_fase_asoc, p_obser, p_tip_vcap, p_ggestado_cod, p_gptrabtip_cod, p_doc_asoc, p_pr_ultsubc, p_gpmaq_cod, p_tip_vc, p_ggclipr_cod, p_c_recursos, p_error_dup_val_on_index);
+                    Dalrazo.Bd.Global.GPARTFASES_INSERTAR(transaccion, p_empgrupo_cod, p_gaart_cod, p_fase, p_ruta, p_f_revision, p_asubcontr_sn, p_descrip, p_t_preparmaq, p_t_maquina, p_t_transporte, p_codagrup, p_prodminexig, p_prodopt, p_progcnc, p_c_pormolde, p_f_caducidad, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_empgrupo_opc, p_emp_opc, p_gpoperac_cod, p_gaclatip_cod, p_gaclasif_cod, p_c_desde, p_fase_asoc, p_obser, p_tip_vcap, p_ggestado_cod, p_gptrabtip_cod, p_doc_asoc, p_pr_ultsubc, p_gpmaq_cod, p_tip_vc, p_ggclipr_cod, p_c_recursos, p_error_dup_val_on_index);
                 }
                 public void GPESTRUFAS_INSERTAR(string p_empgrupo_cod, string p_gaart_cod, int? p_n_posic, int? p_opcion, DateTime? p_gaestru_f_revision, int? p_fase, int? p_ruta, DateTime? p_f_revision)
                 {
-                    Dalrazo.Global.GPESTRUFAS_INSERTAR(transaccion, p_empgrupo_cod, p_gaart_cod, p_n_posic, p_opcion, p_gaestru_f_revision, p_fase, p_ruta, p_f_revision);
+                    Dalrazo.Bd.Global.GPESTRUFAS_INSERTAR(transaccion, p_empgrupo_cod, p_gaart_cod, p_n_posic, p_opcion, p_gaestru_f_revision, p_fase, p_ruta, p_f_revision);
                 }
                 /// <summary>
                 /// The unprefixed parameter names take the same grupo, empresa, tipof, orden and
@@ -119,12 +119,12 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public decimal? GPFASCAR_DAME_CANTIDAD(string grupo, string empresa, string tipof, int? orden, int? fase)
                 {
-                    decimal? r = Dalrazo.Global.GPFASCAR_DAME_CANTIDAD(transaccion, grupo, empresa, tipof, orden, fase);
+                    decimal? r = Dalrazo.Bd.Global.GPFASCAR_DAME_CANTIDAD(transaccion, grupo, empresa, tipof, orden, fase);
                     return r;
                 }
                 public string GPFASCLASI_GACLASIF(string p_empgrupo_cod, string p_emp_cod, string p_gpoftip_cod, int? p_n_orden, int? p_n_fase, string p_gaclatip_cod)
                 {
-                    string r = Dalrazo.Global.GPFASCLASI_GACLASIF(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_gaclatip_cod);
+                    string r = Dalrazo.Bd.Global.GPFASCLASI_GACLASIF(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_gaclatip_cod);
                     return r;
                 }
                 /// <summary>
@@ -133,27 +133,27 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public string GPFASCLASI_MODIFICAR(string p_empgrupo_cod, string p_emp_cod, string p_gpoftip_cod, int? p_n_orden, int? p_n_fase, string p_gaclatip_cod, string p_gaclasif_cod, string p_valor, string p_actualizar_sn, string p_tratar_ambos_nulos_sn, string p_opcion)
                 {
-                    string r = Dalrazo.Global.GPFASCLASI_MODIFICAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_gaclatip_cod, p_gaclasif_cod, p_valor, p_actualizar_sn, p_tratar_ambos_nulos_sn, p_opcion);
+                    string r = Dalrazo.Bd.Global.GPFASCLASI_MODIFICAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_gaclatip_cod, p_gaclasif_cod, p_valor, p_actualizar_sn, p_tratar_ambos_nulos_sn, p_opcion);
                     return r;
                 }
                 public decimal? GPFASES_CANTIDAD(string v_empgrupo_cod, string v_emp_cod, string v_gpoftip_cod, int? v_n_orden, int? v_n_fase, string v_tip_c_mincomfas)
                 {
-                    decimal? r = Dalrazo.Global.GPFASES_CANTIDAD(transaccion, v_empgrupo_cod, v_emp_cod, v_gpoftip_cod, v_n_orden, v_n_fase, v_tip_c_mincomfas);
+                    decimal? r = Dalrazo.Bd.Global.GPFASES_CANTIDAD(transaccion, v_empgrupo_cod, v_emp_cod, v_gpoftip_cod, v_n_orden, v_n_fase, v_tip_c_mincomfas);
                     return r;
                 }
                 public decimal? GPFASES_COSTO_PREV_FASE(string p_grupo, string p_empresa, string p_tipof, int? p_norden, int? p_n_fase)
                 {
-                    decimal? r = Dalrazo.Global.GPFASES_COSTO_PREV_FASE(transaccion, p_grupo, p_empresa, p_tipof, p_norden, p_n_fase);
+                    decimal? r = Dalrazo.Bd.Global.GPFASES_COSTO_PREV_FASE(transaccion, p_grupo, p_empresa, p_tipof, p_norden, p_n_fase);
                     return r;
                 }
                 public string GPFASES_GACLASIF(string p_empgrupo_cod, string p_emp_cod, string p_gpoftip_cod, int? p_n_orden, int? p_n_fase, int? p_ggclipr_cod, string p_gaart_cod, DateTime? p_f_vigencia, string p_gaclatip_cod, string p_opcion)
                 {
-                    string r = Dalrazo.Global.GPFASES_GACLASIF(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_ggclipr_cod, p_gaart_cod, p_f_vigencia, p_gaclatip_cod, p_opcion);
+                    string r = Dalrazo.Bd.Global.GPFASES_GACLASIF(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_ggclipr_cod, p_gaart_cod, p_f_vigencia, p_gaclatip_cod, p_opcion);
                     return r;
                 }
                 public string GPFASES_GACLASIF_FILTRAR(string p_empgrupo_cod, string p_emp_cod, string p_gpoftip_cod, int? p_n_orden, int? p_n_fase, int? p_ggclipr_cod, string p_gaart_cod, DateTime? p_f_vigencia, string p_gaclatip_cod_1, string p_gaclasif_condicion_1, string p_gaclatip_cod_2, string p_gaclasif_condicion_2, string p_gaclatip_cod_3, string p_gaclasif_condicion_3, string p_gaclatip_cod_4, string p_gaclasif_condicion_4, string p_gaclatip_cod_5, string p_gaclasif_condicion_5, string p_opcion)
                 {
-                    string r = Dalrazo.Global.GPFASES_GACLASIF_FILTRAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_ggclipr_cod, p_gaart_cod, p_f_vigencia, p_gaclatip_cod_1, p_gaclasif_condicion_1, p_gaclatip_cod_2, p_gaclasif_condicion_2, p_gaclatip_cod_3, p_gaclasif_condicion_3, p_gaclatip_cod_4, p_gaclasif_condicion_4, p_gaclatip_cod_5, p_gaclasif_condicion_5, p_opcion);
+                    string r = Dalrazo.Bd.Global.GPFASES_GACLASIF_FILTRAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_ggclipr_cod, p_gaart_cod, p_f_vigencia, p_gaclatip_cod_1, p_gaclasif_condicion_1, p_gaclatip_cod_2, p_gaclasif_condicion_2, p_gaclatip_cod_3, p_gaclasif_condicion_3, p_gaclatip_cod_4, p_gaclasif_condicion_4, p_gaclatip_cod_5, p_gaclasif_condicion_5, p_opcion);
                     return r;
                 }
                 /// <summary>
@@ -164,7 +164,7 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 {
                     // The routine's string reply is returned directly; callers decide whether it
                     // signals success or an error.
-                    string r = Dalrazo.Global.GPFASES_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_imprimir_sn, p_asubcontr_sn, p_descrip, p_t_preparmaq, p_t_maquina, p_t_transporte, p_obser, p_c_horoptim, p_c_horexig, p_c_pormolde, p_f_prevcomi, p_f_prevfin, p_estado, p_gpsecc_cod, p_empgrupo_opc, p_emp_opc, p_gpsecc_opc, p_gpmaqgrupo_cod, p_gpmaq_cod, p_gpoperac_cod, p_hist_sn, p_fase_asoc, p_tip_vcap, p_ggestado_cod, p_gptrabtip_cod, p_f_realfin, p_pj_avance, p_f_ultbono, p_planif_sn, p_tip_vc, p_ggclipr_cod, p_gpoper_cod, p_ccnok_tip_vci, p_ccnok_n_nok, p_c_recursos, p_f_entrega, p_lanzam_prior, p_progcnc, p_ggestcampa_cod);
+                    string r = Dalrazo.Bd.Global.GPFASES_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_fase, p_imprimir_sn, p_asubcontr_sn, p_descrip, p_t_preparmaq, p_t_maquina, p_t_transporte, p_obser, p_c_horoptim, p_c_horexig, p_c_pormolde, p_f_prevcomi, p_f_prevfin, p_estado, p_gpsecc_cod, p_empgrupo_opc, p_emp_opc, p_gpsecc_opc, p_gpmaqgrupo_cod, p_gpmaq_cod, p_gpoperac_cod, p_hist_sn, p_fase_asoc, p_tip_vcap, p_ggestado_cod, p_gptrabtip_cod, p_f_realfin, p_pj_avance, p_f_ultbono, p_planif_sn, p_tip_vc, p_ggclipr_cod, p_gpoper_cod, p_ccnok_tip_vci, p_ccnok_n_nok, p_c_recursos, p_f_entrega, p_lanzam_prior, p_progcnc, p_ggestcampa_cod);
                     return r;
                 }
                 /// <summary>
@@ -173,32 +173,32 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public decimal? GPFASES_T_IMPUTADO(string p_grupo, string p_empresa, string p_tipo, int? p_orden, int? p_fase)
                 {
-                    decimal? r = Dalrazo.Global.GPFASES_T_IMPUTADO(transaccion, p_grupo, p_empresa, p_tipo, p_orden, p_fase);
+                    decimal? r = Dalrazo.Bd.Global.GPFASES_T_IMPUTADO(transaccion, p_grupo, p_empresa, p_tipo, p_orden, p_fase);
                     return r;
                 }
                 public decimal? GPFASES_T_PREVISTO(string p_grupo, string p_empresa, string p_tipo, int? p_orden, int? p_fase)
                 {
-                    decimal? r = Dalrazo.Global.GPFASES_T_PREVISTO(transaccion, p_grupo, p_empresa, p_tipo, p_orden, p_fase);
+                    decimal? r = Dalrazo.Bd.Global.GPFASES_T_PREVISTO(transaccion, p_grupo, p_empresa, p_tipo, p_orden, p_fase);
                     return r;
                 }
                 public decimal? GPFASES_T_SUB(string v_empgrupo_cod, string v_emp_cod, string v_gpoftip_cod, int? v_n_orden, int? v_n_fase)
                 {
-                    decimal? r = Dalrazo.Global.GPFASES_T_SUB(transaccion, v_empgrupo_cod, v_emp_cod, v_gpoftip_cod, v_n_orden, v_n_fase);
+                    decimal? r = Dalrazo.Bd.Global.GPFASES_T_SUB(transaccion, v_empgrupo_cod, v_emp_cod, v_gpoftip_cod, v_n_orden, v_n_fase);
                     return r;
                 }
                 public decimal? GPFASESUB_DAME_GPPRSUB(string p_empgrupo_cod, string p_emp_cod, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin, DateTime? p_fecha, decimal? p_cantidad)
                 {
-                    decimal? r = Dalrazo.Global.GPFASESUB_DAME_GPPRSUB(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_fecha, p_cantidad);
+                    decimal? r = Dalrazo.Bd.Global.GPFASESUB_DAME_GPPRSUB(transaccion, p_empgrupo_cod, p_emp_cod, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin, p_fecha, p_cantidad);
                     return r;
                 }
                 public string GPFASESUBMAT_INSERTAR(string p_empgrupo_cod, string p_emp_cod, string p_gpoftip_cod, int? p_n_orden, int? p_n_posic, int? p_n_fase, string p_tip_vc, string p_ggalbtip_cod, int? p_n_albaran, string p_n_lin, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin_ped, decimal? p_c_uni1, decimal? p_c_uni2, string p_gaart_cod, string p_gaalmnom_ori, string p_gaalmnom_des, string p_opcion, string p_proceso)
                 {
-                    string r = Dalrazo.Global.GPFASESUBMAT_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_posic, p_n_fase, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_c_uni1, p_c_uni2, p_gaart_cod, p_gaalmnom_ori, p_gaalmnom_des, p_opcion, p_proceso);
+                    string r = Dalrazo.Bd.Global.GPFASESUBMAT_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_posic, p_n_fase, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_ggpedtip_cod, p_n_pedido, p_n_lin_ped, p_c_uni1, p_c_uni2, p_gaart_cod, p_gaalmnom_ori, p_gaalmnom_des, p_opcion, p_proceso);
                     return r;
                 }
                 public decimal? GPHOFDERIV_C_UNI1_OBT(string p_empgrupo_cod, string p_emp_cod, string p_gpoper_cod, DateTime? p_fecha, int? p_n_sec)
                 {
-                    decimal? r = Dalrazo.Global.GPHOFDERIV_C_UNI1_OBT(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoper_cod, p_fecha, p_n_sec);
+                    decimal? r = Dalrazo.Bd.Global.GPHOFDERIV_C_UNI1_OBT(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoper_cod, p_fecha, p_n_sec);
                     return r;
                 }
                 /// <summary>
@@ -207,17 +207,17 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public decimal? GPHOFDERIV_INSERTAR(string p_empgrupo_cod, string p_emp_cod, string p_gpoper_cod, DateTime? p_fecha, int? p_n_sec, string p_gpderivtip_cod, decimal? p_c_uni1, decimal? p_c_uni2, decimal? p_i_manobra, decimal? p_i_mater, decimal? p_i_trabext, string p_obser, string p_empgrupo_opc, string p_gaart_cod, string p_gaalmnom_cod, int? p_gamovi_n_mov, string p_gprechcaus_cod)
                 {
-                    decimal? r = Dalrazo.Global.GPHOFDERIV_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoper_cod, p_fecha, p_n_sec, p_gpderivtip_cod, p_c_uni1, p_c_uni2, p_i_manobra, p_i_mater, p_i_trabext, p_obser, p_empgrupo_opc, p_gaart_cod, p_gaalmnom_cod, p_gamovi_n_mov, p_gprechcaus_cod);
+                    decimal? r = Dalrazo.Bd.Global.GPHOFDERIV_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoper_cod, p_fecha, p_n_sec, p_gpderivtip_cod, p_c_uni1, p_c_uni2, p_i_manobra, p_i_mater, p_i_trabext, p_obser, p_empgrupo_opc, p_gaart_cod, p_gaalmnom_cod, p_gamovi_n_mov, p_gprechcaus_cod);
                     return r;
                 }
                 public decimal? GPHOFDIA_DAME_CANTIDAD(string v_empgrupo, string v_emp_cod, string v_gpoper_cod, DateTime? v_fecha, int? v_n_sec, string uni_des, string v_gpoftip_cod, int? v_n_orden, decimal? v_c_uni1ok, decimal? v_c_uni2ok, string v_gaart_cod)
                 {
-                    decimal? r = Dalrazo.Global.GPHOFDIA_DAME_CANTIDAD(transaccion, v_empgrupo, v_emp_cod, v_gpoper_cod, v_fecha, v_n_sec, uni_des, v_gpoftip_cod, v_n_orden, v_c_uni1ok, v_c_uni2ok, v_gaart_cod);
+                    decimal? r = Dalrazo.Bd.Global.GPHOFDIA_DAME_CANTIDAD(transaccion, v_empgrupo, v_emp_cod, v_gpoper_cod, v_fecha, v_n_sec, uni_des, v_gpoftip_cod, v_n_orden, v_c_uni1ok, v_c_uni2ok, v_gaart_cod);
                     return r;
                 }
                 public decimal? GPHOFDIA_DAME_GASTOS_BONO(string v_empgrupo, string v_emp_cod, string v_gpoper_cod, DateTime? v_fecha, int? v_n_sec, string v_gphoratip_cod, string v_gpsecc_cod, string v_gpmaqgrupo_cod, string v_gpmaq_cod, decimal? v_horas, string v_gptrabtip_cod)
                 {
-                    decimal? r = Dalrazo.Global.GPHOFDIA_DAME_GASTOS_BONO(transaccion, v_empgrupo, v_emp_cod, v_gpoper_cod, v_fecha, v_n_sec, v_gphoratip_cod, v_gpsecc_cod, v_gpmaqgrupo_cod, v_gpmaq_cod, v_horas, v_gptrabtip_cod);
+                    decimal? r = Dalrazo.Bd.Global.GPHOFDIA_DAME_GASTOS_BONO(transaccion, v_empgrupo, v_emp_cod, v_gpoper_cod, v_fecha, v_n_sec, v_gphoratip_cod, v_gpsecc_cod, v_gpmaqgrupo_cod, v_gpmaq_cod, v_horas, v_gptrabtip_cod);
                     return r;
                 }
                 /// <summary>
@@ -229,7 +229,7 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 {
                     // The same document key groups as the line-amount methods are sent here
                     // alongside the work-log keys, all by position.
-                    string r = Dalrazo.Global.GPHOFDIA_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoper_cod, p_fecha, p_n_sec, p_horacomi, p_horafin, p_horas, p_c_uni1ok, p_c_uni2ok, p_c_actividad, p_estado_fase, p_gphoratip_cod, p_gptrabtip_cod, p_empgrupo_opc, p_emp_opc, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpsecc_cod, p_gpsecc_opc, p_gpmaq_cod, p_gpmaqgrupo_cod, p_obser, p_impr_sn, p_usrnom_cre, p_usrnom_mod, p_f_cre, p_f_mod, p_ccnok_n_nok, p_ccnok_tip_vci, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_ggpedtip_cod, p_n_pedido, p_ped_lin, p_cierre_snp, p_opcion, p_proceso);
+                    string r = Dalrazo.Bd.Global.GPHOFDIA_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoper_cod, p_fecha, p_n_sec, p_horacomi, p_horafin, p_horas, p_c_uni1ok, p_c_uni2ok, p_c_actividad, p_estado_fase, p_gphoratip_cod, p_gptrabtip_cod, p_empgrupo_opc, p_emp_opc, p_gpoftip_cod, p_n_orden, p_n_fase, p_gpsecc_cod, p_gpsecc_opc, p_gpmaq_cod, p_gpmaqgrupo_cod, p_obser, p_impr_sn, p_usrnom_cre, p_usrnom_mod, p_f_cre, p_f_mod, p_ccnok_n_nok, p_ccnok_tip_vci, p_tip_vc, p_ggalbtip_cod, p_n_albaran, p_n_lin, p_ggpedtip_cod, p_n_pedido, p_ped_lin, p_cierre_snp, p_opcion, p_proceso);
                     return r;
                 }
                 /// <summary>
@@ -238,7 +238,7 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public string GPMAQCALENCHA_ACTUALIZAR(string p_empgrupo_cod, string p_emp_cod, string p_gpsecc_cod, string p_gpmaqgrupo_cod, string p_gpmaq_cod, DateTime? p_dia, string p_gpturnotip_cod, decimal? p_h_dispo, string p_accion)
                 {
-                    string r = Dalrazo.Global.GPMAQCALENCHA_ACTUALIZAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_dia, p_gpturnotip_cod, p_h_dispo, p_accion);
+                    string r = Dalrazo.Bd.Global.GPMAQCALENCHA_ACTUALIZAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpsecc_cod, p_gpmaqgrupo_cod, p_gpmaq_cod, p_dia, p_gpturnotip_cod, p_h_dispo, p_accion);
                     return r;
                 }
                 /// <summary>
@@ -247,7 +247,7 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public decimal? GPMATOFPRE_COSTO_P_R(string grupo, string articulo, string almacen)
                 {
-                    decimal? r = Dalrazo.Global.GPMATOFPRE_COSTO_P_R(transaccion, grupo, articulo, almacen);
+                    decimal? r = Dalrazo.Bd.Global.GPMATOFPRE_COSTO_P_R(transaccion, grupo, articulo, almacen);
                     return r;
                 }
                 /// <summary>
@@ -256,22 +256,22 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public decimal? GPMATOFPRE_DAME_PRECIO(string p_empgrupo_cod, string p_emp_cod, string p_gpoftip_cod, int? p_n_orden, int? p_n_posic, string p_gaart_cod, string p_gaalmnom_cod, string p_previsto_real, string p_tipo_precio, DateTime? p_fecha)
                 {
-                    decimal? r = Dalrazo.Global.GPMATOFPRE_DAME_PRECIO(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_posic, p_gaart_cod, p_gaalmnom_cod, p_previsto_real, p_tipo_precio, p_fecha);
+                    decimal? r = Dalrazo.Bd.Global.GPMATOFPRE_DAME_PRECIO(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_posic, p_gaart_cod, p_gaalmnom_cod, p_previsto_real, p_tipo_precio, p_fecha);
                     return r;
                 }
                 public string GPMATOFPRE_GACLASIF(string p_grupo, string p_empresa, string p_gpoftip, int? p_n_orden, int? p_n_posic, DateTime? p_fecha, string p_gaart, string p_gaclatip)
                 {
-                    string r = Dalrazo.Global.GPMATOFPRE_GACLASIF(transaccion, p_grupo, p_empresa, p_gpoftip, p_n_orden, p_n_posic, p_fecha, p_gaart, p_gaclatip);
+                    string r = Dalrazo.Bd.Global.GPMATOFPRE_GACLASIF(transaccion, p_grupo, p_empresa, p_gpoftip, p_n_orden, p_n_posic, p_fecha, p_gaart, p_gaclatip);
                     return r;
                 }
                 public decimal? GPMATOFPRE_GPMATOFPED_ORDENADO(string p_empgrupo_cod, string p_emp_cod, string p_gpoftip_cod, int? p_n_orden, int? p_n_posic, string p_tip_vc, string p_ggpedtip_cod, int? p_n_pedido, int? p_n_lin)
                 {
-                    decimal? r = Dalrazo.Global.GPMATOFPRE_GPMATOFPED_ORDENADO(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_posic, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin);
+                    decimal? r = Dalrazo.Bd.Global.GPMATOFPRE_GPMATOFPED_ORDENADO(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_posic, p_tip_vc, p_ggpedtip_cod, p_n_pedido, p_n_lin);
                     return r;
                 }
                 public string GPMATOFPRE_INSERTAR(string p_empgrupo_cod, string p_emp_cod, string p_gpoftip_cod, int? p_n_orden, int? p_n_posic, string p_gaart_cod, string p_gaalmnom_cod, string p_descrip, decimal? p_c_uni1, decimal? p_c_uni2, string p_imprimir_sn, decimal? p_i_costoprev, decimal? p_c_util1, decimal? p_c_util2, decimal? p_i_costo, string p_obser, string p_empgrupo_opc, string p_emp_opc, string p_gpoftip_opc, int? p_n_orden_opc, int? p_n_fase, string p_hist_sn, decimal? p_factor_uni1, decimal? p_factor_pieza, DateTime? p_f_movi, int? p_n_posic_gr, decimal? p_c_grupo)
                 {
-                    string r = Dalrazo.Global.GPMATOFPRE_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_posic, p_gaart_cod, p_gaalmnom_cod, p_descrip, p_c_uni1, p_c_uni2, p_imprimir_sn, p_i_costoprev, p_c_util1, p_c_util2, p_i_costo, p_obser, p_empgrupo_opc, p_emp_opc, p_gpoftip_opc, p_n_orden_opc, p_n_fase, p_hist_sn, p_factor_uni1, p_factor_pieza, p_f_movi, p_n_posic_gr, p_c_grupo);
+                    string r = Dalrazo.Bd.Global.GPMATOFPRE_INSERTAR(transaccion, p_empgrupo_cod, p_emp_cod, p_gpoftip_cod, p_n_orden, p_n_posic, p_gaart_cod, p_gaalmnom_cod, p_descrip, p_c_uni1, p_c_uni2, p_imprimir_sn, p_i_costoprev, p_c_util1, p_c_util2, p_i_costo, p_obser, p_empgrupo_opc, p_emp_opc, p_gpoftip_opc, p_n_orden_opc, p_n_fase, p_hist_sn, p_factor_uni1, p_factor_pieza, p_f_movi, p_n_posic_gr, p_c_grupo);
                     return r;
                 }
                 /// <summary>
@@ -280,7 +280,7 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public void GPMRP_CALCULA_AFABRICAR(string grupo)
                 {
-                    Dalrazo.Global.GPMRP_CALCULA_AFABRICAR(transaccion, grupo);
+                    Dalrazo.Bd.Global.GPMRP_CALCULA_AFABRICAR(transaccion, grupo);
                 }
                 /// <summary>
                 /// fechad and fechah are ref parameters, so the routine may replace them and the
@@ -290,7 +290,7 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 {
                     // The ref arguments are passed straight through, so any change the routine
                     // makes to the dates reaches the caller.
-                    Dalrazo.Global.GPMRP_CALCULAR(transaccion, grupo, empresa, cadencia, ref fechad, ref fechah, p_n_paso);
+                    Dalrazo.Bd.Global.GPMRP_CALCULAR(transaccion, grupo, empresa, cadencia, ref fechad, ref fechah, p_n_paso);
                 }
                 /// <summary>
                 /// tipocfg is ref, so the routine may overwrite the configuration type seen by the
@@ -298,6 +298,6 @@ namespace Dalrazo.Datos { public partial class ContextoDb : IContexto
                 /// </summary>
                 public void GPMRP_EXPLOSIONA_NIVELES(int? elnivel, string grupo, string cadencia, ref string tipocfg, string p_gaclatip_tmat, string p_gaart_cod_esp_char, decimal? p_gaart_cod_esp_char_num, string p_valor_param_opcion)
                 {
-                    Dalrazo.Global.GPMRP_EXPLOSIONA_NIVELES(transaccion, elnivel, grupo, cadencia, ref tipocfg, p_gaclatip_tmat, p_gaart_cod_esp_char, p_gaart_cod_esp_char_num, p_valor_param_opcion);
+                    Dalrazo.Bd.Global.GPMRP_EXPLOSIONA_NIVELES(transaccion, elnivel, grupo, cadencia, ref tipocfg, p_gaclatip_tmat, p_gaart_cod_esp_char, p_gaart_cod_esp_char_num, p_valor_param_opcion);
                 }
 		}}}

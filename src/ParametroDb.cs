@@ -1,5 +1,8 @@
 using System;
 
+using Dalrazo.Data;
+using Dalrazo.Data.AMedida;
+
 namespace Dalrazo.Datos
 {
     internal abstract class ParametroDb : IParametroFuncion
