@@ -323,8 +323,7 @@ namespace Dalrazo.Datos
 				// Unlike the other members, this one
 				// passes an explicit null Config as a trailing argument.
 				// The cast to Config picks the overload whose last parameter is that type, so keep
-				// the cast if the argument list changes. The "@" is required because "global" is a
-				// C# keyword and cannot otherwise be used as an identifier.
+				// the cast if the argument list changes.
 				String result = Dalrazo.Bd.Global.GAARTCLASI_GACLASIF(this.transaccion, v_empgrupo_cod, v_gaart_cod, v_gaclatip_cod, (Config)null);
 				return result;
 			}

@@ -256,8 +256,6 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_GACAJA_PICKING_GAART(string p_empgrupo_cod, string p_emp_cod, string p_gaart_cod, string p_sga_gaubic_picking_cond, string p_sga_conf_pick_permite_comp, string p_lote, ref string p_gaalmnom_cod, ref string p_gaubic_cod, ref System.Nullable<decimal> p_c_uni1, ref System.Nullable<decimal> p_c_uni2, out string p_gacaja_cod)
             {
-                // This call names Gacaja_pkg without the Bd. prefix used elsewhere in the class,
-                // so it binds to whatever Gacaja_pkg resolves to within this namespace.
                 Dalrazo.Bd.Gacaja_pkg.DAME_GACAJA_PICKING_GAART(transaccion, p_empgrupo_cod, p_emp_cod, p_gaart_cod, p_sga_gaubic_picking_cond, p_sga_conf_pick_permite_comp, p_lote, ref p_gaalmnom_cod, ref p_gaubic_cod, ref p_c_uni1, ref p_c_uni2, out p_gacaja_cod);
             }
             /// <summary>

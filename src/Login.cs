@@ -16,8 +16,7 @@ namespace Dalrazo.Windows.Forms
         private readonly TextBox bd = new TextBox();
         private readonly Label error = new Label();
         private readonly ValidadorConexion validador;
-
-        public IDbConnection Conexion { get; private set; }
+        private IDbConnection conexion;
 
         public Login(string usuario, string password, string bd, ValidadorConexion validador)
         {
@@ -66,7 +65,7 @@ namespace Dalrazo.Windows.Forms
         {
             try
             {
-                Conexion = validador(usuario.Text, password.Text, bd.Text);
+                conexion = validador(usuario.Text, password.Text, bd.Text);
                 DialogResult = DialogResult.OK;
             }
             catch (Exception ex)
@@ -88,7 +87,7 @@ namespace Dalrazo.Windows.Forms
 
                 usuario = login.usuario.Text;
                 bd = login.bd.Text;
-                return login.Conexion;
+                return login.conexion;
             }
         }
     }
