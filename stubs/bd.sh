@@ -1,12 +1,13 @@
 #!/usr/bin/env bash
 # Stand-in database: a throw-away PostgreSQL 15 on 127.0.0.1 with stubs/dalrazo.sql loaded.
-#   stubs/bd.sh start   starts it (port $PGPORT, default 5432; data in /tmp/dalrazo-pg) and loads the script
+#   stubs/bd.sh start   starts it (port $PGPORT, default 55432, clear of a system server; data in
+#                       /tmp/dalrazo-pg) and loads the script
 #   stubs/bd.sh stop    stops it
 # Connect as user postgres, password postgres, bd 127.0.0.1:$PGPORT/dalrazo.
 set -euo pipefail
 PGBIN=$(ls -d /usr/lib/postgresql/*/bin | tail -n 1)
 PGDATA=/tmp/dalrazo-pg
-PGPORT=${PGPORT:-5432}
+PGPORT=${PGPORT:-55432}
 SQL=$(cd "$(dirname "$0")" && pwd)/dalrazo.sql
 como() { if [ "$(id -u)" = 0 ]; then runuser -u postgres -- "$@"; else "$@"; fi; }
 
