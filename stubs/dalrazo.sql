@@ -92,3 +92,16 @@ END $$;
 
 CREATE FUNCTION gaclasif_pkg.insertar_valor_en_gaclasif(v_gaclatip_cod text, v_valor_in text) RETURNS text LANGUAGE sql AS
 $$ INSERT INTO gaclasif VALUES (v_gaclatip_cod, upper(v_valor_in)) RETURNING cod $$;
+
+-- Whether what is available covers what is needed; both quantities come back as what is still
+-- needed and what is left.
+CREATE FUNCTION gpfasplan_pkg.gpmatofpre_cumple_fecha(p_empgrupo_cod text, p_emp_cod text, p_gpoftip_cod text, p_n_orden integer, p_n_fase integer, p_n_posic integer,
+    p_gpof_c_afabric numeric, p_fecha_planificacion timestamp, INOUT p_cantidad_necesaria numeric, INOUT p_cantidad_disponible numeric, p_escenario text, OUT resultado text) LANGUAGE sql AS
+$$ SELECT greatest(p_cantidad_necesaria - p_cantidad_disponible, 0), greatest(p_cantidad_disponible - p_cantidad_necesaria, 0),
+          CASE WHEN p_cantidad_disponible >= p_cantidad_necesaria THEN 'S' ELSE 'N' END $$;
+
+-- The movement it would record: the box, from its warehouse to the transfer warehouse.
+CREATE FUNCTION gamovilotcaja_pkg.control_gamovilotcaja(p_empgrupo_cod text, p_gacaja_cod text, p_gaart_cod text, p_gaalmnom_cod text, p_lote text, p_gaubic_cod text,
+    p_c_unid1 numeric, p_c_unid2 numeric, p_gaalmnom_trasp text, p_f_mov timestamp, p_ggalbtip_cod text, p_docum text, p_movi_esrp text, p_gacaja_n_orden integer,
+    p_entrada15 text, p_entrada16 text) RETURNS text LANGUAGE sql AS
+$$ SELECT concat_ws(' ', p_gacaja_cod, p_gaalmnom_cod, '>', p_gaalmnom_trasp, p_c_unid1) $$;

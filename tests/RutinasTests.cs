@@ -60,5 +60,23 @@ namespace Dalrazo.Datos.Db.Tests
             var ex = Assert.Throws<DataException>(() => { conector.Ejecutar(c => c.Gpfasplan_pkg.EXISTE_GPSECC_SN("G1", "01", null)); });
             Assert.Equal(mensaje, ex.Message);
         }
+
+        [Fact]
+        public void LosEnvoltoriosLlevanLosValoresDelLlamador()
+        {
+            decimal? necesaria = 5, disponible = 8;
+            string cumple = null, movimiento = null;
+
+            Prueba.Conector(false).Ejecutar(c =>
+            {
+                cumple = c.Gpfasplan_pkg.GPMATOFPRE_CUMPLE_FECHA("G1", "01", "OF", 1, 1, 1, null, null, ref necesaria, ref disponible, null);
+                movimiento = c.Gamovilotcaja_pkg.CONTROL_GAMOVILOTCAJA("G1", "C1", "TORN", "A1", null, null, 3, null, "A2", null, null, null, null, null);
+            });
+
+            Assert.Equal("S", cumple);
+            Assert.Equal(0, necesaria);
+            Assert.Equal(3, disponible);
+            Assert.Equal("C1 A1 > A2 3", movimiento);
+        }
     }
 }
