@@ -264,7 +264,6 @@ namespace Dalrazo.Datos
             /// </summary>
             public void DAME_GAUBIC_EXTRACCION_CAJA(string p_empgrupo_cod, string p_gaart_cod, string p_gaalmnom_cod, System.Nullable<decimal> p_c_uni1_extraer, string p_opcion, out object p_t_datos, out string p_mensaje_info)
             {
-                // As above, this call is resolved without the Bd. prefix.
                 Dalrazo.Bd.Gacaja_pkg.DAME_GAUBIC_EXTRACCION_CAJA(transaccion, p_empgrupo_cod, p_gaart_cod, p_gaalmnom_cod, p_c_uni1_extraer, p_opcion, out p_t_datos, out p_mensaje_info);
             }
             public string DAME_GVPALLETIP(string p_empgrupo_cod, string p_gacaja_cod)

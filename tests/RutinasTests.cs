@@ -1,4 +1,3 @@
-using System.Data;
 using Dalrazo.Data;
 using System.Linq;
 using Xunit;
@@ -49,7 +48,7 @@ namespace Dalrazo.Datos.Db.Tests
         }
 
         [Fact]
-        public void ElMensajeDeErrorSaleComoSalidaOComoExcepcion()
+        public void ElMensajeDeErrorSaleComoSalidaYLaSobrecargaCortaLoDeja()
         {
             string mensaje = null;
             IConector conector = Prueba.Conector(false);
@@ -57,8 +56,7 @@ namespace Dalrazo.Datos.Db.Tests
             Assert.Equal("S", conector.Ejecutar(c => c.Gpfasplan_pkg.EXISTE_GPSECC_SN("G1", "01", "MONT")));
             Assert.Null(conector.Ejecutar(c => c.Gpfasplan_pkg.EXISTE_GPSECC_SN("G1", "01", null, out mensaje)));
             Assert.Equal("Falta el código de la sección", mensaje);
-            var ex = Assert.Throws<DataException>(() => { conector.Ejecutar(c => c.Gpfasplan_pkg.EXISTE_GPSECC_SN("G1", "01", null)); });
-            Assert.Equal(mensaje, ex.Message);
+            Assert.Null(conector.Ejecutar(c => c.Gpfasplan_pkg.EXISTE_GPSECC_SN("G1", "01", null)));
         }
 
         [Fact]

@@ -23,15 +23,15 @@ namespace Dalrazo.Bd
         }
 
         /// <summary>
-        /// For the overloads without p_mensaje_error: the routine's p_mensaje_error is still read,
-        /// and a message in it is raised as an exception.
+        /// For the overloads without p_mensaje_error: the routine's p_mensaje_error is still declared
+        /// as an output, so the function's value is told apart from it, but its text is dropped.
         /// </summary>
         internal static object[] EjecutarSinMensaje(MethodBase metodo, params object[] valores)
         {
             return Ejecutar(metodo, true, valores);
         }
 
-        private static object[] Ejecutar(MethodBase metodo, bool lanzarMensaje, object[] valores)
+        private static object[] Ejecutar(MethodBase metodo, bool sinMensaje, object[] valores)
         {
             ParameterInfo[] parametros = metodo.GetParameters();
             IDbTransaction transaccion = (IDbTransaction)valores[0];
@@ -50,7 +50,7 @@ namespace Dalrazo.Bd
                     ParameterDirection direccion = parametros[i].IsOut ? ParameterDirection.Output : parametros[i].ParameterType.IsByRef ? ParameterDirection.InputOutput : ParameterDirection.Input;
                     Agregar(comando, parametros[i].Name, direccion, i < valores.Length ? valores[i] : null);
                 }
-                if (lanzarMensaje)
+                if (sinMensaje)
                     Agregar(comando, "p_mensaje_error", ParameterDirection.Output, null);
 
                 Type tipo = ((MethodInfo)metodo).ReturnType;
@@ -73,13 +73,6 @@ namespace Dalrazo.Bd
                 for (int i = 1; i < parametros.Length; i++)
                     if (parametros[i].ParameterType.IsByRef)
                         resultado[i] = Convertir(((IDataParameter)comando.Parameters[parametros[i].Name]).Value, parametros[i].ParameterType.GetElementType());
-
-                if (lanzarMensaje)
-                {
-                    string mensaje = (string)Convertir(((IDataParameter)comando.Parameters["p_mensaje_error"]).Value, typeof(string));
-                    if (!string.IsNullOrEmpty(mensaje))
-                        throw new DataException(mensaje);
-                }
             }
 
             return resultado;
