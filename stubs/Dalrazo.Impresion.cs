@@ -38,18 +38,11 @@ namespace Dalrazo.Impresion
         }
 
         /// <summary>
-        /// The template's text, from impresion_plantillas, with each {clave} replaced by its value;
-        /// a template without text lists its parameters.
+        /// The template's text, from impresion_plantillas, with each {clave} replaced by its value.
         /// </summary>
         public void Imprimir(IDbTransaction transaccion, string plantilla, IDictionary<string, object> parametros, IDestinoImpresion destino)
         {
-            string texto = Leer(transaccion, "SELECT texto FROM impresion_plantillas WHERE nombre = @nombre", "nombre", plantilla) as string;
-            if (texto == null)
-            {
-                texto = "";
-                foreach (string clave in parametros.Keys)
-                    texto += clave + ": {" + clave + "}" + Environment.NewLine;
-            }
+            string texto = Convert.ToString(Leer(transaccion, "SELECT texto FROM impresion_plantillas WHERE nombre = @nombre", "nombre", plantilla));
             foreach (KeyValuePair<string, object> parametro in parametros)
                 texto = texto.Replace("{" + parametro.Key + "}", Convert.ToString(parametro.Value));
 

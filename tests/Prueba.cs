@@ -1,6 +1,5 @@
 using System;
 using Dalrazo.Data;
-using Dalrazo.Datos;
 using Npgsql;
 
 namespace Dalrazo.Datos.Db.Tests
