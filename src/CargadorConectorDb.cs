@@ -277,7 +277,7 @@ namespace Dalrazo.Datos
             // Without an explicit string, the default loader assembly is used with the validated
             // credentials embedded.
             if (string.IsNullOrEmpty(cadenaConexion))
-                cadenaConexion = string.Format("Dalrazo.Datos.Db40.dll(proveedor={0};usuario={1};password={2};bd={3})", proveedor, p_usuario, p_pass, p_bd);
+                cadenaConexion = string.Format("Dalrazo.Datos.Db40.dll({0})", new System.Data.Common.DbConnectionStringBuilder { { "proveedor", proveedor }, { "usuario", p_usuario }, { "password", p_pass }, { "bd", p_bd } });
 
 
             PropiedadesCargador prop;
@@ -310,7 +310,7 @@ namespace Dalrazo.Datos
             }
 
             if (string.IsNullOrEmpty(cadenaConexion))
-                cadenaConexion = string.Format("Dalrazo.Datos.Db.dll(proveedor={0};usuario={1};password={2};bd={3})", proveedor, p_usuario, p_pass, p_bd);
+                cadenaConexion = string.Format("Dalrazo.Datos.Db.dll({0})", new System.Data.Common.DbConnectionStringBuilder { { "proveedor", proveedor }, { "usuario", p_usuario }, { "password", p_pass }, { "bd", p_bd } });
 
 
             PropiedadesCargador prop;

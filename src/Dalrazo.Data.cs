@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.Common;
 using Npgsql;
 
 namespace Dalrazo.Data
@@ -67,7 +68,8 @@ namespace Dalrazo.Data
     public static class UtilidadesCargador
     {
         /// <summary>
-        /// Splits "Archivo.dll(clave=valor;...)" into the file name, returned, and its entries.
+        /// Splits "Archivo.dll(clave=valor;...)" into the file name, returned, and its entries, read
+        /// as a connection string, so a value in quotes may hold ';', '=' or ')'.
         /// </summary>
         public static string ObtenerValoresConector(string cadena, out PropiedadesCargador propiedades)
         {
@@ -76,12 +78,10 @@ namespace Dalrazo.Data
             if (parentesis < 0)
                 return cadena.Trim();
 
-            foreach (string entrada in cadena.Substring(parentesis + 1).TrimEnd().TrimEnd(')').Split(';'))
-            {
-                int igual = entrada.IndexOf('=');
-                if (igual > 0)
-                    propiedades[entrada.Substring(0, igual).Trim()] = entrada.Substring(igual + 1).Trim();
-            }
+            string entradas = cadena.Substring(parentesis + 1).TrimEnd();
+            DbConnectionStringBuilder valores = new DbConnectionStringBuilder { ConnectionString = entradas.EndsWith(")") ? entradas.Remove(entradas.Length - 1) : entradas };
+            foreach (string clave in valores.Keys)
+                propiedades[clave] = valores[clave];
             return cadena.Substring(0, parentesis).Trim();
         }
     }

@@ -40,6 +40,9 @@ namespace Dalrazo.Datos.Db.Tests
             Assert.Equal("Dalrazo Sur", conector.Ejecutar(c => c.Emp_pkg.DAME_NOMBRE("G1", "02")));
             var ex = Assert.Throws<Exception>(() => ConectorDb.Cargar(Prueba.Usuario, Prueba.Password, Prueba.Bd, Prueba.Proveedor, "NoExiste.dll(proveedor=Npgsql)"));
             Assert.Contains("NoExiste.dll", ex.Message);
+
+            const string password = "a;b=c)";
+            Assert.Equal(password, ConectorDb.Cargar(Prueba.UsuarioNuevo(password), password, Prueba.Bd, Prueba.Proveedor, null).Propiedades["password"]);
         }
 
         [Theory]

@@ -61,6 +61,15 @@ namespace Dalrazo.Datos.Db.Tests
         }
 
         [Fact]
+        public void UnaContrasenaConSeparadoresCarga()
+        {
+            const string password = "a;b=c)";
+            string usuario = Prueba.UsuarioNuevo(password), bd = "";
+
+            Assert.NotNull(Cargar(ref usuario, ref bd, Escribir(usuario, password, Prueba.Bd)));
+        }
+
+        [Fact]
         public void CancelarDevuelveNull()
         {
             string usuario = Prueba.Usuario, bd = Prueba.Bd;

@@ -46,6 +46,23 @@ namespace Dalrazo.Datos.Db.Tests
             }
         }
 
+        /// <summary>
+        /// A new login role with the password given; returns its name.
+        /// </summary>
+        public static string UsuarioNuevo(string password)
+        {
+            string usuario = "u" + CodigoNuevo().ToLowerInvariant();
+            using (var conexion = (NpgsqlConnection)Dalrazo.Data.Conexiones.UtilidadesConexion.ObtenerValidador(Proveedor)(Usuario, Password, Bd))
+            using (var comando = new NpgsqlCommand("SELECT set_config('dalrazo.usuario', @usuario, false), set_config('dalrazo.password', @password, false); " +
+                "DO $$ BEGIN EXECUTE format('CREATE ROLE %I LOGIN PASSWORD %L', current_setting('dalrazo.usuario'), current_setting('dalrazo.password')); END $$", conexion))
+            {
+                comando.Parameters.AddWithValue("usuario", usuario);
+                comando.Parameters.AddWithValue("password", password);
+                comando.ExecuteNonQuery();
+            }
+            return usuario;
+        }
+
         public static string CodigoNuevo()
         {
             return Guid.NewGuid().ToString("N").Substring(0, 12).ToUpperInvariant();
